@@ -18,7 +18,7 @@ namespace Welririx.CDR.BusinessLicense
 	///Holds Associated Properties for License Application and associated components
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCode("Component Code Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class AssociatedPropertyCollectionBase : ComponentCollection, IAssociatedPropertyCollectionBase
+	public class AssociatedPropertyCollectionBase : Welririx.Core.Business.ComponentCollection, IAssociatedPropertyCollectionBase
 	{
 		/// <remarks>Underlying data structure that the component works with</remarks>
 		private AssociatedPropertyBase.AssociatedPropertyBaseData _associatedPropertyBaseData = new AssociatedPropertyBase.AssociatedPropertyBaseData();			

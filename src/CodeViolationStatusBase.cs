@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
@@ -25,7 +24,7 @@ namespace Welririx.CDR.BusinessLicense
     /// Table: LICCODEVIOLSTATUS the description: <BR /><BR /><TABLE><TR><TH><STRONG>Description</STRONG></TH></TR><TR><TD>Table: {cdr_businesslicense_liccodeviolstatus}<br /> EFFDATE: Date that this code becomes effective. If the current system date is prior to this date, the code cannot be selected.<br /> EXPDATE: Effectiveness expiration date for this code. If the current system date is after this date, the code cannot be selected.<br /> CODE: License Code Violation Status key description<br /> DESCRIPT: License Code Violation Status description</TD></TR></TABLE>
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Vendor - Example Suite Rev 8.4.0.0", "8.4.0.0")]
-    public abstract class CodeViolationStatusBase : Welririx.Core.ComponentCode, ICodeViolationStatusBase
+    public abstract class CodeViolationStatusBase : Welririx.Core.Business.ComponentCode, ICodeViolationStatusBase
     {
         protected static Welririx.Core.Data.SchemaTable m_SchemaTable;
         private static object m_SchemaTableSync = new object();
@@ -109,7 +108,7 @@ namespace Welririx.CDR.BusinessLicense
         /// </summary>
         [Serializable]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Vendor - Example Suite Rev 8.4.0.0", "8.4.0.0")]
-        public class CodeViolationStatusBaseData : ComponentCodeData<CodeViolationStatusBaseData>
+        public class CodeViolationStatusBaseData : ComponentCodeData<CodeViolationStatusBaseData>, IComponentCodeData
         {
             public CodeViolationStatusBaseData()
                 : base(8)

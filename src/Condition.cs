@@ -6,7 +6,7 @@ using Welririx.Core.Attributes;
 
 using NoValidation = Welririx.Core.Attributes.NoValidationAttribute;
 using Force = Welririx.Core.Validation.ForceValidationAttribute;
-using AutoLoad = Welririx.Core.Component.AutoLoadAttribute;
+using AutoLoad = Welririx.Core.Business.Component.AutoLoadAttribute;
 using NonDel = Welririx.Core.Attributes.NonDeletableComponent;
 using NonSave = Welririx.Core.Validation.NonSaveableComponentAttribute;
 using NonVal = Welririx.Core.Validation.NonValidateComponentAttribute;

@@ -642,7 +642,7 @@ namespace Welririx.CDR.BusinessLicense
         /// </summary>
         [Serializable]
         [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-        public class ConditionApprovalBaseData : ComponentCodeData<ConditionApprovalBaseData>
+        public class ConditionApprovalBaseData : ComponentCodeData<ConditionApprovalBaseData>, IComponentCodeData
         {
             public ConditionApprovalBaseData() : base(8)
             {

@@ -3,7 +3,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using NoValidation = Welririx.Core.Attributes.NoValidationAttribute;
 using Force = Welririx.Core.Validation.ForceValidationAttribute;
-using AutoLoad = Welririx.Core.Component.AutoLoadAttribute;
+using AutoLoad = Welririx.Core.Business.Component.AutoLoadAttribute;
 using NonDel = Welririx.Core.Attributes.NonDeletableComponent;
 using NonSave = Welririx.Core.Validation.NonSaveableComponentAttribute;
 using NonVal = Welririx.Core.Validation.NonValidateComponentAttribute;
@@ -15,7 +15,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// The collection of Condition components
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class ConditionCollectionBase : ComponentCollection, IConditionCollectionBase
+    public class ConditionCollectionBase : Welririx.Core.Business.ComponentCollection, IConditionCollectionBase
     {
 		ConditionBase.ConditionBaseData _conditionBaseData = new ConditionBase.ConditionBaseData();
 		

@@ -167,7 +167,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// ConstraintCollectionBase Class
 	/// </summary>
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class ConstraintCollectionBase : ComponentCollection, IConstraintCollectionBase
+	public class ConstraintCollectionBase : Welririx.Core.Business.ComponentCollection, IConstraintCollectionBase
 	{
 	
 		// Privates

@@ -18,7 +18,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// Define and implement the ContactCapacityTypeBase class.
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public abstract class ContactCapacityTypeBase : Welririx.Core.ComponentCode, IContactCapacityTypeBase
+	public abstract class ContactCapacityTypeBase : Welririx.Core.Business.ComponentCode, IContactCapacityTypeBase
 	{
 		#region Static Fields
 
@@ -38,7 +38,7 @@ namespace Welririx.CDR.BusinessLicense
 		#region ContactCapacityTypeBaseData class
 		[System.Serializable()]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-		public class ContactCapacityTypeBaseData : Welririx.Core.ComponentCode.ComponentCodeData<ContactCapacityTypeBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
+		public class ContactCapacityTypeBaseData : Welririx.Core.Business.ComponentCodeData<ContactCapacityTypeBaseData>, Welririx.Core.Business.IComponentCodeData
 		{
 			#region Constructor
 			public ContactCapacityTypeBaseData() : base(8) {}

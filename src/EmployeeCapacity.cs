@@ -706,7 +706,7 @@ namespace Welririx.CDR.BusinessLicense
 		/// </summary>
 		[GeneratedCode("ObtaZa - RenraTro Rev 8.4.0.0", "8.4.0.0")]
 		[Serializable()]
-		public class EmployeeCapacityBaseData : ComponentCodeData<EmployeeCapacityBaseData>
+		public class EmployeeCapacityBaseData : ComponentCodeData<EmployeeCapacityBaseData>, IComponentCodeData
 		{
 			
 			/// <summary>

@@ -2,7 +2,6 @@ namespace Welririx.CDR.BusinessLicense
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using Welririx.Core;
 	using Welririx.Core.Configuration;
 	using Welririx.Core.Data;
@@ -17,7 +16,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// EndorsementCollectionBase.
 	/// </summary>
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class EndorsementCollectionBase : ComponentCollection, IEndorsementCollectionBase
+    public class EndorsementCollectionBase : Welririx.Core.Business.ComponentCollection, IEndorsementCollectionBase
 	{
 	    private BusinessLicense.EndorsementBase.EndorsementBaseData	_endorsementBaseData = new EndorsementBase.EndorsementBaseData();
 		/// <summary>

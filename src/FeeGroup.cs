@@ -20,7 +20,7 @@ namespace Welririx.CDR.BusinessLicense
     /// values that may be displayed in a dropdown list.
     /// </summary>
     [GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]
-    public abstract class FeeGroupBase : Welririx.Core.ComponentCode, IFeeGroupBase
+    public abstract class FeeGroupBase : Welririx.Core.Business.ComponentCode, IFeeGroupBase
     {
         /// <summary>
         /// Internal use only

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
@@ -11,7 +10,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Logics;
 namespace Welririx.CDR.BusinessLicense {
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public abstract class InspectionCodeViolationBase : Component, IInspectionCodeViolationBase {
+	public abstract class InspectionCodeViolationBase : Welririx.Core.Business.Component, IInspectionCodeViolationBase {
 		private static object m_SchemaTableSync = new object();
 		protected static SchemaTable m_SchemaTable = null;
 		private InspectionCodeViolationBaseData _inspectionCodeViolationBaseData = new InspectionCodeViolationBaseData();

@@ -5,7 +5,6 @@ using Welririx.Core.Data;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

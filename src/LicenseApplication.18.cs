@@ -11,7 +11,6 @@ using Welririx.Core.WorkFlow;
 using Welririx.GISLib;
 using Welririx.CDR;
 using Welririx.CDR.Config;
-using Welririx.CDR.Fee;
 using Welririx.CDR.GIS;
 using Welririx.CDR.Bill;
 using Welririx.CDR.Schedule;

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Collections;
 using Welririx.Configuration;
 using Welririx.Core;
@@ -18,7 +17,6 @@ using Welririx.CDR.CodeEnforcement.TaskList;
 using Welririx.CDR.CodeEnforcement;
 using Welririx.CDR.Authorizer;
 using Welririx.CDR.Permit;
-using System.Messaging;
 using Welririx.Resources;
 using Welririx.Core.CEQueryBuilder;
 

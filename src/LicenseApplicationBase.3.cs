@@ -1,7 +1,6 @@
 namespace Welririx.CDR.BusinessLicense
 {
     using System.Data.Common;
-    using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.CodeDom.Compiler;

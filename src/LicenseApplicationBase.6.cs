@@ -19,7 +19,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// <summary>
 	/// Business object representing a LicenseApplication and its' related identities
 	/// </summary>
-	public abstract partial class LicenseApplicationBase : Component, ILicenseApplicationBase
+	public abstract partial class LicenseApplicationBase : Welririx.Core.Business.Component, ILicenseApplicationBase
 	{
 
 		/// <summary>

@@ -1,7 +1,6 @@
 namespace Welririx.CDR.BusinessLicense
 {
     using System;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;

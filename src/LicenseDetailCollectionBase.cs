@@ -11,7 +11,7 @@ using Welririx.Core.Data.Paging;
 namespace Welririx.CDR.BusinessLicense
 {
   [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-  public class LicenseDetailCollectionBase: ComponentCollection, ILicenseDetailCollectionBase
+  public class LicenseDetailCollectionBase: Welririx.Core.Business.ComponentCollection, ILicenseDetailCollectionBase
   {
     private LicenseDetailBase.LicenseDetailBaseData _licenseDetailBaseData = new LicenseDetailBase.LicenseDetailBaseData();
 

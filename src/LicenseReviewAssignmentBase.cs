@@ -607,13 +607,13 @@ default:
         /// <param name="oFKRelationships">Referenced to a collection for all 
         /// database relationships for this class.</param>
         /// <returns> Standard Result Object</returns>
-        public static Core.Result GetFKRelationships(ref Data.RelationPool oFKRelationships)
+        public static Core.Result GetFKRelationships(ref Core.Data.RelationPool oFKRelationships)
 {
             Core.Result oResult = Core.Result.Success;
             if (!oFKRelationships.ContainsKey("FK_BLDGASSGN_ASSGNGROUP1"))
                 oFKRelationships.Add(
                     "FK_BLDGASSGN_ASSGNGROUP1",
-                    new Data.CRelation()
+                    new Core.Data.CRelation()
                             {
                                           Name="FK_BLDGASSGN_ASSGNGROUP",            
                 FromProdFamAndTable="CDR.BusinessLicense.LICRVWASSIGNMENT",
@@ -627,7 +627,7 @@ default:
             if (!oFKRelationships.ContainsKey("FK_BLDGASSGN_BLDGTYPEKEY1"))
                 oFKRelationships.Add(
                     "FK_BLDGASSGN_BLDGTYPEKEY1",
-                    new Data.CRelation()
+                    new Core.Data.CRelation()
                             {
                                           Name="FK_BLDGASSGN_BLDGTYPEKEY",            
                 FromProdFamAndTable="CDR.BusinessLicense.LICRVWASSIGNMENT",
@@ -641,7 +641,7 @@ default:
             if (!oFKRelationships.ContainsKey("FK_LICASSGN_REVIEWER1"))
                 oFKRelationships.Add(
                     "FK_LICASSGN_REVIEWER1",
-                    new Data.CRelation()
+                    new Core.Data.CRelation()
                             {
                                           Name="FK_LICASSGN_REVIEWER",            
                 FromProdFamAndTable="CDR.BusinessLicense.LICRVWASSIGNMENT",
@@ -655,7 +655,7 @@ default:
             if (!oFKRelationships.ContainsKey("FK_LICASSGN_RVWTYPEKEY1"))
                 oFKRelationships.Add(
                     "FK_LICASSGN_RVWTYPEKEY1",
-                    new Data.CRelation()
+                    new Core.Data.CRelation()
                             {
                                           Name="FK_LICASSGN_RVWTYPEKEY",            
                 FromProdFamAndTable="CDR.BusinessLicense.LICRVWASSIGNMENT",
@@ -675,7 +675,7 @@ default:
         /// </summary>
         /// <param name="oTable">Argument that returns the SchemaTable object.</param>
         /// <returns> Standard Result Object</returns>
-        public static Core.Result GetSchemaTable(out Data.SchemaTable oTable)
+        public static Core.Result GetSchemaTable(out Core.Data.SchemaTable oTable)
         {
     Core.Result oResult = Core.Result.Success;
     if(m_SchemaTable == null)
@@ -684,7 +684,7 @@ lock(m_SchemaTableSync)
 {
 if(m_SchemaTable == null)
 {
-oTable = new Data.SchemaTable();
+oTable = new Core.Data.SchemaTable();
                 oTable.Name ="LICRVWASSIGNMENT";
                 oTable.Owner ="CDR_BusinessLicense";
                 oTable.CommonID ="LicenseReviewAssignment";
@@ -854,7 +854,7 @@ m_SchemaTable = oTable;
         /// </summary>
         /// <param name="oTable">Argument that returns the SchemaTable object.</param>
         /// <returns> Standard Result Object</returns>
-        override protected Core.Result GetTheSchemaTable(out Data.SchemaTable oTable)
+        override protected Core.Result GetTheSchemaTable(out Core.Data.SchemaTable oTable)
         {
             Core.Result oResult = Core.Result.Success;
             oTable = null;
@@ -1173,7 +1173,7 @@ m_SchemaTable = oTable;
             base.SetDefaultValues();
         }
 
-        protected static Data.SchemaTable m_SchemaTable;
+        protected static Core.Data.SchemaTable m_SchemaTable;
         private static object m_SchemaTableSync = new object();
         [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
         public class LicenseReviewAssignmentBaseData : Core.Business.ComponentData<LicenseReviewAssignmentBaseData>

@@ -2,7 +2,6 @@ namespace Welririx.CDR.BusinessLicense
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using System.Data.Common;
@@ -21,7 +20,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// Class for LicenseType
 	/// </summary>
 	[GeneratedCode("Example Software - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class LicenseTypeCollectionBase : ComponentCollection, ILicenseTypeCollectionBase
+	public class LicenseTypeCollectionBase : Welririx.Core.Business.ComponentCollection, ILicenseTypeCollectionBase
 	{
 
 		private LicenseTypeBase.LicenseTypeBaseData _licenseTypeBaseData = new LicenseTypeBase.LicenseTypeBaseData();

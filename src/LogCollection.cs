@@ -8,7 +8,6 @@ using Welririx.Core.Services;
 using Welririx.Core.Utilities;
 using Welririx.Core.Collections;
 using Welririx.Core.Business;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Xsl;
@@ -25,7 +24,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// Collections should not be modified. If you need to modify this file, consider modifying the template.  
 	/// </remarks>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Systems - Component Builder Rev 8.4.0.0", "8.4.0.0")]
-	public class LogCollectionBase : ComponentCollection, ILogCollectionBase
+	public class LogCollectionBase : Welririx.Core.Business.ComponentCollection, ILogCollectionBase
 	{
 		#region Constructors
 

@@ -328,7 +328,7 @@ namespace Welririx.CDR.BusinessLicense
 		/// <summary>
 		/// The data store that stores all of the component's persistent and temporary data.
 		/// </summary>
-		[Attributes.ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.NONE)]
+		[Core.Attributes.ClientVisibility(Core.Attributes.ClientVisibility.VisibilityLevel.NONE)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

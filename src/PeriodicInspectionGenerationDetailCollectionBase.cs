@@ -13,7 +13,7 @@ namespace Welririx.CDR.BusinessLicense
 	///
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Code Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class PeriodicInspectionGenerationDetailCollectionBase : ComponentCollection, IPeriodicInspectionGenerationDetailCollectionBase
+	public class PeriodicInspectionGenerationDetailCollectionBase : Welririx.Core.Business.ComponentCollection, IPeriodicInspectionGenerationDetailCollectionBase
 	{
 		private PeriodicInspectionGenerationDetailBase.PeriodicInspectionGenerationDetailBaseData _periodicInspectionGenerationDetailBaseData = new PeriodicInspectionGenerationDetailBase.PeriodicInspectionGenerationDetailBaseData();
 

@@ -6,12 +6,11 @@ namespace Welririx.CDR.BusinessLicense
     using Welririx.Core.Data;
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public abstract class ProcessStateCaseStatusCheckBase : Component, IProcessStateCaseStatusCheckBase, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
+    public abstract class ProcessStateCaseStatusCheckBase : Welririx.Core.Business.Component, IProcessStateCaseStatusCheckBase, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
     {
         private ProcessStateCaseStatusCheckBaseData _processStateCaseStatusCheckBaseData = new ProcessStateCaseStatusCheckBaseData();
         protected static Welririx.Core.Data.SchemaTable m_SchemaTable;

@@ -13,7 +13,7 @@ using Welririx.Core.Data;
 namespace Welririx.CDR.BusinessLicense
 {
   [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class ProcessStateEndorsementStatusCheckCollectionBase : ComponentCollection, IProcessStateEndorsementStatusCheckCollectionBase
+	public class ProcessStateEndorsementStatusCheckCollectionBase : Welririx.Core.Business.ComponentCollection, IProcessStateEndorsementStatusCheckCollectionBase
 	{
     ProcessStateEndorsementStatusCheckBase.ProcessStateEndorsementStatusCheckBaseData _processStateEndorsementStatusCheckBaseData = new Welririx.CDR.BusinessLicense.ProcessStateEndorsementStatusCheckBase.ProcessStateEndorsementStatusCheckBaseData();
 		public ProcessStateEndorsementStatusCheckCollectionBase()

@@ -2,7 +2,6 @@ namespace Welririx.CDR.BusinessLicense
 {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using Welririx.Common.ComponentHelpers;
     using Welririx.Common.DataSource;
     using Welririx.Core;

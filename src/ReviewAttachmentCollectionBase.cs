@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

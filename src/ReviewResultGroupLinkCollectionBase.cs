@@ -2,7 +2,6 @@ namespace Welririx.CDR.BusinessLicense
 {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Xml.Serialization;
 
     using Welririx.Core;

@@ -26,7 +26,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// rolls it back, so no half-written entry is left behind.
 	/// </summary>
 	[Serializable()]
-	public class StatusLog : StatusLogBase, IStatusLog, IStatusLogBase, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
+	public class StatusLog : StatusLogBase, IStatusLog, IStatusLogBase, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
 	{
 		#region Standard code
 		/// <summary>

@@ -24,7 +24,7 @@ namespace Welririx.CDR.BusinessLicense
     
 	#endregion
     [GeneratedCode( "Vendor Tools - Code Generator Rev 8.4.0.0", "8.4.0.0" )]
-    public class StatusLogCollectionBase : ComponentCollection, IStatusLogCollectionBase
+    public class StatusLogCollectionBase : Welririx.Core.Business.ComponentCollection, IStatusLogCollectionBase
 	{
 		#region Standard code
 		/// <summary>

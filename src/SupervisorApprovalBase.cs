@@ -4,7 +4,6 @@ namespace Welririx.CDR.BusinessLicense
    using System.Xml.Schema;
    using System.Xml.Serialization;
    using System.Data.Common;
-   using System.ComponentModel;
    using System.CodeDom.Compiler;
    using Welririx.Core;
    using Welririx.Core.Data;

@@ -1,7 +1,7 @@
 using System.Runtime.Serialization;
 using System;
 
-namespace Welririx.SELTAVO.BusinessLicense
+namespace Welririx.CDR.BusinessLicense
 {
 	#region Using directives
 

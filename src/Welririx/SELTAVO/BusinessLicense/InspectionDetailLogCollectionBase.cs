@@ -1,9 +1,9 @@
 using System;
-using Welririx.SELTAVO.BusinessLicense;
+using Welririx.CDR.BusinessLicense;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 
-namespace Welririx.SELTAVO.BusinessLicense
+namespace Welririx.CDR.BusinessLicense
 {
 	#region Using directives
 
@@ -78,7 +78,7 @@ namespace Welririx.SELTAVO.BusinessLicense
 		{
 			get
 			{
-				return "Welririx.SELTAVO.BusinessLicense.InspectionDetailLog";
+				return "Welririx.CDR.BusinessLicense.InspectionDetailLog";
 			}
 		}
 

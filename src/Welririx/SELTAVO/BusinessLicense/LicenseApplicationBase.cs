@@ -1,4 +1,4 @@
-namespace Welririx.SELTAVO.BusinessLicense {
+namespace Welririx.CDR.BusinessLicense {
     using System;
     using System.CodeDom.Compiler;
     using Welririx.Core.Business;

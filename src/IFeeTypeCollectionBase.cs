@@ -1,0 +1,15 @@
+namespace Welririx.CDR.BusinessLicense
+{
+  using System;
+  using Welririx.Core;
+  using Welririx.Core.Business;
+
+  /// <summary><c>FeeType</c> collection base.</summary>
+  public interface IFeeTypeCollectionBase : IComponentCollection
+  {
+    /// <summary>Add On Process State</summary>
+    int AddOnProcessState { get; set; }
+    /// <summary>License Type</summary>
+    int LicenseType { get; set; }
+  }
+}

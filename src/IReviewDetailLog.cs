@@ -1,0 +1,11 @@
+namespace Welririx.CDR.BusinessLicense
+{
+  using System;
+  using Welririx.Core;
+  using Welririx.Core.Business;
+
+  /// <summary><c>ReviewDetailLog</c> component.</summary>
+  public interface IReviewDetailLog : IReviewDetailLogBase
+  {
+  }
+}

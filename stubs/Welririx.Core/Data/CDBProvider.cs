@@ -1,0 +1,32 @@
+// Stand-in for the Welririx.Core framework: CDBProvider, the user's database provider
+// (UserInfo.UsersDefaultProvider, component.GetProvider()); it converts the values read from the
+// database.
+using System;
+using System.Globalization;
+
+namespace Welririx.Core.Data
+{
+	public class CDBProvider
+	{
+		public int GetInt(object value)
+		{
+			if (value == null || value is DBNull)
+				return Welririx.Core.Business.NullDefault.IntDefault;
+			return Convert.ToInt32(value, CultureInfo.InvariantCulture);
+		}
+
+		public string GetString(object value)
+		{
+			if (value == null || value is DBNull)
+				return Welririx.Core.Business.NullDefault.StringDefault;
+			return Convert.ToString(value, CultureInfo.InvariantCulture);
+		}
+
+		public DateTime GetDateTime(object value)
+		{
+			if (value == null || value is DBNull)
+				return Welririx.Core.Business.NullDefault.DateTimeDefault;
+			return (DateTime)Database.FromDb(value, typeof(DateTime));
+		}
+	}
+}
