@@ -437,7 +437,7 @@ namespace Welririx.CDR.BusinessLicense
 		/// <summary>
 		/// Gets the initial deposit fee library type.
 		/// </summary>
-		public IFeeType InitialDepositFeeLibraryType
+		public Welririx.CDR.IFeeType InitialDepositFeeLibraryType
 		{
 			get { return this.FeeLibraryType.InitialDepositFee; }
 		}
@@ -455,7 +455,7 @@ namespace Welririx.CDR.BusinessLicense
 		/// Gets the fee group.
 		/// </summary>
 		/// <value>The fee group.</value>
-		public IFeeGroup FeeGroup
+		public Welririx.CDR.IFeeGroup FeeGroup
 		{
 			get 
 			{

@@ -24,9 +24,9 @@ namespace Welririx.CDR.BusinessLicense
     /// <summary>Fee Description</summary>
     string FeeDescription { get; set; }
     /// <summary>Fee Group</summary>
-    IFeeGroup FeeGroup { get; }
+    Welririx.CDR.IFeeGroup FeeGroup { get; }
     /// <summary>Initial Deposit Fee Library Type</summary>
-    IFeeType InitialDepositFeeLibraryType { get; }
+    Welririx.CDR.IFeeType InitialDepositFeeLibraryType { get; }
     /// <summary>Is Refundable</summary>
     bool IsRefundable { get; }
     /// <summary>Is Surcharge</summary>

@@ -29,6 +29,7 @@ namespace Welririx.CDR.BusinessLicense
     public class InspectionResultCollectionBase : ComponentCodeCollection, IInspectionResultCollectionBase, IComponentCollection
     {
         InspectionResultBase.InspectionResultBaseData _inspectionResultBaseData = new InspectionResultBase.InspectionResultBaseData();
+        InspectionResultBase.InspectionResultBaseData m_oCD { get { return _inspectionResultBaseData; } }
        /// <summary>
         /// Constructor for InspectionResultCollectionBase
         /// </summary>

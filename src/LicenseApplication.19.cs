@@ -394,6 +394,13 @@ namespace Welririx.CDR.BusinessLicense
 			}
 			return oResult;
 		}
+		/// <summary>
+		/// Sets the endorsement process state flag for LicenseApplicationBase.SetEndorsementProcessState.
+		/// </summary>
+		internal static void SetEndorsementProcessStateOfLicense(bool bValue)
+		{
+			EndorsementProcessState = bValue;
+		}
 		#endregion
 
 		#region ActivityExists

@@ -258,7 +258,7 @@ namespace Welririx.CDR.BusinessLicense
 			this.LoadByKey();
 			}
 			bool changed = false;
-			if ( ( value == null && ( this.m_LicenseDetailBaseData.APLICKEY != Core.NullDefault.IntDefault ) )
+			if ( ( value == null && ( this.m_LicenseDetailBaseData.APLICKEY != Core.Business.NullDefault.IntDefault ) )
 			  || ( value != null && !( Convert.ToInt32(this.m_LicenseDetailBaseData.APLICKEY) == Convert.ToInt32(((ILicenseApplicationBase) value).LicenseKey) ) ))
 			{
 			this.m_LicenseDetailBaseData.SetDirty("APLICKEY");
@@ -325,7 +325,7 @@ namespace Welririx.CDR.BusinessLicense
 			this.LoadByKey();
 			}
 			bool changed = false;
-			if ( ( value == null && ( this.m_LicenseDetailBaseData.APLICAPPLDTLTYPEKEY != Core.NullDefault.IntDefault ) )
+			if ( ( value == null && ( this.m_LicenseDetailBaseData.APLICAPPLDTLTYPEKEY != Core.Business.NullDefault.IntDefault ) )
 			  || ( value != null && !( Convert.ToInt32(this.m_LicenseDetailBaseData.APLICAPPLDTLTYPEKEY) == Convert.ToInt32(((ILicenseDetailTypeBase) value).LicenseDetailTypeKey) ) ))
 			{
 			this.m_LicenseDetailBaseData.SetDirty("APLICAPPLDTLTYPEKEY");

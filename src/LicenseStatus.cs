@@ -26,6 +26,10 @@ namespace Welririx.CDR.BusinessLicense
 	public enum LicenseStatusDate
 	{
 		/// <summary>The status date (the default; stored as database null).</summary>
-		StatusDate = NullDefault.IntDefault
+		StatusDate = NullDefault.IntDefault,
+		/// <summary>The issue date of the license.</summary>
+		Issue = 1,
+		/// <summary>The inactive date of the license.</summary>
+		Inactive = 2
 	}
 }

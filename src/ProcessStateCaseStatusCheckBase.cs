@@ -15,6 +15,9 @@ namespace Welririx.CDR.BusinessLicense
         private ProcessStateCaseStatusCheckBaseData _processStateCaseStatusCheckBaseData = new ProcessStateCaseStatusCheckBaseData();
         protected static Welririx.Core.Data.SchemaTable m_SchemaTable;
         private static object m_SchemaTableSync = new object();
+        public const string TABLE_NAME = "LICPROCSTATECHKCASE";
+        public static class ColumnNames { public const string APLICPROCSTATECHKKEY = "APLICPROCSTATECHKKEY"; public const string LICPROCSTATECHKCASEKEY = "LICPROCSTATECHKCASEKEY"; }
+        public static class PropertyNames { public const string APLICPROCSTATECHKKEY = "APLICPROCSTATECHKKEY"; public const string LICPROCSTATECHKCASEKEY = "LICPROCSTATECHKCASEKEY"; }
 
         public ProcessStateCaseStatusCheckBase()
         {

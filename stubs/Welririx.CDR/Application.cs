@@ -22,10 +22,25 @@ namespace Welririx.CDR
 	{
 		public Application()
 		{
+			EnsureTables();
 		}
 
 		public Application(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
+			EnsureTables();
+		}
+
+		/// <summary>The module's given SQL joins the application, fee and fee type tables: they exist once an
+		/// application is in use, even before its first fee.</summary>
+		private static void EnsureTables()
+		{
+			SchemaTable table;
+			ApplicationBase.GetSchemaTable(out table);
+			Database.EnsureTable(table);
+			FeeBase.GetSchemaTable(out table);
+			Database.EnsureTable(table);
+			FeeTypeBase.GetSchemaTable(out table);
+			Database.EnsureTable(table);
 		}
 
 		#region Keys and prefix
@@ -47,7 +62,15 @@ namespace Welririx.CDR
 		internal Result EnsureSaved()
 		{
 			if (ApplicationKey > 1)
+			{
+				// The product record got its key after the application was added: keep it.
+				if (CDRProductFamilyApplicationKey <= 1 && Parent != null && Parent.PrimaryKey is int && (int)Parent.PrimaryKey > 1)
+				{
+					CDRProductFamilyApplicationKey = (int)Parent.PrimaryKey;
+					return Update();
+				}
 				return Result.Success;
+			}
 			if (CDRProductFamily == CDRProductFamily.Unknown)
 				CDRProductFamily = CDRProductFamily.BusinessLicense;
 			if (Parent != null && Parent.PrimaryKey is int && (int)Parent.PrimaryKey > 1)
@@ -56,6 +79,20 @@ namespace Welririx.CDR
 			if (result.IsSuccess && Parent != null && Parent.UnderlyingDataStore.GetValueType("APKEY") != null)
 				result += Parent.SetDataValue("APKEY", ApplicationKey);
 			return result;
+		}
+
+		/// <summary>An application is created with its product record: when the record that holds this
+		/// application is being added and the application is not stored yet, it is added first.</summary>
+		public override Result CheckRequiredIDs()
+		{
+			Component parent = Parent as Component;
+			if (ApplicationKey <= 1 && parent != null && parent.ComponentStatus == ComponentProcessStatus.New)
+			{
+				Result result = EnsureSaved();
+				if (!result.IsSuccess)
+					return result;
+			}
+			return base.CheckRequiredIDs();
 		}
 
 		#endregion

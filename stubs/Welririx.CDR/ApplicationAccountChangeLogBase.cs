@@ -217,6 +217,16 @@ namespace Welririx.CDR
 			}
 		}
 
+		/// <summary>Takes the keys of the referenced records into this record's columns (a caller may have
+		/// set the key on the referenced record itself).</summary>
+		protected override Result CheckChildrenInDatabase()
+		{
+			Result result = base.CheckChildrenInDatabase();
+			if (this.Application != null)
+				this.Application = this.Application;
+			return result;
+		}
+
 		public override string SystemLicense
 		{
 			get { return "CDR"; }

@@ -826,6 +826,26 @@ namespace Welririx.CDR
 			}
 		}
 
+		/// <summary>Takes the keys of the referenced records into this record's columns (a caller may have
+		/// set the key on the referenced record itself).</summary>
+		protected override Result CheckChildrenInDatabase()
+		{
+			Result result = base.CheckChildrenInDatabase();
+			if (this.Application != null)
+				this.Application = this.Application;
+			if (this.FeeTypeVersion != null)
+				this.FeeTypeVersion = this.FeeTypeVersion;
+			if (this.InitialDepositFee != null)
+				this.InitialDepositFee = this.InitialDepositFee;
+			if (this.PenaltyAssociatedFee != null)
+				this.PenaltyAssociatedFee = this.PenaltyAssociatedFee;
+			if (this.BudgetNumber != null)
+				this.BudgetNumber = this.BudgetNumber;
+			if (this.SourceBudgetNumber != null)
+				this.SourceBudgetNumber = this.SourceBudgetNumber;
+			return result;
+		}
+
 		public override string SystemLicense
 		{
 			get { return "CDR"; }

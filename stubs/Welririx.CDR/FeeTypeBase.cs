@@ -809,6 +809,22 @@ namespace Welririx.CDR
 			}
 		}
 
+		/// <summary>Takes the keys of the referenced records into this record's columns (a caller may have
+		/// set the key on the referenced record itself).</summary>
+		protected override Result CheckChildrenInDatabase()
+		{
+			Result result = base.CheckChildrenInDatabase();
+			if (this.FeeGroup != null)
+				this.FeeGroup = this.FeeGroup;
+			if (this.InitialDepositFee != null)
+				this.InitialDepositFee = this.InitialDepositFee;
+			if (this.DestinationBudgetNumber != null)
+				this.DestinationBudgetNumber = this.DestinationBudgetNumber;
+			if (this.SourceBudgetNumber != null)
+				this.SourceBudgetNumber = this.SourceBudgetNumber;
+			return result;
+		}
+
 		public override string SystemLicense
 		{
 			get { return "CDR"; }

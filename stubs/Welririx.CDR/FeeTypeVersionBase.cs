@@ -621,6 +621,26 @@ namespace Welririx.CDR
 			}
 		}
 
+		/// <summary>Takes the keys of the referenced records into this record's columns (a caller may have
+		/// set the key on the referenced record itself).</summary>
+		protected override Result CheckChildrenInDatabase()
+		{
+			Result result = base.CheckChildrenInDatabase();
+			if (this.FeeType != null)
+				this.FeeType = this.FeeType;
+			if (this.ValueFormula != null)
+				this.ValueFormula = this.ValueFormula;
+			if (this.QuantityFormula != null)
+				this.QuantityFormula = this.QuantityFormula;
+			if (this.MinimumBalanceFormula != null)
+				this.MinimumBalanceFormula = this.MinimumBalanceFormula;
+			if (this.ValueRateTableFormula != null)
+				this.ValueRateTableFormula = this.ValueRateTableFormula;
+			if (this.ValueRateCode != null)
+				this.ValueRateCode = this.ValueRateCode;
+			return result;
+		}
+
 		public override string SystemLicense
 		{
 			get { return "CDR"; }

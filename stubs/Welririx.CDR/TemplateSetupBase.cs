@@ -151,6 +151,16 @@ namespace Welririx.CDR
 			}
 		}
 
+		/// <summary>Takes the keys of the referenced records into this record's columns (a caller may have
+		/// set the key on the referenced record itself).</summary>
+		protected override Result CheckChildrenInDatabase()
+		{
+			Result result = base.CheckChildrenInDatabase();
+			if (this.CashBudgetNumber != null)
+				this.CashBudgetNumber = this.CashBudgetNumber;
+			return result;
+		}
+
 		public override string SystemLicense
 		{
 			get { return "CDR"; }

@@ -72,7 +72,7 @@ namespace Welririx.Core
         private readonly List<ResultEntry> _entries = new List<ResultEntry>();
 
         public Result(long code, ResultSeverity severity, string description)
-            : this(code, severity, description, null)
+            : this(code, severity, description, (Exception)null)
         {
         }
 
@@ -84,6 +84,31 @@ namespace Welririx.Core
         public Result(long code, ResultSeverity severity, string description, Exception exception)
         {
             _entries.Add(new ResultEntry(code, severity, description, exception));
+        }
+
+        /// <summary>An error with a code and a message.</summary>
+        public Result(long code, string description)
+            : this(code, ResultSeverity.Error, description, (Exception)null)
+        {
+        }
+
+        /// <summary>A code with a message and a detail (a text, kept after the message). The detail is typed
+        /// object so that a null fourth argument still means "no exception".</summary>
+        public Result(long code, ResultSeverity severity, string description, object detail)
+            : this(code, severity, detail == null || detail.ToString().Length == 0 ? description : description + " " + detail, (Exception)null)
+        {
+        }
+
+        /// <summary>The same, with the message before the severity.</summary>
+        public Result(long code, string description, ResultSeverity severity, Exception exception)
+            : this(code, severity, description, exception)
+        {
+        }
+
+        /// <summary>A code given as an unsigned number.</summary>
+        public Result(ulong code, ResultSeverity severity, string description)
+            : this((long)code, severity, description, (Exception)null)
+        {
         }
 
         private Result(IEnumerable<ResultEntry> entries)

@@ -67,6 +67,25 @@ namespace Welririx.Core
     }
 }
 
+namespace Welririx.Core
+{
+    public enum BLReturnCode : long
+    {
+        InvalidArgument = ResultCode.ComponentErrorInvalidValue,
+        AddError = ResultCode.Component_AddError,
+        UpdateError = ResultCode.Component_UpdateError,
+        DeleteError = ResultCode.Component_DeleteError
+    }
+
+    /// <summary>Error code groups: ERRORS is the base that a component adds its error source to.</summary>
+    public enum Errors : long
+    {
+        ERRORS = 4000000,
+        ERRORDATEWITHINPARENT = 4000900,
+        UNEXPECTED = 4000999
+    }
+}
+
 namespace Welririx.Core.Messages
 {
     public static class MessageId
@@ -80,6 +99,7 @@ namespace Welririx.Core.Messages
 
 namespace Welririx.Core.Business
 {
+
     public enum ComponentResultCode : long
     {
         ErrorInvalidValue = ResultCode.ComponentErrorInvalidValue,

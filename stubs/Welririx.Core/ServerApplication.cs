@@ -156,7 +156,7 @@ namespace Welririx.Core
             moniker = null;
             if (string.IsNullOrEmpty(objectModel) || objectModel.Trim().LastIndexOf('.') <= 0)
             {
-                return new Result(ResultCodes.MonikerNotFound, ResultSeverity.Error, "Invalid moniker: " + objectModel);
+                return new Result(ServerResultCodes.MonikerNotFound, ResultSeverity.Error, "Invalid moniker: " + objectModel);
             }
             string name = objectModel.Trim();
             int dot = name.LastIndexOf('.');
@@ -169,12 +169,12 @@ namespace Welririx.Core
         {
             if (moniker == null)
             {
-                return new Result(ResultCodes.MonikerNotFound, ResultSeverity.Error, "No moniker");
+                return new Result(ServerResultCodes.MonikerNotFound, ResultSeverity.Error, "No moniker");
             }
             global::System.Type type = FindType(moniker.FullName);
             if (type == null)
             {
-                return new Result(ResultCodes.MonikerNotFound, ResultSeverity.Error, "No class for moniker " + moniker.FullName);
+                return new Result(ServerResultCodes.MonikerNotFound, ResultSeverity.Error, "No class for moniker " + moniker.FullName);
             }
             moniker.Assembly = type.Assembly;
             return Result.Success;
@@ -253,7 +253,7 @@ namespace Welririx.Core
             }
             catch (Exception e)
             {
-                return new Result(ResultCodes.EventHandlerFailed, ResultSeverity.Error,
+                return new Result(ServerResultCodes.EventHandlerFailed, ResultSeverity.Error,
                     "Event handler " + handlerKey + " failed: " + e.Message, e);
             }
         }
@@ -307,7 +307,7 @@ namespace Welririx.Core
     }
 
     /// <summary>Result codes the stand-in server itself reports.</summary>
-    public static class ResultCodes
+    public static class ServerResultCodes
     {
         public const long MonikerNotFound = 1001;
         public const long EventHandlerFailed = 1002;

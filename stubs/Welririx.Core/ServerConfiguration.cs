@@ -85,13 +85,12 @@ namespace Welririx.Core
     }
 
     /// <summary>A component that extends a page: loaded for its parent through ParentProperty/ChildProperty.</summary>
-    public interface IEnhancedComponent
+    public interface IEnhancedComponent : Welririx.Core.Business.IComponent
     {
         string MonikerName { get; }
         string ChildProperty { get; set; }
         string ParentProperty { get; set; }
         Result LoadForParent(int parentKey);
         Result CopyFrom(IEnhancedComponent source);
-        Result Delete();
     }
 }

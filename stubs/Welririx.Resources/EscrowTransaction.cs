@@ -28,7 +28,7 @@ namespace Welririx.Resources
 
 		EscrowTransactionType TransactionType { get; set; }
 
-		double TransactionAmount { get; set; }
+		decimal TransactionAmount { get; set; }
 
 		DateTime TransactionDateTime { get; set; }
 
@@ -69,14 +69,14 @@ namespace Welririx.Resources
 			set { SetDataValue("TRANSNUM", value); }
 		}
 
-		public virtual double TransactionAmount
+		public virtual decimal TransactionAmount
 		{
 			get
 			{
 				if (CanAutoLoad("AMOUNT")) LoadByKey();
-				return _escrowTransactionData.AMOUNT;
+				return (decimal)_escrowTransactionData.AMOUNT;
 			}
-			set { SetDataValue("AMOUNT", value); }
+			set { SetDataValue("AMOUNT", (double)value); }
 		}
 
 		public virtual DateTime TransactionDateTime
@@ -196,7 +196,7 @@ namespace Welririx.Resources
 				}
 				if (result.IsSuccess)
 				{
-					double dAmount = TransactionType == EscrowTransactionType.Deposit ? TransactionAmount : -TransactionAmount;
+					double dAmount = (double)(TransactionType == EscrowTransactionType.Deposit ? TransactionAmount : -TransactionAmount);
 					oAccount.AccountBalance = oAccount.AccountBalance + dAmount;
 					result += oAccount.Update();
 				}

@@ -66,9 +66,9 @@ namespace Welririx.Core.Business
 		/// <summary>Name of the component's table.</summary>
 		protected string m_sTableName;
 
-		private readonly List<DBRef> _keyColumns = new List<DBRef>();
-		private readonly List<DBRef> _idColumns = new List<DBRef>();
-		private readonly List<DBParentLinkage> _parentLinkages = new List<DBParentLinkage>();
+		private readonly DBRefCollection _keyColumns = new DBRefCollection();
+		private readonly DBRefCollection _idColumns = new DBRefCollection();
+		private readonly DBParentLinkageCollection _parentLinkages = new DBParentLinkageCollection();
 		private readonly Dictionary<string, ChildEntry> _children = new Dictionary<string, ChildEntry>(StringComparer.OrdinalIgnoreCase);
 
 		/// <summary>Backing field of IsValid.</summary>
@@ -113,25 +113,29 @@ namespace Welririx.Core.Business
 		public IComponent Parent { get; set; }
 
 		/// <summary>Key columns of the component's table.</summary>
-		public List<DBRef> KeyColumns
+		public DBRefCollection KeyColumns
 		{
 			get { return _keyColumns; }
 		}
 
 		/// <summary>Columns that identify a row besides its key (LoadByID).</summary>
-		public List<DBRef> IDColumns
+		public DBRefCollection IDColumns
 		{
 			get { return _idColumns; }
 		}
 
 		/// <summary>How the table's columns link to the parent tables.</summary>
-		public List<DBParentLinkage> ParentLinkages
+		public DBParentLinkageCollection ParentLinkages
 		{
 			get { return _parentLinkages; }
 		}
 
 		/// <summary>When set, Add and Update also save the child collections the component holds.</summary>
 		public bool ProcessCollectionsRecursively { get; set; }
+
+		/// <summary>What the component skips when it is saved: checking its children in the database
+		/// (SkipCheckChildren), saving its children (SkipChildren).</summary>
+		public ComponentBatchFlags BatchFlags { get; set; }
 
 		/// <summary>Whether a collection filters by its parent's lineage.</summary>
 		public bool UseParentLineage { get; set; }
@@ -168,6 +172,39 @@ namespace Welririx.Core.Business
 		}
 
 		public abstract IComponentData UnderlyingDataStore { get; }
+
+		/// <summary>Who added the row (the column of common id AddedBy, else ADDBY).</summary>
+		public virtual string AddedBy
+		{
+			get { return (string)GetDataValue(AuditColumn("AddedBy", "ADDBY")); }
+			set { SetDataValue(AuditColumn("AddedBy", "ADDBY"), value); }
+		}
+
+		/// <summary>When the row was added (AddedDateTime, else ADDDTTM).</summary>
+		public virtual DateTime AddedDateTime
+		{
+			get { return (DateTime)(GetDataValue(AuditColumn("AddedDateTime", "ADDDTTM")) ?? NullDefault.DateTimeDefault); }
+			set { SetDataValue(AuditColumn("AddedDateTime", "ADDDTTM"), value); }
+		}
+
+		/// <summary>Who changed the row last (LastModifiedBy, else MODBY).</summary>
+		public virtual string LastModifiedBy
+		{
+			get { return (string)GetDataValue(AuditColumn("LastModifiedBy", "MODBY")); }
+			set { SetDataValue(AuditColumn("LastModifiedBy", "MODBY"), value); }
+		}
+
+		/// <summary>When the row was changed last (LastModifiedDateTime, else MODDTTM).</summary>
+		public virtual DateTime LastModifiedDateTime
+		{
+			get { return (DateTime)(GetDataValue(AuditColumn("LastModifiedDateTime", "MODDTTM")) ?? NullDefault.DateTimeDefault); }
+			set { SetDataValue(AuditColumn("LastModifiedDateTime", "MODDTTM"), value); }
+		}
+
+		private string AuditColumn(string commonId, string standardName)
+		{
+			return ColumnOfChildName(commonId) ?? standardName;
+		}
 
 		public virtual string SystemLicense
 		{
@@ -360,15 +397,16 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Returns the key and its arguments as given (no text is invented).</summary>
-		protected string LoadLocalString(string key, params object[] args)
+		protected string LoadLocalString(object key, params object[] args)
 		{
+			string text = Convert.ToString(key, CultureInfo.InvariantCulture);
 			if (args == null || args.Length == 0)
-				return key;
-			return key + ": " + string.Join(", ", args.Select(a => Convert.ToString(a, CultureInfo.InvariantCulture)));
+				return text;
+			return text + ": " + string.Join(", ", args.Select(a => Convert.ToString(a, CultureInfo.InvariantCulture)));
 		}
 
 		/// <summary>Gives the text of a key: the key and its arguments as given (no text is invented).</summary>
-		protected Result LoadLocalString(ref string text, string key, params object[] args)
+		protected Result LoadLocalString(ref string text, object key, params object[] args)
 		{
 			text = LoadLocalString(key, args);
 			return Result.Success;
@@ -770,7 +808,8 @@ namespace Welririx.Core.Business
 				result = CheckAllRequired();
 				if (!result.IsSuccess)
 					return result;
-				result = CheckChildrenInDatabase();
+				if ((BatchFlags & ComponentBatchFlags.SkipCheckChildren) == 0)
+					result = CheckChildrenInDatabase();
 				if (!result.IsSuccess)
 					return result;
 
@@ -825,7 +864,8 @@ namespace Welririx.Core.Business
 				result = CheckAllRequired();
 				if (!result.IsSuccess)
 					return result;
-				result = CheckChildrenInDatabase();
+				if ((BatchFlags & ComponentBatchFlags.SkipCheckChildren) == 0)
+					result = CheckChildrenInDatabase();
 				if (!result.IsSuccess)
 					return result;
 
@@ -962,6 +1002,8 @@ namespace Welririx.Core.Business
 		private Result SaveReferencedChildren()
 		{
 			Result result = Result.Success;
+			if ((BatchFlags & ComponentBatchFlags.SkipChildren) != 0)
+				return result;
 			foreach (ChildEntry entry in _children.Values.ToList())
 			{
 				Component child = entry.Child as Component;
@@ -982,7 +1024,7 @@ namespace Welririx.Core.Business
 		private Result SaveChildCollections()
 		{
 			Result result = Result.Success;
-			if (!ProcessCollectionsRecursively)
+			if (!ProcessCollectionsRecursively || (BatchFlags & ComponentBatchFlags.SkipChildren) != 0)
 				return result;
 			foreach (KeyValuePair<string, ChildEntry> pair in _children.ToList())
 			{

@@ -65,30 +65,6 @@ namespace Welririx.Core.Business
 			set { SetDataValue(_expireColumn, value); }
 		}
 
-		public virtual string AddedBy
-		{
-			get { return (string)GetDataValue("ADDBY"); }
-			set { SetDataValue("ADDBY", value); }
-		}
-
-		public virtual DateTime AddedDateTime
-		{
-			get { return (DateTime)GetDataValue("ADDDTTM"); }
-			set { SetDataValue("ADDDTTM", value); }
-		}
-
-		public virtual string LastModifiedBy
-		{
-			get { return (string)GetDataValue("MODBY"); }
-			set { SetDataValue("MODBY", value); }
-		}
-
-		public virtual DateTime LastModifiedDateTime
-		{
-			get { return (DateTime)GetDataValue("MODDTTM"); }
-			set { SetDataValue("MODDTTM", value); }
-		}
-
 		/// <summary>Effective when today lies between the effective and expiry dates (a blank date is open).</summary>
 		public override bool IsEffective
 		{

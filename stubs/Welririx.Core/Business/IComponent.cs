@@ -20,11 +20,22 @@ namespace Welririx.Core.Business
 		/// <summary>The primary key value (the first key column).</summary>
 		object PrimaryKey { get; }
 
+		string AddedBy { get; set; }
+
+		DateTime AddedDateTime { get; set; }
+
+		string LastModifiedBy { get; set; }
+
+		DateTime LastModifiedDateTime { get; set; }
+
 		/// <summary>When set, Add and Update also save the child collections the component holds.</summary>
 		bool ProcessCollectionsRecursively { get; set; }
 
 		/// <summary>When false, reading a column never loads the row first.</summary>
 		bool AutoLoad { get; set; }
+
+		/// <summary>What the component skips when it is saved.</summary>
+		ComponentBatchFlags BatchFlags { get; set; }
 
 		object GetDataValue(string name);
 

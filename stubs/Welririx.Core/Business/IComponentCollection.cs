@@ -1,6 +1,7 @@
 // Stand-in for the Welririx.Core framework: IComponentCollection, a component that holds the
 // components of one child table (ComponentCollection).
 using System.Collections;
+using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
 {
@@ -26,5 +27,12 @@ namespace Welririx.Core.Business
 		Result FindByKey(object key, ref IComponent item);
 
 		int GetTotalCount();
+
+		/// <summary>Reads the rows that the select and criteria name (a null schema: the child table alone);
+		/// distinct drops repeated rows; clear replaces the items, else the rows are added to them.</summary>
+		Result Load(DBOperativeCollection select, DBOperativeCollection where, CDBSchema schema, bool distinct, bool clear);
+
+		/// <summary>The same, reading page pageNumber (from 1) of pageSize rows.</summary>
+		Result Load(DBOperativeCollection select, DBOperativeCollection where, CDBSchema schema, bool distinct, bool clear, int pageNumber, int pageSize);
 	}
 }

@@ -26,7 +26,8 @@ namespace Welririx.Core.Data
 		{
 			if (mainTable == null)
 				throw new ArgumentNullException("mainTable");
-			_nodes.Add(new Node { Alias = "T0", Table = mainTable });
+			// The main table goes by its own name, so free-form criteria (IDOpFreeForm) can name it.
+			_nodes.Add(new Node { Alias = Quote(mainTable.Name), Table = mainTable });
 		}
 
 		public SchemaTable MainTable

@@ -1,8 +1,13 @@
 // Stand-in for the Welririx.Core framework: DBRef, a reference to one column of one table
-// (the key and ID columns of components and collections).
+// (the key and ID columns of components and collections; IDataField is in DBFieldInterfaces.cs).
+
 namespace Welririx.Core.Data
 {
-	public class DBRef
+	public interface IDBRef : IDataField
+	{
+	}
+
+	public class DBRef : IDBRef
 	{
 		public DBRef(string tableName, string columnName)
 		{

@@ -206,6 +206,25 @@ namespace Welririx.Core.Data
 						terms.Add(new Term { Join = nest.Outer, Sql = "(" + inner + ")" });
 					continue;
 				}
+				IDOpFreeForm free = operative as IDOpFreeForm;
+				if (free != null)
+				{
+					string freeSql = free.Sql.Trim();
+					Concatinator freeJoin = join;
+					if (freeSql.StartsWith("AND ", StringComparison.OrdinalIgnoreCase))
+					{
+						freeJoin = Concatinator.And;
+						freeSql = freeSql.Substring(4).Trim();
+					}
+					else if (freeSql.StartsWith("OR ", StringComparison.OrdinalIgnoreCase))
+					{
+						freeJoin = Concatinator.Or;
+						freeSql = freeSql.Substring(3).Trim();
+					}
+					if (freeSql.Length > 0)
+						terms.Add(new Term { Join = freeJoin, Sql = "(" + freeSql + ")" });
+					continue;
+				}
 				IDOperativeByCommonID op = operative as IDOperativeByCommonID;
 				if (op == null || !op.HasComparison)
 					continue;

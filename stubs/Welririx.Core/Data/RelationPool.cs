@@ -1,10 +1,8 @@
-// Stand-in for the Welririx.Core framework: RelationPool, the foreign key relationships that the
-// generated GetFKRelationships methods collect, keyed by relationship name.
-using System.Collections.Generic;
-
+// Stand-in for the Welririx.Core framework: RelationPool, the foreign key relationships (CRelation)
+// that the generated GetFKRelationships methods collect, keyed by relationship name.
 namespace Welririx.Core.Data
 {
-	public class RelationPool : Dictionary<string, CRelation>
+	public class RelationPool : ResourcePool
 	{
 	}
 }

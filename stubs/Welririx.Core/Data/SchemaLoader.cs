@@ -190,7 +190,7 @@ namespace Welririx.Core.Data
 					}
 				}
 				_tables = tables;
-				_relations = pool.Values.ToList();
+				_relations = pool.Values.OfType<CRelation>().ToList();
 				_assemblyCount = assemblies.Length;
 				return true;
 			}

@@ -117,18 +117,31 @@ namespace Welririx.Core.Data
 		}
 	}
 
-	public class SchemaTable
+	/// <summary>What schema tables and columns have in common: a database name and a common id.</summary>
+	public abstract class SchemaObject
+	{
+		public string Name { get; set; }
+
+		public string CommonID { get; set; }
+	}
+
+	/// <summary>A list of column names (primary key, unique constraint); a name may be given as an object.</summary>
+	public class SchemaNameCollection : List<string>
+	{
+		public void Add(object name)
+		{
+			base.Add(Convert.ToString(name));
+		}
+	}
+
+	public class SchemaTable : SchemaObject
 	{
 		private readonly SchemaColumnCollection _columns = new SchemaColumnCollection();
-		private readonly List<string> _primaryKeyColl = new List<string>();
-		private readonly List<string> _uniqueConstraintColl = new List<string>();
-
-		public string Name { get; set; }
+		private readonly SchemaNameCollection _primaryKeyColl = new SchemaNameCollection();
+		private readonly SchemaNameCollection _uniqueConstraintColl = new SchemaNameCollection();
 
 		/// <summary>The schema owner (an attached database of that name).</summary>
 		public string Owner { get; set; }
-
-		public string CommonID { get; set; }
 
 		public string ProductFamily { get; set; }
 
@@ -141,10 +154,10 @@ namespace Welririx.Core.Data
 		public SchemaColumnCollection Columns { get { return _columns; } }
 
 		/// <summary>Primary key column names.</summary>
-		public List<string> PrimaryKeyColl { get { return _primaryKeyColl; } }
+		public SchemaNameCollection PrimaryKeyColl { get { return _primaryKeyColl; } }
 
 		/// <summary>Common ids of the columns that make up the unique constraint.</summary>
-		public List<string> UniqueConstraintColl { get { return _uniqueConstraintColl; } }
+		public SchemaNameCollection UniqueConstraintColl { get { return _uniqueConstraintColl; } }
 
 		/// <summary>"owner.name", or the name alone when there is no owner.</summary>
 		public string FullName
@@ -158,16 +171,13 @@ namespace Welririx.Core.Data
 		}
 	}
 
-	public class SchemaColumn
+	public class SchemaColumn : SchemaObject
 	{
-		public string Name { get; set; }
-
-		public string CommonID { get; set; }
-
 		/// <summary>V (text), L (long text), I (integer), S (short), F / N (number), T (date and time).</summary>
 		public string DataType { get; set; }
 
-		public SchemaTable ParentObject { get; set; }
+		/// <summary>The table the column belongs to.</summary>
+		public SchemaObject ParentObject { get; set; }
 
 		public int Length { get; set; }
 
