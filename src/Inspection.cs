@@ -240,7 +240,7 @@ namespace Welririx.CDR.BusinessLicense
                             {
                                 if (!((Boolean)oReturn))
                                 {
-                                    err = new Result(4748992, ResultSeverity.Warning, this.InspectionType.Code + " cannot be scheduled.");
+                                    err = new Result(4115992, ResultSeverity.Warning, this.InspectionType.Code + " cannot be scheduled.");
                                 }
                             }
                         }

@@ -20,7 +20,7 @@ using Welririx.Core.Monitoring;
 namespace Welririx.CDR.BusinessLicense
 {
     [Serializable]
-    public class LicenseApplicationCollection : LicenseApplicationCollectionBase
+    public class LicenseApplicationCollection : LicenseApplicationCollectionBase, ILicenseApplicationCollection
     {
         public LicenseApplicationCollection()
         {

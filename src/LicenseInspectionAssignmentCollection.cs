@@ -31,7 +31,7 @@ namespace Welririx.CDR.BusinessLicense
 	///		Represents the LicenseInspectionAssignmentCollection class.
 	/// </summary>
 	[Serializable]
-	public class LicenseInspectionAssignmentCollection : LicenseInspectionAssignmentCollectionBase
+	public class LicenseInspectionAssignmentCollection : LicenseInspectionAssignmentCollectionBase, ILicenseInspectionAssignmentCollection
 	{
 
 		#region Class Constructors

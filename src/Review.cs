@@ -1186,9 +1186,9 @@ namespace Welririx.CDR.BusinessLicense
 			{
 				this.ResultDateTime = Welririx.Core.ServerApplication.GetDateNow();
 			}
-			// Only an empty ID is treated as unset here, not a single space, and the user name is
-			// stored instead of the employee ID.
-			if (this.ResultBy.EmployeeID.CompareTo("") == 0)
+			// An empty ID or the single space the ResultBy getter gives for none is treated as unset
+			// here, and the user name is stored instead of the employee ID.
+			if (this.ResultBy.EmployeeID.Trim().CompareTo("") == 0)
 			{
 				this.ResultBy.EmployeeID = this.UserInfo.UserName;
 			}
@@ -1220,11 +1220,11 @@ namespace Welririx.CDR.BusinessLicense
 				strIsAssigned = "N";
 			}
 			
-			String strSql = "UPDATE [DBTOWNER].APLICACT SET" +
+			String strSql = "UPDATE [DBTOWNER].LICREVIEW SET" +
 							" ASSIGNED = @ASSIGNED" + 
 							", MODBY = @MODBY" + 
 							" , MODDTTM = @MODDTTM" +
-							" WHERE APLICACTKEY = @APLICACTKEY";
+							" WHERE APLICREVIEWKEY = @APLICACTKEY";
 			
 			Welririx.Core.Data.DBParameterCollection oParams = new Welririx.Core.Data.DBParameterCollection();
 			oParams.Add(new Welririx.Core.Data.DBParameter("@ASSIGNED", strIsAssigned));
@@ -1255,11 +1255,11 @@ namespace Welririx.CDR.BusinessLicense
 				strIsReviewStarted = "N";
 			}
 			
-			String strSql = "UPDATE [DBTOWNER].APLICACT SET" +
+			String strSql = "UPDATE [DBTOWNER].LICREVIEW SET" +
 							" STARTED = @STARTED" + 
 							", MODBY = @MODBY" + 
 							" , MODDTTM = @MODDTTM" +
-							" WHERE APLICACTKEY = @APLICACTKEY";
+							" WHERE APLICREVIEWKEY = @APLICACTKEY";
 			
 			Welririx.Core.Data.DBParameterCollection oParams = new Welririx.Core.Data.DBParameterCollection();
 			oParams.Add(new Welririx.Core.Data.DBParameter("@STARTED", strIsReviewStarted));
@@ -1278,12 +1278,12 @@ namespace Welririx.CDR.BusinessLicense
 		{
 			Result oResult = Result.Success;
 			
-			String strSql = "UPDATE [DBTOWNER].APLICACT SET" +
+			String strSql = "UPDATE [DBTOWNER].LICREVIEW SET" +
 							" RESULTBY = @RESULTBY" +
 							" , RESULTDTTM = @RESULTDTTM" + 
 							", MODBY = @MODBY" + 
 							" , MODDTTM = @MODDTTM" +
-							" WHERE APLICACTKEY = @APLICACTKEY";
+							" WHERE APLICREVIEWKEY = @APLICACTKEY";
 			
 			Welririx.Core.Data.DBParameterCollection oParams = new Welririx.Core.Data.DBParameterCollection();
 			oParams.Add(new Welririx.Core.Data.DBParameter("@RESULTBY", String.Format("{0}", ResultBy)));

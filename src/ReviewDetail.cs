@@ -11,7 +11,7 @@ using System.Runtime.Serialization;
 namespace Welririx.CDR.BusinessLicense
 {
 [Serializable]
-public class ReviewDetail : Welririx.CDR.BusinessLicense.ReviewDetailBase
+public class ReviewDetail : Welririx.CDR.BusinessLicense.ReviewDetailBase, IReviewDetail
 {
     #region Constructors
 

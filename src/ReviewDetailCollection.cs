@@ -15,7 +15,7 @@ namespace Welririx.CDR.BusinessLicense
 /// rebuilds table and parent links through the base.
 /// </summary>
 [Serializable]
-public class ReviewDetailCollection : Welririx.CDR.BusinessLicense.ReviewDetailCollectionBase
+public class ReviewDetailCollection : Welririx.CDR.BusinessLicense.ReviewDetailCollectionBase, IReviewDetailCollection
 {
 
     #region Constructors

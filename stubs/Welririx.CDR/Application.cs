@@ -71,7 +71,7 @@ namespace Welririx.CDR
 				}
 				return Result.Success;
 			}
-			if (CDRProductFamily == CDRProductFamily.Unknown)
+			if ((int)CDRProductFamily <= (int)CDRProductFamily.Unknown)
 				CDRProductFamily = CDRProductFamily.BusinessLicense;
 			if (Parent != null && Parent.PrimaryKey is int && (int)Parent.PrimaryKey > 1)
 				CDRProductFamilyApplicationKey = (int)Parent.PrimaryKey;

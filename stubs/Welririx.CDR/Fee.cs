@@ -248,6 +248,26 @@ namespace Welririx.CDR
 			return CopyFrom(source, true);
 		}
 
+		/// <summary>Inserts the fee; a fee of an endorsement (EndorsementKey above 1) is linked to it by an
+		/// endorsement activity of type Fee (4), which the Business License module reads its fees from.</summary>
+		protected override Result AddInternal()
+		{
+			Result result = base.AddInternal();
+			if (result.IsSuccess && EndorsementKey > 1)
+			{
+				Component activity = ServerApplication.NewComponent("Welririx.CDR.BusinessLicense.EndorsementActivity", null, UserInfo) as Component;
+				if (activity != null)
+				{
+					result += activity.SetDataValue("APLICENDRKEY", EndorsementKey);
+					result += activity.SetDataValue("ACTIVITYKEY", ApplicationFeeKey);
+					result += activity.SetDataValue("ACTTYPE", (short)4);
+					if (result.IsSuccess)
+						result += activity.Add();
+				}
+			}
+			return result;
+		}
+
 		private IFeeTypeVersion LoadedVersion()
 		{
 			IFeeTypeVersion version = FeeTypeVersion;

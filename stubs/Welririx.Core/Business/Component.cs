@@ -287,6 +287,9 @@ namespace Welririx.Core.Business
 			UnderlyingDataStore.SetDirty(name);
 			if (IsEmptyValue(value)) UnderlyingDataStore.SetNull(name); else UnderlyingDataStore.SetNotNull(name);
 			InternalOnPropertyChanged(name, value);
+			// A referenced child's new key is the parent's column too (as the generated key setters do).
+			if (KeyColumnNames().Contains(name, StringComparer.OrdinalIgnoreCase))
+				NotifyParent();
 			return Result.Success;
 		}
 
@@ -300,8 +303,20 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
+		/// <summary>The generated defaults set the values (then call this): a column given a value counts as
+		/// not null, one left at its NullDefault as null.</summary>
 		public virtual void SetDefaultValues()
 		{
+			IComponentData data = UnderlyingDataStore;
+			SchemaTable table;
+			if (data == null || !GetTheSchemaTable(out table).IsSuccess || table == null)
+				return;
+			foreach (SchemaColumn column in table.Columns)
+			{
+				if (data.GetValueType(column.Name) == null)
+					continue;
+				if (IsEmptyValue(data.GetValue(column.Name))) data.SetNull(column.Name); else data.SetNotNull(column.Name);
+			}
 		}
 
 		public bool IsDirty(string name)
@@ -568,6 +583,8 @@ namespace Welririx.Core.Business
 			_loadTried = true;
 			_isNew = false;
 			IsValid = true;
+			// A child found by its ID columns gets its key here: the parent's column follows.
+			NotifyParent();
 			return Result.Success;
 		}
 
@@ -728,11 +745,24 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>Success when the component's row exists (the null record always does).</summary>
+		/// <summary>Success when the component's row exists (the null record always does). A component
+		/// without a key whose ID columns hold values is looked up by them.</summary>
 		public virtual Result CheckInDatabase()
 		{
-			if (IsNullRec || m_bIsLoaded)
+			if (m_bIsLoaded)
 				return Result.Success;
+			if (IsNullRec)
+			{
+				string[] ids = _idColumns.Select(c => c.ColumnName).ToArray();
+				if (ids.Length == 0 || ids.All(c => IsNullKeyValue(UnderlyingDataStore.GetValue(c))))
+					return Result.Success;
+				Database.EnsureTable(Schema);
+				Dictionary<string, object> parameters = new Dictionary<string, object>();
+				if (Database.Query("SELECT 1 FROM " + Quote(Schema) + " WHERE " + Where(ids, parameters), parameters).Rows.Count > 0)
+					return Result.Success;
+				return new Result((long)ResultCode.ErrorInvalidRecord, ResultSeverity.Error,
+					LoadLocalString("Component_ErrorInvalidRecord", GetType().Name, ToString()));
+			}
 			Result result = LoadByKey();
 			if (result.IsSuccess && m_bIsLoaded)
 				return Result.Success;
@@ -930,7 +960,8 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>A new integer key (the table's highest + 1, at least 2) when the single integer key is unset.</summary>
+		/// <summary>A new integer key (the table's highest + 1, at least 2) when the single integer key is unset, drawn
+		/// from a key sequence, or when the component is already stored (added or loaded).</summary>
 		private void AssignNewKey(SchemaTable table)
 		{
 			string[] keys = KeyColumnNames();
@@ -941,7 +972,12 @@ namespace Welririx.Core.Business
 			if (type != typeof(int) && type != typeof(short) && type != typeof(long))
 				return;
 			object current = data.GetValue(keys[0]);
-			if (!IsNullKeyValue(current))
+			// A component already stored (added or loaded) that is added again becomes a new row. A key column
+			// whose RefTable names a key sequence (ZEQ_...) takes its value from it: a key held before is only a
+			// place-holder.
+			SchemaColumn keyColumn = table.Columns[keys[0]];
+			bool sequence = keyColumn != null && keyColumn.RefTable != null && keyColumn.RefTable.StartsWith("ZEQ_", StringComparison.OrdinalIgnoreCase);
+			if (!IsNullKeyValue(current) && !m_bIsLoaded && !sequence)
 				return;
 			object max = Database.Scalar("SELECT MAX(" + QuoteName(keys[0]) + ") FROM " + Quote(table), null);
 			long next = (max == null || max is DBNull) ? 2 : Math.Max(Convert.ToInt64(max, CultureInfo.InvariantCulture), 1) + 1;
@@ -1274,7 +1310,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Adds a copy of this component with a new key; the rule's replacements ("Child.Property"
-		/// or "Property") are applied to the copy first.</summary>
+		/// or "Property") are applied to the copy first. Its child rows are copied along (Component.Clone.cs).</summary>
 		public virtual Result Clone(CloningRule rule, ref IComponent clone)
 		{
 			Component copy = (Component)Activator.CreateInstance(GetType());
@@ -1293,6 +1329,8 @@ namespace Welririx.Core.Business
 			if (!result.IsSuccess)
 				return result;
 			result = copy.Add();
+			if (result.IsSuccess)
+				result = copy.CloneChildrenFrom(this);
 			if (result.IsSuccess)
 				clone = copy;
 			return result;

@@ -39,6 +39,12 @@ namespace Welririx.Core.Business
 			AutoPage = true;
 		}
 
+		/// <summary>A collection's values are the filter of its items: only the values a caller sets count (its
+		/// defaults stay null).</summary>
+		public override void SetDefaultValues()
+		{
+		}
+
 		/// <summary>The moniker of the components the collection holds.</summary>
 		protected abstract string ChildMoniker { get; }
 
@@ -100,6 +106,10 @@ namespace Welririx.Core.Business
 			Component component = item as Component;
 			if (component != null && component.Parent == null)
 				component.Parent = this;
+			// An item added to a saved parent's collection takes the parent's key at once (it may be saved alone).
+			Dictionary<string, object> values = FilterValues();
+			if (component != null && values != null)
+				TakeValues(component, values);
 			return Result.Success;
 		}
 

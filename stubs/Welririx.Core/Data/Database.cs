@@ -149,9 +149,9 @@ namespace Welririx.Core.Data
 			{
 				case "I": return "INTEGER";
 				case "S": return "SMALLINT";
-				case "F":
-				case "N": return "REAL";
+				case "F": return "REAL";
 				case "T": return "DATETIME";
+				// "V", "L" and "N" (long national text: the module's COMMENTS columns) are text.
 				default: return "TEXT";
 			}
 		}
