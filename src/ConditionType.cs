@@ -136,7 +136,7 @@ namespace Welririx.CDR.BusinessLicense
 			Result oRes = Result.Success;
 
 		    string sSQL = "SELECT DISTINCT C.APLICCONDTYPEKEY";
-			sSQL = sSQL + " FROM BusinessLicense.LICCONDTYPE C";
+			sSQL = sSQL + " FROM CDR_BusinessLicense.LICCONDTYPE C";
 			sSQL = sSQL + " WHERE (C.EFFDATE < GETDATE()";
 			sSQL = sSQL + " OR C.EFFDATE IS NULL)";
 			sSQL = sSQL + " AND (C.EXPDATE > GETDATE()";

@@ -3713,7 +3713,7 @@ namespace Welririx.CDR.BusinessLicense
 									flReturn = flReturn + this.LicenseApplication.Application.LoadByKey();
 								}
 
-								oEndrProcessStateCol.EndorsementType = this.EndorsementKey;
+								oEndrProcessStateCol.EndorsementType = this.EndorsementType.EndorsementTypeKey;
                                 oEndrProcessStateCol.ProcessState = this.ProcessState.ProcessStateKey;
                                 flReturn = flReturn + oEndrProcessStateCol.Load();
                                 if (flReturn.IsSuccess)

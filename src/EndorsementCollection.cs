@@ -61,9 +61,9 @@ namespace Welririx.CDR.BusinessLicense
 					}
 					else if (!theResult.IsSuccess)
 					{
-						// A successful rollback replaces the failure result, so a failed transfer
-						// on the last endorsement still counts as success below.
-						theResult = endorsement.RollBackTransaction("TransferEndorsements");
+						// The rollback result is added to the failure, so a failed transfer on the
+						// last endorsement stops the steps below.
+						theResult += endorsement.RollBackTransaction("TransferEndorsements");
 					}
 				}
 			}

@@ -987,7 +987,7 @@ namespace Welririx.CDR.BusinessLicense
 			fNULLColl.Add(new IDOperativeByCommonID("CDR.BusinessLicense","FeeType.FeeLibraryType.EffectiveDate", 
 				ComparisonOperator.IsNull,"null"));
 			fNULLColl.Add(new IDOperativeByCommonID("CDR.BusinessLicense","FeeType.FeeLibraryType.EffectiveDate", 
-				ComparisonOperator.Equal,ServerApplication.GetDateNow()));
+				ComparisonOperator.LessThanOrEqual,ServerApplication.GetDateNow()));
 
 			FTOpColl.Add(new IDOpNestCollection(fNULLColl, Concatinator.And,Concatinator.Or));
 

@@ -57,7 +57,8 @@ namespace Welririx.CDR.BusinessLicense
 					foreach (DataRow row in pt.Rows)
 					{
 						// If we have already committed the set number of records and the task satus is pending a request to stop, stop halt
-						if (nRecsCommitted >= nNumOfRecsToCommit
+						// (the counter is back to 0 after each commit, so a halt waits for the open batch to be committed)
+						if (nRecsCommitted == 0
 							&& oTaskRun.Status == Welririx.Core.BatchProcessing.BatchTaskStatus.PendingHalt)
 						{
 							this.Halt(oTaskRun);

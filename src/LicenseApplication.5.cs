@@ -801,12 +801,12 @@ namespace Welririx.CDR.BusinessLicense
 
 			if (oResult.IsSuccess && oReviewType != null)
 			{
-				// A year below 1 means the date is unset. With no effective date the type is
+				// A year of 1 or less means the date is unset. With no effective date the type is
 				// always usable. Otherwise it must already be effective and either have no expiry
 				// or not yet be expired.
-				if (oReviewType.EffectiveDate.Year < 1 ||
+				if (oReviewType.EffectiveDate.Year <= 1 ||
 					((oReviewType.EffectiveDate < ServerApplication.GetDateNow())
-					&& ((oReviewType.ExpireDate.Year < 1) ||
+					&& ((oReviewType.ExpireDate.Year <= 1) ||
 					(oReviewType.ExpireDate > ServerApplication.GetDateNow()))))
 				{
 					IReview oRLicenseReview = (IReview)ServerApplication.NewComponent("Welririx.CDR.BusinessLicense.Review", null, UserInfo);

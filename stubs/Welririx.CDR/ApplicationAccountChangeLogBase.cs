@@ -61,6 +61,8 @@ namespace Welririx.CDR
 					_applicationAccountChangeLogBaseData.SetNotNull("APBILLACCTCHNGLOGKEY");
 					_applicationAccountChangeLogBaseData.APBILLACCTCHNGLOGKEY = value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 

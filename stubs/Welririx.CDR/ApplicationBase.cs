@@ -61,6 +61,8 @@ namespace Welririx.CDR
 					_applicationBaseData.SetNotNull("APKEY");
 					_applicationBaseData.APKEY = value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 

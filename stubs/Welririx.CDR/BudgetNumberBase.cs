@@ -63,6 +63,8 @@ namespace Welririx.CDR
 					_budgetNumberBaseData.SetNotNull("BUDGETNUMKEY");
 					_budgetNumberBaseData.BUDGETNUMKEY = value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 

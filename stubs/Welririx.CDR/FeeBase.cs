@@ -61,6 +61,8 @@ namespace Welririx.CDR
 					_feeBaseData.SetNotNull("APFEEKEY");
 					_feeBaseData.APFEEKEY = value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 

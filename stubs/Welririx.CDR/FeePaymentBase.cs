@@ -61,6 +61,8 @@ namespace Welririx.CDR
 					_feePaymentBaseData.SetNotNull("APPAYKEY");
 					_feePaymentBaseData.APPAYKEY = value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 

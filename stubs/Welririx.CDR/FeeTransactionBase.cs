@@ -61,6 +61,8 @@ namespace Welririx.CDR
 					_feeTransactionBaseData.SetNotNull("APFEETRANSKEY");
 					_feeTransactionBaseData.APFEETRANSKEY = value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 

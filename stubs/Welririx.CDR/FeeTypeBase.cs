@@ -48,7 +48,8 @@ namespace Welririx.CDR
 			}
 			set
 			{
-				if (_feeTypeBaseData.FEETYPEKEY != value)
+				bool changed = _feeTypeBaseData.FEETYPEKEY != value;
+				if (changed)
 				{
 					_feeTypeBaseData.SetDirty("FEETYPEKEY");
 					this.IsValid = false;
@@ -65,6 +66,9 @@ namespace Welririx.CDR
 					_feeTypeBaseData.SetNotNull("FEETYPEKEY");
 					_feeTypeBaseData.FEETYPEKEY = value;
 				}
+				// The component that holds this fee type as a child takes the new key into its column.
+				if (changed)
+					NotifyParent();
 			}
 		}
 
@@ -94,6 +98,8 @@ namespace Welririx.CDR
 					_feeTypeBaseData.SetNotNull("FEECODE");
 					_feeTypeBaseData.FEECODE = value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 
@@ -132,6 +138,9 @@ namespace Welririx.CDR
 			get
 			{
 				if (CanAutoLoad("FEECLASS")) LoadByKey();
+				// A fee type without a class (a null column) is of class None.
+				if (_feeTypeBaseData.FEECLASS == NullDefault.IntDefault)
+					return ApplicationFeeType.None;
 				return (ApplicationFeeType)_feeTypeBaseData.FEECLASS;
 			}
 			set

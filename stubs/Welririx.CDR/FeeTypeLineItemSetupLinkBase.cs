@@ -61,6 +61,8 @@ namespace Welririx.CDR
 					_feeTypeLineItemSetupLinkBaseData.SetNotNull("FEETYPELISLINKKEY");
 					_feeTypeLineItemSetupLinkBaseData.FEETYPELISLINKKEY = value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 

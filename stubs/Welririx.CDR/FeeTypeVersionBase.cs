@@ -61,6 +61,8 @@ namespace Welririx.CDR
 					_feeTypeVersionBaseData.SetNotNull("FEETYPEVERKEY");
 					_feeTypeVersionBaseData.FEETYPEVERKEY = value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 

@@ -61,6 +61,8 @@ namespace Welririx.CDR
 					_refundTransactionBaseData.SetNotNull("APRFNDTRNNO");
 					_refundTransactionBaseData.APRFNDTRNNO = value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 

@@ -61,6 +61,8 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("PRODFAMILY");
 					_templateSetupBaseData.PRODFAMILY = (int)value;
 				}
+				// The parent that refers to this record follows its new key.
+				NotifyParent();
 			}
 		}
 

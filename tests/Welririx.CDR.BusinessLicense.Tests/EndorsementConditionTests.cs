@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.CDR.BusinessLicense;
@@ -80,6 +81,11 @@ namespace Welririx.CDR.BusinessLicense.Tests
         // A status check of the state over one condition type.
         private ProcessStateStatusCheck NewConditionCheck(ILicenseProcessState state, IConditionType condType, LicenseProcessStateCheckType checkType)
         {
+            return NewConditionCheck(state, condType, checkType, null);
+        }
+
+        private ProcessStateStatusCheck NewConditionCheck(ILicenseProcessState state, IConditionType condType, LicenseProcessStateCheckType checkType, IConditionApproval approval)
+        {
             ProcessStateStatusCheck check = New<ProcessStateStatusCheck>("ProcessStateStatusCheck");
             check.ProcessState = state;
             check.CheckType = checkType;
@@ -88,6 +94,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
             ProcessStateConditionStatusCheck condCheck = New<ProcessStateConditionStatusCheck>("ProcessStateConditionStatusCheck");
             condCheck.ProcessStateStatusCheck = check;
             condCheck.ConditionType = condType;
+            if (approval != null)
+                condCheck.ApprovalCode = approval;
             Ok(condCheck.Add());
             return check;
         }
@@ -190,10 +198,19 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(LicenseEndorsementStatus.Transferred, LoadEndorsement(e1.EndorsementKey).Status);
             Assert.Equal(LicenseEndorsementStatus.Transferred, LoadEndorsement(e2.EndorsementKey).Status);
             Assert.Equal(2, LoadLicense(licB.LicenseKey).Endorsements.Count);
+
+            // A license that does not exist: the transfer fails and is rolled back, and the failure is returned.
+            Endorsement e3 = NewEndorsement(licA, endrType);
+            Ok(e3.Add());
+            source = LoadLicense(licA.LicenseKey);
+            LicenseApplication nowhere = New<LicenseApplication>("LicenseApplication");
+            nowhere.LicenseKey = 999999;
+            Assert.False(((EndorsementCollection)source.Endorsements).TransferEndorsements(source, nowhere).IsSuccess);
+            Assert.Equal(LicenseEndorsementStatus.Completed, LoadEndorsement(e3.EndorsementKey).Status);
         }
 
         [Fact]
-        public void J30_DeleteEndorsementInactivatesOneWithActivitiesAndDeletesAnother()
+        public void J30_DeleteKeepsAnEndorsementWithActivitiesAndAddRefusesAnUnknownType()
         {
             LicenseType type = NewType("J30C");
             ConditionType zone = NewConditionType(type, "J30CZONE", null);
@@ -212,6 +229,11 @@ namespace Welririx.CDR.BusinessLicense.Tests
             log.Endorsement = unused;
             Ok(log.Add());
 
+            // Update saves the change and re-runs the endorsement's workflow (which has no states here).
+            used.Status = LicenseEndorsementStatus.Deferred;
+            Ok(used.Update());
+            Assert.Equal(LicenseEndorsementStatus.Deferred, LoadEndorsement(used.EndorsementKey).Status);
+
             Ok(LoadEndorsement(used.EndorsementKey).DeleteEndorsement());
             Ok(LoadEndorsement(unused.EndorsementKey).DeleteEndorsement());
 
@@ -219,14 +241,16 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICENDR WHERE APLICENDRKEY = " + unused.EndorsementKey));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICSTATUSLOG WHERE APLICENDRKEY = " + unused.EndorsementKey));
 
-            // An endorsement type that does not exist.
+            // An endorsement type that does not exist: a warning, and nothing is stored.
             Endorsement wrong = New<Endorsement>("Endorsement");
             wrong.LicenseApplication = lic;
             EndorsementType none = New<EndorsementType>("EndorsementType");
             none.Code = "J30CNONE";
             wrong.EndorsementType = none;
             Result res = wrong.Add();
-            System.Console.WriteLine("DBG " + res + " key " + wrong.EndorsementKey + " sev " + res.Severity);
+            Assert.False(res.IsSuccess);
+            Assert.Contains(res, e => e.Code == (long)ErrorSource.InvalidEndorsementType);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICENDR WHERE APLICKEY = " + lic.LicenseKey + " AND APLICENDRTYPEKEY IS NULL"));
         }
 
         [Fact]
@@ -252,6 +276,10 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(1, stored.Conditions.Count);
             Assert.Equal(1, stored.CheckConditionStatus("J31ZONE", false));
             Assert.True(stored.CheckEndorsementStatus(false, ""));
+            DataTable detail = new DataTable();
+            Assert.True(stored.CheckEndorsementStatus(false, ref detail));
+            Assert.Contains(detail.Rows.Cast<DataRow>(), r => (string)r["gcItemDescription"] == "J31ZONE must be approved");
+            Assert.Contains(detail.Rows.Cast<DataRow>(), r => (string)r["gcKey"] == stored.Conditions.Cast<ICondition>().First().ConditionKey.ToString());
             Assert.Equal(new DateTime(1, 1, 1), stored.IssuedDateTime);
             Assert.Equal(1, stored.Fees.Count);
             Assert.Equal(25m, stored.TotalUnpaidFees);
@@ -271,6 +299,84 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(2, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICSTATUSLOG WHERE APLICENDRKEY = " + endr.EndorsementKey));
         }
     
+        [Fact]
+        public void J31_FinalStateStopsTheWorkflowAndActivitiesLinkToTheEndorsement()
+        {
+            LicenseType type = NewType("J31B");
+            LicenseProcessState done = NewState(type, "J31BDONE", null);
+            done.EndorsementStatus = LicenseEndorsementStatus.Completed;
+            Ok(done.Update());
+            LicenseProcessState init = NewState(type, "J31BINIT", done);
+            ConditionType zone = NewConditionType(type, "J31BZONE", null);
+            ReviewType reviewType = New<ReviewType>("ReviewType");
+            reviewType.Code = "J31BR";
+            reviewType.Description = "J31B review";
+            reviewType.LicenseType = type;
+            Ok(reviewType.Add());
+            EndorsementType endrType = NewEndorsementType(type, "J31BE", init, done, init, done);
+            LicenseApplication lic = NewLicense(type, "J31B-1");
+            Endorsement endr = NewEndorsement(lic, endrType);
+            Ok(endr.Add());
+
+            Endorsement stored = LoadEndorsement(endr.EndorsementKey);
+            Assert.Equal("J31BDONE", stored.ProcessState.Code);
+            Assert.True(stored.IsFinalProcessState());
+            Assert.Equal(LicenseEndorsementStatus.Completed, stored.Status);
+            Ok(stored.ProcessNextState());
+            Assert.Equal("J31BDONE", LoadEndorsement(endr.EndorsementKey).ProcessState.Code);
+            ILicenseProcessState nextState;
+            Result res = stored.GetNextProcessState(out nextState);
+            Assert.Null(nextState);
+            Assert.Contains(res, e => e.Code == (long)ErrorSource.NoProcessStatesFound);
+
+            EndorsementActivity condActivity = New<EndorsementActivity>("EndorsementActivity");
+            condActivity.Endorsement = stored;
+            Condition cond = NewCondition(zone, false, null);
+            Ok(condActivity.Add(lic, cond));
+            EndorsementActivity reviewActivity = New<EndorsementActivity>("EndorsementActivity");
+            reviewActivity.Endorsement = stored;
+            Review review = New<Review>("Review");
+            review.ReviewType.Code = reviewType.Code;
+            review.IssuedDateTime = DateTime.Today;
+            Ok(reviewActivity.Add(lic, review));
+
+            stored = LoadEndorsement(endr.EndorsementKey);
+            Assert.Equal(1, stored.Conditions.Count);
+            Assert.Equal(1, stored.Reviews.Count);
+            Assert.True(lic.ActivityExists(cond.ConditionKey, EndorsementActivityType.Condition));
+            Assert.Equal(lic.LicenseKey, cond.License.LicenseKey);
+        }
+
+        [Fact]
+        public void J31_UpdateProcessStateByHandAddsTheStateActivitiesAndLogsIt()
+        {
+            LicenseType type = NewType("J31C");
+            LicenseProcessState start = NewState(type, "J31CSTART", null);
+            LicenseProcessState hold = NewState(type, "J31CHOLD", null);
+            hold.EndorsementStatus = LicenseEndorsementStatus.Deferred;
+            Ok(hold.Update());
+            NewConditionType(type, "J31CZONE", hold);
+            EndorsementType endrType = NewEndorsementType(type, "J31CE", start, null, start, hold);
+            LicenseApplication lic = NewLicense(type, "J31C-1");
+            Endorsement endr = NewEndorsement(lic, endrType);
+            Ok(endr.Add());
+
+            Endorsement stored = LoadEndorsement(endr.EndorsementKey);
+            Assert.Equal("J31CSTART", stored.ProcessState.Code);
+            Assert.Equal(0, stored.Conditions.Count);
+            stored.ProcessState = hold;
+            StatusLog log = New<StatusLog>("StatusLog");
+            log.Comments = "J31C by hand";
+            Ok(stored.UpdateProcessState(log));
+
+            stored = LoadEndorsement(endr.EndorsementKey);
+            Assert.Equal("J31CHOLD", stored.ProcessState.Code);
+            Assert.Equal(LicenseEndorsementStatus.Deferred, stored.Status);
+            Assert.Equal(1, stored.Conditions.Count);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICSTATUSLOG WHERE APLICENDRKEY = " + endr.EndorsementKey
+                + " AND COMMENTS = 'J31C by hand' AND APLICPROCESSSTATEKEY = " + hold.ProcessStateKey));
+        }
+
         private Condition NewCondition(IConditionType condType, bool approved, IConditionApproval approval)
         {
             Condition cond = New<Condition>("Condition");
@@ -298,15 +404,28 @@ namespace Welririx.CDR.BusinessLicense.Tests
             ConditionType fire = NewConditionType(type, "J32FIRE", state);
             ProcessStateStatusCheck zoneCheck = NewConditionCheck(state, zone, ProcessConditionValueItem.InspectionConditionCheck);
             ProcessStateStatusCheck fireCheck = NewConditionCheck(state, fire, ProcessConditionValueItem.InspectionConditionCheck);
+            ConditionApproval hold = New<ConditionApproval>("ConditionApproval");
+            hold.Code = "J32AHOLD";
+            hold.Description = "Hold";
+            Ok(hold.Add());
+            ConditionApproval other = New<ConditionApproval>("ConditionApproval");
+            other.Code = "J32AOTHER";
+            other.Description = "Other";
+            Ok(other.Add());
+            // Approval checks count the approved conditions of the type that carry the check's approval code.
+            ProcessStateStatusCheck holdCheck = NewConditionCheck(state, fire, ProcessConditionValueItem.ApprovalConditionCheck, hold);
+            ProcessStateStatusCheck otherCheck = NewConditionCheck(state, fire, ProcessConditionValueItem.ApprovalConditionCheck, other);
             LicenseApplication lic = NewLicense(type, "J32A-1");
             Condition zoneCond = NewCondition(zone, false, null);
             Ok(lic.AddCondition(zoneCond));
-            Ok(lic.AddCondition(NewCondition(fire, true, null)));
+            Ok(lic.AddCondition(NewCondition(fire, true, hold)));
 
             LicenseApplication stored = LoadLicense(lic.LicenseKey);
             Assert.Equal(2, stored.Conditions.Count);
             Assert.True(stored.CheckLicenseStatusConditions(zoneCheck));
             Assert.False(stored.CheckLicenseStatusConditions(fireCheck));
+            Assert.True(stored.CheckLicenseStatusConditions(holdCheck));
+            Assert.False(stored.CheckLicenseStatusConditions(otherCheck));
 
             ComponentList condTypes;
             Ok(type.GetProcessStateConditionTypes(state.ProcessStateKey, out condTypes));

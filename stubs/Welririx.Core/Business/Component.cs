@@ -1090,10 +1090,13 @@ namespace Welririx.Core.Business
 			SchemaTable parentTable;
 			parent.GetTheSchemaTable(out parentTable);
 			string parentName = parentTable != null ? parentTable.Name : parent.m_sTableName;
-			foreach (DBParentLinkage link in _parentLinkages)
+			List<DBParentLinkage> links = _parentLinkages.Where(l => string.Equals(l.ParentTable, parentName, StringComparison.OrdinalIgnoreCase)).ToList();
+			// With two linkages to the parent's table (e.g. parent and child license), an item already linked by one
+			// keeps the other as it is.
+			if (links.Count > 1 && links.Any(l => SameValue(UnderlyingDataStore.GetValue(l.ChildColumn), parent.UnderlyingDataStore.GetValue(l.ParentColumn))))
+				return;
+			foreach (DBParentLinkage link in links)
 			{
-				if (!string.Equals(link.ParentTable, parentName, StringComparison.OrdinalIgnoreCase))
-					continue;
 				object value = parent.UnderlyingDataStore.GetValue(link.ParentColumn);
 				if (value == null || SameValue(UnderlyingDataStore.GetValue(link.ChildColumn), value))
 					continue;

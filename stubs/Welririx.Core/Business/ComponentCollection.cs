@@ -252,9 +252,13 @@ namespace Welririx.Core.Business
 			{
 				SchemaTable parentTable;
 				parent.GetSchema(out parentTable);
+				// With two linkages to the parent's table (e.g. parent and child license), the side that the
+				// parent set on the collection is the filter, not both.
+				bool sideChosen = parentTable != null && ParentLinkages.Any(l => values.ContainsKey(l.ChildColumn)
+					&& string.Equals(l.ParentTable, parentTable.Name, StringComparison.OrdinalIgnoreCase));
 				foreach (DBParentLinkage link in ParentLinkages)
 				{
-					if (values.ContainsKey(link.ChildColumn))
+					if (values.ContainsKey(link.ChildColumn) || sideChosen)
 						continue;
 					if (parentTable != null && !string.Equals(link.ParentTable, parentTable.Name, StringComparison.OrdinalIgnoreCase))
 						continue;
