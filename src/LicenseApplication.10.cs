@@ -183,9 +183,9 @@ namespace Welririx.CDR.BusinessLicense
 
 						if (!res.IsSuccess)
 						{
-							// A failed row leaves res failed, so on the next row BeginTransaction
-							// is skipped and processing stops until res changes. Only the first
-							// error in a run rolls back a batch.
+							// A failed row rolls back its batch and resets the counter, so the next
+							// row begins a new batch (its result replaces res) and processing goes on.
+							// If the last row fails, res stays failed and RunRenew writes no task log.
 							res += RollBackTransaction("RenewLicenses");
 							nRecsCommitted = 0;
 						}

@@ -169,12 +169,13 @@ namespace Welririx.CDR.BusinessLicense
 					foreach (DataRow dataRow in dataTablePager.Rows)
 					{
 						// A halt is checked only on a chunk boundary, so an open transaction is
-						// not abandoned in the middle of a chunk.
+						// not abandoned in the middle of a chunk (rows left in the chunk are skipped
+						// and the chunk is committed first).
 						if (num >= NSBC.nNumOfRecsToCommit && ((IBatchTask)oTaskRun).Status == (BatchTaskStatus)4)
 						{
 							Halt(oTaskRun);
 						}
-						if (m_HaltProcessNextStage)
+						if (m_HaltProcessNextStage && num == 0)
 						{
 							break;
 						}

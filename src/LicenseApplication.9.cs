@@ -660,9 +660,9 @@ namespace Welririx.CDR.BusinessLicense
 					}
 					if (oResult.IsSuccess)
 					{
-						// Fees are linked to the deposit account only after a step succeeds, and
-						// this result replaces any earlier warnings.
-						oResult = this.LinkFeesToDepositAccount();
+						// Fees are linked to the deposit account only after a step succeeds; its
+						// result is added, so earlier warnings (e.g. 4100989) reach the caller.
+						oResult += this.LinkFeesToDepositAccount();
 					}
 				}
 				else

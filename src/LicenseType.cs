@@ -427,10 +427,8 @@ namespace Welririx.CDR.BusinessLicense
             DBOperativeCollection collIDOpCondTypes3 = new DBOperativeCollection();
             collIDOpCondTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "ConditionType.ExpireDate", 
                 ComparisonOperator.IsNull, "null"));
-            // This expiry test keeps rows whose expiry is already before now, unlike the detail
-            // type query, which keeps expiry on or after today.
             collIDOpCondTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "ConditionType.ExpireDate", 
-                ComparisonOperator.LessThan, ServerApplication.GetDateNow()));
+                ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateNow()));
             collIDOpCondTypes1.Add(new IDOpNestCollection(collIDOpCondTypes3, Concatinator.nAnd, Concatinator.nNone));
 
             DBOperativeCollection collSortCondTypes = new DBOperativeCollection();
@@ -620,7 +618,7 @@ namespace Welririx.CDR.BusinessLicense
             collIDOpRevTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "ReviewType.ExpireDate", 
                 ComparisonOperator.IsNull, "null"));
             collIDOpRevTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "ReviewType.ExpireDate", 
-                ComparisonOperator.LessThan, ServerApplication.GetDateNow()));
+                ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateNow()));
             collIDOpRevTypes1.Add(new IDOpNestCollection(collIDOpRevTypes3, Concatinator.nAnd, Concatinator.nNone));
 
             DBOperativeCollection collSortRevTypes = new DBOperativeCollection();
@@ -701,7 +699,7 @@ namespace Welririx.CDR.BusinessLicense
             collIDOpFeeTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.ExpireDate", 
                 ComparisonOperator.IsNull, "null"));
             collIDOpFeeTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.ExpireDate", 
-                ComparisonOperator.LessThan, ServerApplication.GetDateNow()));
+                ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateNow()));
             collIDOpFeeTypes1.Add(new IDOpNestCollection(collIDOpFeeTypes3, Concatinator.nAnd, Concatinator.nNone));
 
             DBOperativeCollection collSortFeeTypes = new DBOperativeCollection();
@@ -833,7 +831,7 @@ namespace Welririx.CDR.BusinessLicense
             collIDOpInspTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "InspectionType.ExpireDate", 
                 ComparisonOperator.IsNull, "null"));
             collIDOpInspTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "InspectionType.ExpireDate", 
-                ComparisonOperator.LessThan, ServerApplication.GetDateNow()));
+                ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateNow()));
             collIDOpInspTypes1.Add(new IDOpNestCollection(collIDOpInspTypes3, Concatinator.nAnd, Concatinator.nNone));
 
             DBOperativeCollection collSortInspTypes = new DBOperativeCollection();
@@ -907,7 +905,7 @@ namespace Welririx.CDR.BusinessLicense
             collIDOpEndrTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "EndorsementType.ExpireDate", 
                 ComparisonOperator.IsNull, "null"));
             collIDOpEndrTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "EndorsementType.ExpireDate", 
-                ComparisonOperator.LessThan, ServerApplication.GetDateNow()));
+                ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateNow()));
 
             collIDOpEndrTypes1.Add(new IDOpNestCollection(collIDOpEndrTypes3, Concatinator.nAnd, Concatinator.nNone));
 
@@ -984,7 +982,7 @@ namespace Welririx.CDR.BusinessLicense
             collIDOpInspScheduleSetups3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "PeriodicInspectionScheduleSetup.ExpireDate", 
                 ComparisonOperator.IsNull, "null"));
             collIDOpInspScheduleSetups3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "PeriodicInspectionScheduleSetup.ExpireDate", 
-                ComparisonOperator.LessThan, ServerApplication.GetDateNow()));
+                ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateNow()));
             collIDOpInspScheduleSetups1.Add(new IDOpNestCollection(collIDOpInspScheduleSetups3, Concatinator.nAnd, Concatinator.nNone));
 
             Welririx.Core.Data.DataSource dsMain = new Welririx.Core.Data.DataSource();

@@ -98,8 +98,6 @@ namespace Welririx.CDR
 					_feeTypeBaseData.SetNotNull("FEECODE");
 					_feeTypeBaseData.FEECODE = value;
 				}
-				// The parent that refers to this record follows its new key.
-				NotifyParent();
 			}
 		}
 

@@ -111,8 +111,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(2290980L, result.Code);
             Assert.Equal(2, Load(license.LicenseKey).LicenseContacts.Count);
         }
-    
-        // J33 bulk: one applicant added to two licenses at once, then removed from both; the licensee is not removed.
+
+        // J33 bulk: one applicant added to two licenses at once, then removed from both.
         [Fact]
         public void ApplicantsAddedAndRemovedForMultipleLicenses()
         {
@@ -134,7 +134,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(0, Load(first.LicenseKey).LicenseContacts.Count);
             Assert.Equal(0, Load(second.LicenseKey).LicenseContacts.Count);
         }
-    
+
         // J33 rules: a duplicate applicant is refused by the collection (4116995) and reported by IsDuplicateApplicant
         // (2290976), the record itself is no duplicate; an expired contact is no duplicate for AddLicenseContact;
         // the responsible account holder moves from one contact to another.
@@ -175,7 +175,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
                 holders += contact.IsRespAccountHolder ? 1 : 0;
             Assert.Equal(1, holders);
         }
-    
+
         private static Welririx.Property.IAddress NewAddress(string street, double x, double y)
         {
             Welririx.Property.Address address = (Welririx.Property.Address)ServerApplication.NewComponent("Welririx.Property.Address", User);
@@ -232,7 +232,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(2, stored.LinkedSites.Count);
             Assert.Equal(0, stored.AssociatedSites.Count);
         }
-    
+
         private static AssociatedProperty NewSite(LicenseApplication license, ApplicationSiteOption type, IComponent place)
         {
             AssociatedProperty site = New<AssociatedProperty>("AssociatedProperty");
@@ -287,7 +287,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.False(stored.CanChange(addressType, "ADDRKEY", address.AddressKey, other.AddressKey));
             Assert.True(stored.CanChange(addressType, "ADDRKEY", address.AddressKey, gone.AddressKey));
         }
-    
+
         // J34 copy: CopySites gives the destination license the source's address, its current parcels as linked
         // sites and the source's associated sites.
         [Fact]
@@ -341,7 +341,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
 
             Assert.Null(((Welririx.GISLib.IGISComponent)NewLicense("J35-2", type)).LocateProperty);
         }
-    
+
         private static void Link(LicenseApplication parent, LicenseApplication child)
         {
             ParentChildRelationship link = New<ParentChildRelationship>("ParentChildRelationship");
@@ -385,7 +385,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(1, sourceAfter.ParentRelationships.Count);
             Assert.Equal(1, sourceAfter.ChildrenRelationships.Count);
         }
-    
+
         private static LicenseDetailType NewDetailType(LicenseType licenseType, string description, int displayOrder)
         {
             LicenseDetailType detailType = New<LicenseDetailType>("LicenseDetailType");
@@ -436,7 +436,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(0, DetailLogs(detail.LicenseDetailKey).Count);
             Assert.Equal(0, Load(license.LicenseKey).LicenseDetails.Count);
         }
-    
+
         private static IReviewDetailLogCollection ReviewLogs(int reviewDetailKey)
         {
             IReviewDetailLogCollection logs = New<IReviewDetailLogCollection>("ReviewDetailLogCollection");
@@ -497,7 +497,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.True(result.IsSuccess, result.ToString());
             Assert.Equal(0, ReviewLogs(reviewDetail.ReviewDetailKey).Count);
         }
-    
+
         // J37 rules: the detail collection skips a second detail of a type it holds and sorts by the types' display
         // order; a license's event logs and supervisor approvals are deleted with it, those of another license stay.
         [Fact]

@@ -180,7 +180,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
         }
 
         [Fact]
-        public void J30_TransferEndorsementsMovesEachOneAndReRunsBothLicenses()
+        public void J30_TransferEndorsementsMovesEachOneAndReportsAFailure()
         {
             LicenseType type = NewType("J30B");
             EndorsementType endrType = NewEndorsementType(type, "J30BE", null, null);
@@ -241,7 +241,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICENDR WHERE APLICENDRKEY = " + unused.EndorsementKey));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICSTATUSLOG WHERE APLICENDRKEY = " + unused.EndorsementKey));
 
-            // An endorsement type that does not exist: a warning, and nothing is stored.
+            // An endorsement type that does not exist: refused with the invalid-type warning, and nothing is stored.
             Endorsement wrong = New<Endorsement>("Endorsement");
             wrong.LicenseApplication = lic;
             EndorsementType none = New<EndorsementType>("EndorsementType");
@@ -263,7 +263,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             LicenseProcessState init = NewState(type, "J31INIT", next);
             ConditionType zone = NewConditionType(type, "J31ZONE", init);
             NewConditionCheck(init, zone, LicenseProcessStateCheckType.NegativeConditions);
-            NewFeeType(type, "J31F", 25, init);
+            FeeType feeType = NewFeeType(type, "J31F", 25, init);
             EndorsementType endrType = NewEndorsementType(type, "J31AE", init, null, init, next);
             LicenseApplication lic = NewLicense(type, "J31A-1");
 
@@ -284,6 +284,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(1, stored.Fees.Count);
             Assert.Equal(25m, stored.TotalUnpaidFees);
             Assert.Equal(0m, stored.TotalPaidFees);
+            Assert.Equal(1, stored.CheckFeeStatus(feeType.FeeTypeKey, false));
 
             foreach (ICondition cond in stored.Conditions)
             {

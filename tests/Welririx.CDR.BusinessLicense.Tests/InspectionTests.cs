@@ -1,7 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Welririx.Core;
+using Welririx.Core.BatchManager.BatchTasks;
+using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 using Welririx.CDR.BusinessLicense;
 using Welririx.Resources;
 using Xunit;
@@ -86,6 +91,42 @@ namespace Welririx.CDR.BusinessLicense.Tests
             return insp;
         }
 
+        // The inspection type's assignment formula names the group; the group reads the license number as the area;
+        // the assignment table gives the inspector for (license type, inspection type, group, area).
+        private static void AssignByLicenseNumber(ILicenseType lt, InspectionType it, int formulaKey, string group, string area,
+            string inspectorId, DateTime inspectorExpires)
+        {
+            IEmployee inspector = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
+            inspector.EmployeeID = inspectorId;
+            Assert.True(inspector.Add().IsSuccess);
+            it.AssignmentGroupFormula = Formula(formulaKey, args => group);
+            Assert.True(it.Update().IsSuccess);
+            LicenseInspectionAssignmentGroup grp = New<LicenseInspectionAssignmentGroup>("LicenseInspectionAssignmentGroup");
+            grp.AssignmentGroup = group;
+            grp.ObjectModel = P + "LicenseApplication";
+            grp.Property = "LicenseNumber";
+            Assert.True(grp.Add().IsSuccess);
+            LicenseInspectionAssignment asg = New<LicenseInspectionAssignment>("LicenseInspectionAssignment");
+            asg.LicenseType = lt;
+            asg.InspectionType = it;
+            asg.AssignmentGroup = grp;
+            asg.AssignmentArea = area;
+            asg.Inspector = inspector;
+            Assert.True(asg.Add().IsSuccess);
+            // The inspector may leave after being set up.
+            ((Employee)inspector).ExpireDate = inspectorExpires;
+            Assert.True(inspector.Update().IsSuccess);
+        }
+
+        private static IInspection NewInspection(LicenseApplication lic, string typeCode, string description)
+        {
+            IInspection insp = New<IInspection>("Inspection");
+            insp.LicenseApplication = lic;
+            insp.InspectionType.Code = typeCode;
+            insp.InspectionType.Description = description;
+            return insp;
+        }
+
         // J20: a new FIRE inspection on a license whose relevant FIRE inspection is #2 becomes #3 and relevant, #2 is
         // demoted, and the inspector comes from the assignment table (group from the type's assignment formula).
         [Fact]
@@ -96,29 +137,9 @@ namespace Welririx.CDR.BusinessLicense.Tests
             LicenseApplication lic = AddLicense(lt, "J20-0001");
             IInspection first = AddStoredInspection(lic, fire, 2, true);
 
-            IEmployee inspector = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
-            inspector.EmployeeID = "J20INSP";
-            Assert.True(inspector.Add().IsSuccess);
+            AssignByLicenseNumber(lt, fire, 2001, "J20GRP", "J20-0001", "J20INSP", NullDefault.DateTimeDefault);
 
-            fire.AssignmentGroupFormula = Formula(2001, args => "J20GRP");
-            Assert.True(fire.Update().IsSuccess);
-            LicenseInspectionAssignmentGroup grp = New<LicenseInspectionAssignmentGroup>("LicenseInspectionAssignmentGroup");
-            grp.AssignmentGroup = "J20GRP";
-            grp.ObjectModel = "Welririx.CDR.BusinessLicense.LicenseApplication";
-            grp.Property = "LicenseNumber";
-            Assert.True(grp.Add().IsSuccess);
-            LicenseInspectionAssignment asg = New<LicenseInspectionAssignment>("LicenseInspectionAssignment");
-            asg.LicenseType = lt;
-            asg.InspectionType = fire;
-            asg.AssignmentGroup = grp;
-            asg.AssignmentArea = "J20-0001";
-            asg.Inspector = inspector;
-            Assert.True(asg.Add().IsSuccess);
-
-            IInspection next = New<IInspection>("Inspection");
-            next.LicenseApplication = lic;
-            next.InspectionType.Code = "J20FIRE";
-            next.InspectionType.Description = fire.Description;
+            IInspection next = NewInspection(lic, "J20FIRE", fire.Description);
             Result r = lic.AddInspection(next);
             Assert.True(r.IsSuccess, r.ToString());
 
@@ -130,6 +151,40 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.False(LoadInspection(first.InspectionKey).IsRelevantInspection);
         }
     
+        // J20 rules: a type that is not set up for the license's type is refused and nothing is saved; an inspector
+        // whose assignment has expired leaves the inspection unassigned with an "IRAAsnFail" log; deleting the
+        // relevant inspection makes the highest remaining one of its type relevant again.
+        [Fact]
+        public void J20_InvalidTypeExpiredInspectorAndDelete()
+        {
+            LicenseType lt = AddLicenseType("J20RLT");
+            InspectionType fire = AddInspectionType(lt, "J20RFIRE");
+            AddInspectionType(AddLicenseType("J20ROTH"), "J20RGAS");
+            LicenseApplication lic = AddLicense(lt, "J20R-0001");
+            AssignByLicenseNumber(lt, fire, 2002, "J20RGRP", "J20R-0001", "J20RGONE", DateTime.Today.AddDays(-1));
+            AddCode("LogType", "IRAAsnFail");
+
+            Result r = lic.AddInspection(NewInspection(lic, "J20RGAS", "J20RGAS inspection"));
+            Assert.False(r.IsSuccess);
+            Assert.Contains(Enumerable.Range(0, r.Count), i => r[i].Code == 4115003);
+            Assert.Equal(0, LoadLicense(lic.LicenseKey).Inspections.Count);
+
+            IInspection second = NewInspection(lic, "J20RFIRE", fire.Description);
+            r = lic.AddInspection(second);
+            Assert.True(r.IsSuccess, r.ToString());
+            IInspection stored = LoadInspection(second.InspectionKey);
+            Assert.False(stored.IsAssigned);
+            Assert.Equal("IRAAsnFail", stored.Logs.Cast<ILog>().Single().LogType.Code);
+
+            IInspection third = NewInspection(lic, "J20RFIRE", fire.Description);
+            Assert.True(lic.AddInspection(third).IsSuccess);
+            Assert.False(LoadInspection(second.InspectionKey).IsRelevantInspection);
+            r = lic.DeleteInspection(LoadInspection(third.InspectionKey));
+            Assert.True(r.IsSuccess, r.ToString());
+            Assert.Equal(1, LoadLicense(lic.LicenseKey).Inspections.Count);
+            Assert.True(LoadInspection(second.InspectionKey).IsRelevantInspection);
+        }
+
         // J21: scheduling saves the date, the flag and the scheduler, and stamps the license's last activity.
         [Fact]
         public void J21_ScheduleInspectionSavesDateAndStampsLicense()
@@ -154,15 +209,47 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.True(LoadLicense(lic.LicenseKey).LastActivityDateTime >= before);
         }
     
-        private static void AddCode<T>(string cls, string code) where T : class
+        // J21 branches: DateTime.MinValue unschedules; an inspector with a blank ID leaves the inspection unassigned
+        // and a real one assigns it; a completion before the start is flagged (4115998).
+        [Fact]
+        public void J21_UnscheduleAssignAndDateCheck()
+        {
+            LicenseType lt = AddLicenseType("J21BLT");
+            InspectionType it = AddInspectionType(lt, "J21BFIRE");
+            IInspection stored = AddStoredInspection(AddLicense(lt, "J21B-0001"), it, 1, true);
+            IEmployee inspector = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
+            inspector.EmployeeID = "J21BINSP";
+            Assert.True(inspector.Add().IsSuccess);
+
+            Inspection insp = (Inspection)LoadInspection(stored.InspectionKey);
+            Assert.True(insp.ScheduleInspection(DateTime.Today.AddDays(2)).IsSuccess);
+            Assert.True(insp.ScheduleInspection(DateTime.MinValue).IsSuccess);
+            Assert.False(LoadInspection(stored.InspectionKey).IsScheduled);
+
+            IEmployee blank = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
+            blank.EmployeeID = " ";
+            Assert.True(insp.AssignInspector(blank).IsSuccess);
+            Assert.False(LoadInspection(stored.InspectionKey).IsAssigned);
+            Assert.True(insp.AssignInspector(inspector).IsSuccess);
+            Assert.Equal("J21BINSP", LoadInspection(stored.InspectionKey).AssignedTo.EmployeeID);
+
+            insp.StartDateTime = DateTime.Today;
+            insp.CompletedDateTime = DateTime.Today.AddHours(-1);
+            Assert.Equal(4115998, insp.DataValidation().Code);
+            insp.CompletedDateTime = DateTime.Today.AddHours(1);
+            Assert.True(insp.DataValidation().IsSuccess && !insp.DataValidation().IsWarning);
+        }
+
+        // Adds a code row unless it is there; true when added.
+        private static bool AddCode(string cls, string code)
         {
             IComponentCode c = (IComponentCode)ServerApplication.NewComponent(P + cls, User);
             c.Code = code;
-            if (c.LoadByKey().IsNoDataFound)
-            {
-                c.Description = code;
-                Assert.True(c.Add().IsSuccess);
-            }
+            if (!c.LoadByKey().IsNoDataFound)
+                return false;
+            c.Description = code;
+            Assert.True(c.Add().IsSuccess);
+            return true;
         }
 
         private static IInspectionCodeViolation NewViolation(string code, string location)
@@ -183,38 +270,115 @@ namespace Welririx.CDR.BusinessLicense.Tests
             InspectionType it = AddInspectionType(lt, "J22FIRE");
             LicenseApplication lic = AddLicense(lt, "J22-0001");
             IInspection stored = AddStoredInspection(lic, it, 1, true);
-            AddCode<object>("CodeViolationStatus", "Transfer");
-            AddCode<object>("CodeViolation", "J22CV1");
-            AddCode<object>("CodeViolation", "J22CV2");
-            InspectionResult fail = New<InspectionResult>("InspectionResult");
-            fail.Code = "J22FAIL";
-            fail.Description = "Failed";
-            fail.ResultAction = LicenseInspectionResultAction.RequireReinspection;
-            Assert.True(fail.Add().IsSuccess);
-
-            Inspection insp = New<Inspection>("Inspection");
-            insp.InspectionKey = stored.InspectionKey;
-            Assert.True(insp.AddInspectionCodeViolation(NewViolation("J22CV1", "Kitchen")).IsSuccess);
-            Assert.True(insp.AddInspectionCodeViolation(NewViolation("J22CV2", "Hall")).IsSuccess);
-
-            insp = New<Inspection>("Inspection");
-            insp.InspectionKey = stored.InspectionKey;
-            insp.LoadByKey();
-            insp.InspectionResult.Code = "J22FAIL";
-            Result r = insp.RecordInspectionResult();
-            Assert.True(r.IsSuccess, r.ToString());
-
-            IInspection re = LoadLicense(lic.LicenseKey).Inspections.Cast<IInspection>().Single(i => i.InspectionKey != stored.InspectionKey);
-            Assert.Equal(2, re.InspectionTypeNumber);
-            Assert.True(re.IsRelevantInspection);
-            Assert.True(re.IsGeneratedBasedOnResult);
-            Assert.Equal(new[] { "J22CV1", "J22CV2" }, re.InspectionCodeViolations.Cast<IInspectionCodeViolation>().Select(v => v.CodeViolation.Code).OrderBy(c => c));
-            IInspection orig = LoadInspection(stored.InspectionKey);
-            Assert.False(orig.IsRelevantInspection);
-            Assert.Equal("J22FAIL", orig.InspectionResult.Code);
-            Assert.All(orig.InspectionCodeViolations.Cast<IInspectionCodeViolation>(), v => Assert.Equal("Transfer", v.ViolationStatus.Code));
+            // The module closes transferred violations with the status "Transfer", which the agency sets up; it
+            // is taken away again afterwards (its Delete refuses it), as other tests set it up themselves.
+            bool transferAdded = AddCode("CodeViolationStatus", "Transfer");
+            try
+            {
+                AddCode("CodeViolation", "J22CV1");
+                AddCode("CodeViolation", "J22CV2");
+                InspectionResult fail = New<InspectionResult>("InspectionResult");
+                fail.Code = "J22FAIL";
+                fail.Description = "Failed";
+                fail.ResultAction = LicenseInspectionResultAction.RequireReinspection;
+                Assert.True(fail.Add().IsSuccess);
+    
+                Inspection insp = New<Inspection>("Inspection");
+                insp.InspectionKey = stored.InspectionKey;
+                Assert.True(insp.AddInspectionCodeViolation(NewViolation("J22CV1", "Kitchen")).IsSuccess);
+                Assert.True(insp.AddInspectionCodeViolation(NewViolation("J22CV2", "Hall")).IsSuccess);
+    
+                insp = New<Inspection>("Inspection");
+                insp.InspectionKey = stored.InspectionKey;
+                insp.LoadByKey();
+                insp.InspectionResult.Code = "J22FAIL";
+                Result r = insp.RecordInspectionResult();
+                Assert.True(r.IsSuccess, r.ToString());
+    
+                IInspection re = LoadLicense(lic.LicenseKey).Inspections.Cast<IInspection>().Single(i => i.InspectionKey != stored.InspectionKey);
+                Assert.Equal(2, re.InspectionTypeNumber);
+                Assert.True(re.IsRelevantInspection);
+                Assert.True(re.IsGeneratedBasedOnResult);
+                Assert.Equal(new[] { "J22CV1", "J22CV2" }, re.InspectionCodeViolations.Cast<IInspectionCodeViolation>().Select(v => v.CodeViolation.Code).OrderBy(c => c));
+                IInspection orig = LoadInspection(stored.InspectionKey);
+                Assert.False(orig.IsRelevantInspection);
+                Assert.Equal("J22FAIL", orig.InspectionResult.Code);
+                Assert.All(orig.InspectionCodeViolations.Cast<IInspectionCodeViolation>(), v => Assert.Equal("Transfer", v.ViolationStatus.Code));
+            }
+            finally
+            {
+                if (transferAdded)
+                    Database.Execute("DELETE FROM CDR_BusinessLicense.LICCODEVIOLSTATUS WHERE CODE = 'Transfer'", null);
+            }
         }
     
+        private static void AddResult(string code, LicenseInspectionResultAction action, string autoCompliance)
+        {
+            InspectionResult result = New<InspectionResult>("InspectionResult");
+            result.Code = code;
+            result.Description = code;
+            result.ResultAction = action;
+            if (autoCompliance != null)
+                result.AutoComplianceCodeViolationStatus.Code = autoCompliance;
+            Result r = result.Add();
+            Assert.True(r.IsSuccess, r.ToString());
+        }
+
+        private static Inspection WithResult(int key, string result)
+        {
+            Inspection insp = (Inspection)LoadInspection(key);
+            insp.InspectionResult.Code = result;
+            return insp;
+        }
+
+        private static bool Has(Result r, long code)
+        {
+            return Enumerable.Range(0, r.Count).Any(i => r[i].Code == code);
+        }
+
+        // J22 rules: a result that needs a re-inspection is refused when recorded from the screen (4115994); a
+        // compliance result with open violations needs an auto-compliance status (4115993), and with one it closes
+        // them; a re-inspection whose type's schedule condition says no is saved unscheduled (warning 4115992).
+        [Fact]
+        public void J22_ResultRulesAndRefusedReInspectionSchedule()
+        {
+            LicenseType lt = AddLicenseType("J22RLT");
+            InspectionType it = AddInspectionType(lt, "J22RFIRE");
+            LicenseApplication lic = AddLicense(lt, "J22R-0001");
+            IInspection stored = AddStoredInspection(lic, it, 1, true);
+            AddCode("CodeViolation", "J22RCV");
+            AddCode("CodeViolationStatus", "J22RDONE");
+            AddResult("J22RFAIL", LicenseInspectionResultAction.RequireReinspection, null);
+            AddResult("J22RCOMP", LicenseInspectionResultAction.RequireCompliance, null);
+            AddResult("J22RCOMPA", LicenseInspectionResultAction.RequireCompliance, "J22RDONE");
+            Assert.True(WithResult(stored.InspectionKey, "J22RFAIL").AddInspectionCodeViolation(NewViolation("J22RCV", "Yard")).IsSuccess);
+
+            Result r = WithResult(stored.InspectionKey, "J22RFAIL").RecordInspectionResult("PASS");
+            Assert.Equal(4115994, r.Code);
+            r = WithResult(stored.InspectionKey, "J22RCOMP").RecordInspectionResult("J22RCOMP");
+            Assert.Equal(4115993, r.Code);
+            Assert.Equal(" ", LoadInspection(stored.InspectionKey).InspectionResult.Code);
+            r = WithResult(stored.InspectionKey, "J22RCOMPA").RecordInspectionResult("J22RCOMPA");
+            Assert.True(r.IsSuccess, r.ToString());
+            Inspection done = (Inspection)LoadInspection(stored.InspectionKey);
+            Assert.Equal("J22RCOMPA", done.InspectionResult.Code);
+            Assert.Equal(0u, done.GetOpenCodeViolationCount());
+            Assert.Equal("J22RDONE", done.InspectionCodeViolations.Cast<IInspectionCodeViolation>().Single().ViolationStatus.Code);
+
+            it.ScheduleConditionFormula = Formula(2201, args => false);
+            Assert.True(it.Update().IsSuccess);
+            IInspection failed = AddStoredInspection(AddLicense(lt, "J22R-0002"), it, 5, true);
+            Inspection reInspection = New<Inspection>("Inspection");
+            reInspection.ScheduledDateTime = DateTime.Today.AddDays(3);
+            r = WithResult(failed.InspectionKey, "J22RFAIL").RecordInspectionResult(reInspection, null);
+            Assert.True(r.IsSuccess, r.ToString());
+            Assert.True(Has(r, 4115992));
+            IInspection re = LoadInspection(reInspection.InspectionKey);
+            Assert.Equal(6, re.InspectionTypeNumber);
+            Assert.False(re.IsScheduled);
+            Assert.True(re.ScheduledDateTime.Year <= 1);
+        }
+
         // J23: a bulk add of three violations whose third names an unknown code saves none of them (one
         // transaction); the two valid ones then go in, are counted open, and are closed together.
         [Fact]
@@ -224,9 +388,9 @@ namespace Welririx.CDR.BusinessLicense.Tests
             InspectionType it = AddInspectionType(lt, "J23FIRE");
             LicenseApplication lic = AddLicense(lt, "J23-0001");
             IInspection stored = AddStoredInspection(lic, it, 1, true);
-            AddCode<object>("CodeViolation", "J23CV1");
-            AddCode<object>("CodeViolation", "J23CV2");
-            AddCode<object>("CodeViolationStatus", "J23OK");
+            AddCode("CodeViolation", "J23CV1");
+            AddCode("CodeViolation", "J23CV2");
+            AddCode("CodeViolationStatus", "J23OK");
 
             Inspection insp = (Inspection)LoadInspection(stored.InspectionKey);
             InspectionCodeViolationCollection bulk = (InspectionCodeViolationCollection)insp.InspectionCodeViolations;
@@ -306,6 +470,205 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.InRange(sched.NextScheduled, before.AddDays(7), DateTime.Now.AddDays(7));
             Assert.NotEqual(weekly.TimeScheduleKey, sched.TimeSchedule.TimeScheduleKey);
             Assert.Equal(sched.NextScheduled, sched.TimeSchedule.NextScheduleDate);
+        }
+    
+        // J24 rules: a state code the license type does not have adds nothing; a setup whose condition formula says
+        // no is skipped, unless it is added as hold, when it comes on hold.
+        [Fact]
+        public void J24_ConditionFormulaHoldAndUnknownState()
+        {
+            LicenseType lt = AddLicenseType("J24RLT");
+            InspectionType it = AddInspectionType(lt, "J24RFIRE");
+            LicenseProcessState iss = AddProcessState(lt, "J24RISS");
+            LicenseApplication lic = AddLicense(lt, "J24R-0001");
+            IEventHandler no = Formula(2401, args => false);
+            PeriodicInspectionScheduleSetup[] setups = new[] { false, true }.Select(hold =>
+            {
+                PeriodicInspectionScheduleSetup setup = New<PeriodicInspectionScheduleSetup>("PeriodicInspectionScheduleSetup");
+                setup.LicenseType = lt;
+                setup.AddOnProcessState = iss;
+                setup.InspectionType = it;
+                setup.TimeSchedule = AddWeekly(NullDefault.DateTimeDefault);
+                setup.AddOnConditionFormula = no;
+                setup.AddAsHold = hold;
+                Assert.True(setup.Add().IsSuccess);
+                return setup;
+            }).ToArray();
+
+            Assert.True(lic.AddProcessStatePeriodicInspectionSchedules("J24RNOPE").IsSuccess);
+            Assert.Equal(0, lic.PeriodicInspections.Count);
+            Result r = lic.AddProcessStatePeriodicInspectionSchedules("J24RISS");
+            Assert.True(r.IsSuccess, r.ToString());
+            Assert.True(lic.PeriodicInspections.Update().IsSuccess);
+            IPeriodicInspectionSchedule sched = LoadLicense(lic.LicenseKey).PeriodicInspections.Cast<IPeriodicInspectionSchedule>().Single();
+            Assert.Equal(setups[1].PeriodicInspectionScheduleSetupKey, sched.PeriodicInspectionScheduleSetup.PeriodicInspectionScheduleSetupKey);
+            Assert.True(sched.IsHold);
+        }
+
+        private static IPeriodicInspectionSchedule AddHeldSchedule(LicenseApplication lic, IInspectionType it, DateTime next)
+        {
+            ITimeSchedule weekly = AddWeekly(NullDefault.DateTimeDefault);
+            weekly.NextScheduleDate = next;
+            Assert.True(weekly.SaveTimeSchedule().IsSuccess);
+            IPeriodicInspectionSchedule sched = New<IPeriodicInspectionSchedule>("PeriodicInspectionSchedule");
+            sched.LicenseApplication = lic;
+            sched.InspectionType = it;
+            sched.TimeSchedule = weekly;
+            sched.NextScheduled = next;
+            sched.IsHold = true;
+            sched.EffectiveDate = DateTime.Today.AddDays(-1);
+            sched.ExpireDate = DateTime.Today.AddYears(1);
+            Result r = sched.Add();
+            Assert.True(r.IsSuccess, r.ToString());
+            return sched;
+        }
+
+        // The host runs a batch task: a task row (type and XML settings), a schedule, and the license component's
+        // IBatchProcess.Run.
+        private static WelririxBatchTask RunBatch(BusinessLicenseBatchTaskType type, int scheduleKey, string xml, out Result result)
+        {
+            Welririx.Core.BatchProcessing.Task task = (Welririx.Core.BatchProcessing.Task)ServerApplication.NewComponent("Welririx.Core.BatchProcessing.Task", User);
+            task.TaskType = ((int)type).ToString();
+            task.Condition = xml;
+            Assert.True(task.Add().IsSuccess);
+            WelririxBatchTask run = new WelririxBatchTask(User, new Welririx.Core.BatchManager.BatchTasks.Schedule(scheduleKey, task));
+            result = run.Run((IBatchProcess)ServerApplication.NewComponent(P + "LicenseApplication", User));
+            return run;
+        }
+
+        private static DataTable Query(string sql, int key)
+        {
+            return Database.Query(sql, new Dictionary<string, object> { { "@k", key } });
+        }
+
+        // J25: a held weekly schedule of a J25RET license, next due today, with a 30 day horizon gives 5 scheduled
+        // inspections (days 0, 7, 14, 21, 28) and is advanced to day 35; a second one due on day 10 gives 3 (10, 17,
+        // 24); one generation row counts 8, with a detail row each; a J25RETX schedule is not selected.
+        [Fact]
+        public void J25_PeriodicGenerationBatchGeneratesUpToHorizon()
+        {
+            LicenseType lt = AddLicenseType("J25RET");
+            InspectionType it = AddInspectionType(lt, "J25FIRE");
+            LicenseApplication lic = AddLicense(lt, "J25-0001");
+            IPeriodicInspectionSchedule sched = AddHeldSchedule(lic, it, DateTime.Today);
+            LicenseApplication lic2 = AddLicense(lt, "J25-0002");
+            AddHeldSchedule(lic2, it, DateTime.Today.AddDays(10));
+            LicenseType other = AddLicenseType("J25RETX");
+            LicenseApplication otherLic = AddLicense(other, "J25-0009");
+            AddHeldSchedule(otherLic, AddInspectionType(other, "J25FIRE"), DateTime.Today);
+
+            Result r;
+            WelririxBatchTask run = RunBatch(BusinessLicenseBatchTaskType.PeriodicGeneration, 2501,
+                "<PeriodicLicenseBatchConfig><LicenseType>J25RET</LicenseType><nNumOfDays>30</nNumOfDays>" +
+                "<nNumOfRecsToCommit>10</nNumOfRecsToCommit></PeriodicLicenseBatchConfig>", out r);
+            Assert.True(r.IsSuccess, r.ToString());
+
+            IInspection[] generated = LoadLicense(lic.LicenseKey).Inspections.Cast<IInspection>().OrderBy(i => i.ScheduledDateTime).ToArray();
+            Assert.Equal(new[] { 0, 7, 14, 21, 28 }, generated.Select(i => (i.ScheduledDateTime - DateTime.Today).Days));
+            Assert.All(generated, i => Assert.True(i.IsScheduled && i.IsComputerGenerated));
+            DataTable gen = Query("SELECT * FROM CDR_BusinessLicense.LICPERDINSPGEN WHERE TASKKEY = @k", run.Schedule.Task.TaskKey);
+            Assert.Equal(1, gen.Rows.Count);
+            Assert.Equal(8L, Convert.ToInt64(gen.Rows[0]["NOINSP"]));
+            Assert.Equal(8, Query("SELECT * FROM CDR_BusinessLicense.LICPERDINSPGENDTL WHERE APLICPERDGENKEY = @k",
+                Convert.ToInt32(gen.Rows[0]["APLICPERDGENKEY"])).Rows.Count);
+            IPeriodicInspectionSchedule after = New<IPeriodicInspectionSchedule>("PeriodicInspectionSchedule");
+            after.PeriodicInspectionScheduleKey = sched.PeriodicInspectionScheduleKey;
+            Assert.True(after.LoadByKey().IsSuccess);
+            Assert.Equal(DateTime.Today.AddDays(35), after.NextScheduled);
+            Assert.Equal(DateTime.Today.AddDays(28), after.LastScheduled);
+            Assert.Equal(new[] { 10, 17, 24 }, LoadLicense(lic2.LicenseKey).Inspections.Cast<IInspection>()
+                .Select(i => (i.ScheduledDateTime - DateTime.Today).Days).OrderBy(d => d));
+            Assert.Equal(0, LoadLicense(otherLic.LicenseKey).Inspections.Count);
+            Assert.Equal(0, run.GetTaskLog().Rows.Count);
+        }
+    
+        // J25 error path: the inspector of the second held schedule has been removed, so its inspections cannot be
+        // added: the run stops and fails, and its open batch (the first schedule's inspections too) is rolled back.
+        [Fact]
+        public void J25_FailedScheduleStopsTheRunAndRollsBackItsBatch()
+        {
+            LicenseType lt = AddLicenseType("J25ERR");
+            InspectionType it = AddInspectionType(lt, "J25FIRE");
+            LicenseApplication first = AddLicense(lt, "J25E-0001");
+            IPeriodicInspectionSchedule firstSched = AddHeldSchedule(first, it, DateTime.Today);
+            IPeriodicInspectionSchedule second = AddHeldSchedule(AddLicense(lt, "J25E-0002"), it, DateTime.Today);
+            IEmployee gone = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
+            gone.EmployeeID = "J25GONE";
+            Assert.True(gone.Add().IsSuccess);
+            second.AssignTo = gone;
+            Assert.True(second.Update().IsSuccess);
+            Assert.True(gone.Delete().IsSuccess);
+
+            Result r;
+            WelririxBatchTask run = RunBatch(BusinessLicenseBatchTaskType.PeriodicGeneration, 2502,
+                "<PeriodicLicenseBatchConfig><LicenseType>J25ERR</LicenseType><nNumOfDays>30</nNumOfDays>" +
+                "<nNumOfRecsToCommit>10</nNumOfRecsToCommit></PeriodicLicenseBatchConfig>", out r);
+            Assert.False(r.IsSuccess);
+            Assert.Equal(BatchTaskStatus.Failed, run.Status);
+            Assert.Equal(0, LoadLicense(first.LicenseKey).Inspections.Count);
+            Assert.Equal(DateTime.Today, LoadSchedule(firstSched.PeriodicInspectionScheduleKey).NextScheduled);
+        }
+
+        private static IPeriodicInspectionSchedule LoadSchedule(int key)
+        {
+            IPeriodicInspectionSchedule sched = New<IPeriodicInspectionSchedule>("PeriodicInspectionSchedule");
+            sched.PeriodicInspectionScheduleKey = key;
+            Assert.True(sched.LoadByKey().IsSuccess);
+            return sched;
+        }
+
+        // J26: three held schedules of J26RET licenses are released; a held schedule of another license type is
+        // left on hold; nothing goes to the task log.
+        [Fact]
+        public void J26_PreparePeriodicSchedulesBatchReleasesHold()
+        {
+            LicenseType ret = AddLicenseType("J26RET");
+            InspectionType it = AddInspectionType(ret, "J26FIRE");
+            LicenseType other = AddLicenseType("J26OTH");
+            InspectionType otherIt = AddInspectionType(other, "J26FIRE");
+            int[] held = Enumerable.Range(1, 3).Select(n => AddHeldSchedule(AddLicense(ret, "J26-000" + n), it,
+                DateTime.Today).PeriodicInspectionScheduleKey).ToArray();
+            int untouched = AddHeldSchedule(AddLicense(other, "J26-0009"), otherIt, DateTime.Today).PeriodicInspectionScheduleKey;
+
+            Result r;
+            WelririxBatchTask run = RunBatch(BusinessLicenseBatchTaskType.PreparePeriodicSchedules, 2601,
+                "<PreparePeriodicLicenseBatchConfig><LicenseType>J26RET</LicenseType>" +
+                "<nNumOfRecsToCommit>2</nNumOfRecsToCommit></PreparePeriodicLicenseBatchConfig>", out r);
+            Assert.True(r.IsSuccess, r.ToString());
+
+            Assert.All(held, key => Assert.False(LoadSchedule(key).IsHold));
+            Assert.True(LoadSchedule(untouched).IsHold);
+            Assert.Equal(0, run.GetTaskLog().Rows.Count);
+        }
+    
+        // J26 error path: the inspector of the second of four held schedules has been removed, so its release fails:
+        // one Error line goes to the task log and its batch of two (the first schedule too) is rolled back; the next
+        // batch is released.
+        [Fact]
+        public void J26_FailedScheduleIsLoggedAndItsBatchRolledBack()
+        {
+            LicenseType lt = AddLicenseType("J26ERR");
+            InspectionType it = AddInspectionType(lt, "J26FIRE");
+            int[] keys = Enumerable.Range(1, 4).Select(n => AddHeldSchedule(AddLicense(lt, "J26E-000" + n), it,
+                DateTime.Today).PeriodicInspectionScheduleKey).ToArray();
+            IEmployee gone = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
+            gone.EmployeeID = "J26GONE";
+            Assert.True(gone.Add().IsSuccess);
+            IPeriodicInspectionSchedule second = LoadSchedule(keys[1]);
+            second.AssignTo = gone;
+            Assert.True(second.Update().IsSuccess);
+            Assert.True(gone.Delete().IsSuccess);
+
+            Result r;
+            WelririxBatchTask run = RunBatch(BusinessLicenseBatchTaskType.PreparePeriodicSchedules, 2602,
+                "<PreparePeriodicLicenseBatchConfig><LicenseType>J26ERR</LicenseType>" +
+                "<nNumOfRecsToCommit>2</nNumOfRecsToCommit></PreparePeriodicLicenseBatchConfig>", out r);
+            Assert.True(r.IsSuccess, r.ToString());
+
+            Assert.Equal(new[] { true, true, false, false }, keys.Select(k => LoadSchedule(k).IsHold));
+            DataTable log = run.GetTaskLog();
+            Assert.Equal(1, log.Rows.Count);
+            Assert.Equal("Error", log.Rows[0]["STATUS"]);
         }
     }
 }

@@ -87,6 +87,24 @@ namespace Welririx.CDR.BusinessLicense.Tests
             return review;
         }
 
+        private Review Reload(IReview review)
+        {
+            Review stored = New<Review>("Review");
+            stored.ReviewKey = review.ReviewKey;
+            Ok(stored.LoadByKey());
+            return stored;
+        }
+
+        private Welririx.Resources.IEmployee NewEmployee(string id)
+        {
+            Welririx.Resources.IEmployee employee = (Welririx.Resources.IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", user);
+            employee.EmployeeID = id;
+            Ok(employee.Add());
+            return employee;
+        }
+
+        // J27: the review type is validated by code, the due date is issued date + 10 days, numbers run 1, 2 (the
+        // prior one stops being relevant), and the workflow runs on (S1 -> S2).
         [Fact]
         public void J27_AddReviewSetsDueDateAndNumbers()
         {
@@ -94,68 +112,58 @@ namespace Welririx.CDR.BusinessLicense.Tests
             LicenseApplication lic = NewLicense("J27A", out reviewType);
 
             Review first = NewReview(reviewType, new DateTime(2024, 5, 1));
-            Result res = lic.AddReview(first);
-            Assert.True(res.IsSuccess, res.ToString());
+            Ok(lic.AddReview(first));
             Assert.True(first.ReviewKey > 1);
             Assert.Equal(new DateTime(2024, 5, 11), first.DueDate);
             Assert.Equal(1, first.ReviewTypeNumber);
             Assert.Equal("J27AS2", StateOf(lic));
 
             Review second = NewReview(reviewType, new DateTime(2024, 5, 1));
-            res = lic.AddReview(second);
-            Assert.True(res.IsSuccess, res.ToString());
+            Ok(lic.AddReview(second));
             Assert.Equal(2, second.ReviewTypeNumber);
 
-            Review storedFirst = New<Review>("Review");
-            storedFirst.ReviewKey = first.ReviewKey;
-            Assert.True(storedFirst.LoadByKey().IsSuccess);
+            Review storedFirst = Reload(first);
             Assert.False(storedFirst.IsRelevantReview);
             Assert.Equal(reviewType.ReviewTypeKey, storedFirst.ReviewType.ReviewTypeKey);
             Assert.Equal(new DateTime(2024, 5, 11), storedFirst.DueDate);
+            Assert.True(Reload(second).IsRelevantReview);
         }
 
+        // J27: without next state the license stays put; deleting the relevant review hands the flag back; an unknown
+        // review type is refused; a type due on work days skips the weekend.
         [Fact]
         public void J27_DeleteInvalidTypeAndWorkDays()
         {
             ReviewType reviewType;
             LicenseApplication lic = NewLicense("J27B", out reviewType);
             Review first = NewReview(reviewType, new DateTime(2024, 5, 1));
-            Assert.True(lic.AddReviewWithNoNextState(first).IsSuccess);
+            Ok(lic.AddReviewWithNoNextState(first));
             Review second = NewReview(reviewType, new DateTime(2024, 5, 1));
-            Assert.True(lic.AddReviewWithNoNextState(second).IsSuccess);
+            Ok(lic.AddReviewWithNoNextState(second));
             Assert.Equal("J27BS1", StateOf(lic));
 
-            // Deleting the relevant review #2 hands the relevant flag back to #1.
-            Review toDelete = New<Review>("Review");
-            toDelete.ReviewKey = second.ReviewKey;
-            toDelete.LoadByKey();
-            Result res = lic.DeleteLicenseReview(toDelete);
-            Assert.True(res.IsSuccess, res.ToString());
+            Ok(lic.DeleteLicenseReview(Reload(second)));
             Review gone = New<Review>("Review");
             gone.ReviewKey = second.ReviewKey;
             Assert.True(gone.LoadByKey().IsNoDataFound);
-            Review back = New<Review>("Review");
-            back.ReviewKey = first.ReviewKey;
-            back.LoadByKey();
-            Assert.True(back.IsRelevantReview);
+            Assert.True(Reload(first).IsRelevantReview);
 
-            // A review type code that the license type does not have is refused, and nothing is stored.
             Review wrong = New<Review>("Review");
             wrong.ReviewType.Code = "J27BX";
-            res = lic.AddReview(wrong);
+            Result res = lic.AddReview(wrong);
             Assert.Equal(4113004L, res[res.Count - 1].Code);
             Assert.False(wrong.ReviewKey > 1);
 
-            // Due on work days: 5 business days from Friday 2024-05-03 is Friday 2024-05-10.
+            // 5 business days from Friday 2024-05-03 is Friday 2024-05-10.
             reviewType.IsDueOnWorkDays = true;
             reviewType.DueByDays = 5;
-            Assert.True(reviewType.Update().IsSuccess);
+            Ok(reviewType.Update());
             Review workDays = NewReview(reviewType, new DateTime(2024, 5, 3));
-            res = lic.AddReviewWithNoNextState(workDays);
-            Assert.True(res.IsSuccess, res.ToString());
+            Ok(lic.AddReviewWithNoNextState(workDays));
             Assert.Equal(new DateTime(2024, 5, 10), workDays.DueDate);
         }
 
+        // J27: the type's assignment group formula names a group keyed on the review type; its reviewer is assigned.
         [Fact]
         public void J27_AutoAssignsReviewerFromAssignmentGroup()
         {
@@ -164,72 +172,80 @@ namespace Welririx.CDR.BusinessLicense.Tests
             ServerApplication.Register(2701, "J27C assignment group", args => "J27CGRP");
             Welririx.Core.EventHandler formula = new Welririx.Core.EventHandler();
             formula.HandlerKey = 2701;
-            Assert.True(formula.LoadByKey().IsSuccess);
+            Ok(formula.LoadByKey());
             reviewType.AssignmentGroupFormula = formula;
-            Assert.True(reviewType.Update().IsSuccess);
+            Ok(reviewType.Update());
 
             LicenseReviewAssignmentGroup group = New<LicenseReviewAssignmentGroup>("LicenseReviewAssignmentGroup");
             group.AssignmentGroup = "J27CGRP";
             group.ObjectModel = "Welririx.CDR.BusinessLicense.LicenseApplication";
             group.Property = "Reviews.ReviewType";
-            Result res = group.Add();
-            Assert.True(res.IsSuccess, res.ToString());
-            Welririx.Resources.IEmployee reviewer = (Welririx.Resources.IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", user);
-            reviewer.EmployeeID = "J27CE";
-            Assert.True(reviewer.Add().IsSuccess);
+            Ok(group.Add());
             LicenseReviewAssignment assignment = New<LicenseReviewAssignment>("LicenseReviewAssignment");
             assignment.LicenseType = lic.LicenseType;
             assignment.ReviewType = reviewType;
             assignment.AssignmentGroup = group;
             assignment.AssignmentArea = reviewType.Code;
-            assignment.Reviewer = reviewer;
-            res = assignment.Add();
-            Assert.True(res.IsSuccess, res.ToString());
+            assignment.Reviewer = NewEmployee("J27CE");
+            Ok(assignment.Add());
 
             Review review = NewReview(reviewType, new DateTime(2024, 5, 1));
-            res = lic.AddReviewWithNoNextState(review);
-            Assert.True(res.IsSuccess, res.ToString());
-            Review stored = New<Review>("Review");
-            stored.ReviewKey = review.ReviewKey;
-            stored.LoadByKey();
+            Ok(lic.AddReviewWithNoNextState(review));
+            Review stored = Reload(review);
             Assert.True(stored.IsAssigned);
             Assert.Equal("J27CE", stored.AssignedTo.EmployeeID);
         }
 
+        // J28: department, reviewer, start and completion are written; completing stamps now and the user's name.
         [Fact]
         public void J28_AssignStartAndCompleteReview()
         {
             ReviewType reviewType;
             LicenseApplication lic = NewLicense("J28A", out reviewType);
-            Welririx.Resources.IEmployee reviewer = (Welririx.Resources.IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", user);
-            reviewer.EmployeeID = "J28E";
-            Assert.True(reviewer.Add().IsSuccess);
-            Review review = NewReview(reviewType, new DateTime(2024, 5, 1));
-            Assert.True(lic.AddReviewWithNoNextState(review).IsSuccess);
+            Welririx.Resources.IEmployee reviewer = NewEmployee("J28E");
+            Department department = New<Department>("Department");
+            department.Code = "J28D";
+            department.Description = "J28 department";
+            Ok(department.Add());
+            // The reviewing user is an employee too (CompleteReview records the user name as ResultBy).
+            NewEmployee("J28U");
+            Review review = (Review)ServerApplication.NewComponent("Welririx.CDR.BusinessLicense.Review", new UserInfo("J28U"));
+            review.ReviewType.Code = reviewType.Code;
+            review.IssuedDateTime = new DateTime(2024, 5, 1);
+            Ok(lic.AddReviewWithNoNextState(review));
 
-            Result res = review.AssignReview(reviewer);
-            Assert.True(res.IsSuccess, res.ToString());
+            // Starting without a start date does nothing.
+            Ok(review.StartReview());
+            Assert.False(Reload(review).IsReviewStarted);
+
+            Ok(review.AssignDepartment(department));
+            Ok(review.AssignReview(reviewer));
             review.StartDateTime = new DateTime(2024, 5, 2);
-            res = review.StartReview();
-            Assert.True(res.IsSuccess, res.ToString());
+            Ok(review.StartReview());
             DateTime before = DateTime.Now.AddMinutes(-1);
-            res = review.CompleteReview();
-            Assert.True(res.IsSuccess, res.ToString());
+            Ok(review.CompleteReview());
             Assert.True(review.ResultDateTime > before);
-            Assert.Equal("tester", review.ResultBy.EmployeeID);
+            Assert.Equal("J28U", review.ResultBy.EmployeeID);
 
-            Review stored = New<Review>("Review");
-            stored.ReviewKey = review.ReviewKey;
-            stored.LoadByKey();
+            Review stored = Reload(review);
+            Assert.Equal("J28D", stored.Department.Code);
             Assert.True(stored.IsAssigned);
             Assert.Equal("J28E", stored.AssignedTo.EmployeeID);
             Assert.True(stored.IsReviewStarted);
-            Assert.Equal("tester", stored.ResultBy.EmployeeID);
+            Assert.Equal("J28U", stored.ResultBy.EmployeeID);
             Assert.True(stored.ResultDateTime > before);
+
+            // The flag-only assignment writes just the assigned flag.
+            Review other = NewReview(reviewType, new DateTime(2024, 5, 1));
+            Ok(lic.AddReviewWithNoNextState(other));
+            Assert.False(Reload(other).IsAssigned);
+            other.AssignedTo = reviewer;
+            Ok(other.AssignReview());
+            Assert.True(Reload(other).IsAssigned);
         }
 
-        // A result code of the license's reviews, with its action.
-        private ReviewResult NewResult(string code, LicenseReviewResultAction action, string autoResolve)
+        // A review result code with its action (and auto-resolution code).
+        private void NewResult(string code, LicenseReviewResultAction action, string autoResolve)
         {
             ReviewResult result = New<ReviewResult>("ReviewResult");
             result.Code = code;
@@ -237,10 +253,10 @@ namespace Welririx.CDR.BusinessLicense.Tests
             result.ResultAction = action;
             if (autoResolve != null)
                 result.AutoResolveProblem.Code = autoResolve;
-            Assert.True(result.Add().IsSuccess);
-            return result;
+            Ok(result.Add());
         }
 
+        // A problem resolution code ("Transfer" is the module's own, so it is added only when missing).
         private void EnsureResolution(string code)
         {
             ProblemResolution resolution = New<ProblemResolution>("ProblemResolution");
@@ -249,57 +265,54 @@ namespace Welririx.CDR.BusinessLicense.Tests
                 return;
             resolution.Code = code;
             resolution.Description = code;
-            Assert.True(resolution.Add().IsSuccess);
+            Ok(resolution.Add());
         }
 
-        private void AddProblems(Review review, string prefix, int count)
+        private ReviewProblem NewProblem(IReview review, string violationCode)
         {
-            for (int i = 1; i <= count; i++)
+            ReviewProblem problem = New<ReviewProblem>("ReviewProblem");
+            problem.Review = review;
+            if (violationCode != null)
             {
                 CodeViolation violation = New<CodeViolation>("CodeViolation");
-                violation.Code = prefix + i;
-                violation.Description = prefix + i;
-                Assert.True(violation.Add().IsSuccess);
-                ReviewProblem problem = New<ReviewProblem>("ReviewProblem");
-                problem.Review = review;
+                violation.Code = violationCode;
+                violation.Description = violationCode;
+                Ok(violation.Add());
                 problem.CodeViolation = violation;
-                Result res = problem.Add();
-                Assert.True(res.IsSuccess, res.ToString());
             }
+            return problem;
         }
 
+        // J29: result "REVISE" (AddReReview) closes #1's problems as "Transfer", adds re-review #2 carrying them
+        // open, #1 stops being relevant, and the workflow runs on.
         [Fact]
         public void J29_ReReviewResultAddsNextReview()
         {
             ReviewType reviewType;
             LicenseApplication lic = NewLicense("J29A", out reviewType);
-            NewResult("J29AREV", LicenseReviewResultAction.AddReReview, null);
+            NewResult("J29AREVISE", LicenseReviewResultAction.AddReReview, null);
             EnsureResolution("Transfer");
             Review review = NewReview(reviewType, new DateTime(2024, 5, 1));
-            Assert.True(lic.AddReviewWithNoNextState(review).IsSuccess);
-            AddProblems(review, "J29AV", 2);
+            Ok(lic.AddReviewWithNoNextState(review));
+            Ok(NewProblem(review, "J29AV1").Add());
+            Ok(NewProblem(review, "J29AV2").Add());
+            Assert.Equal("J29AS1", StateOf(lic));
 
-            Review resulted = New<Review>("Review");
-            resulted.ReviewKey = review.ReviewKey;
-            resulted.LoadByKey();
-            resulted.ReviewResult.Code = "J29AREV";
-            Result res = resulted.RecordReviewResult();
-            Assert.True(res.IsSuccess, res.ToString());
+            Review resulted = Reload(review);
+            resulted.ReviewResult.Code = "J29AREVISE";
+            Ok(resulted.RecordReviewResult());
 
             LicenseApplication again = New<LicenseApplication>("LicenseApplication");
             again.LicenseKey = lic.LicenseKey;
-            again.LoadByKey();
+            Ok(again.LoadByKey());
             IReview reReview;
-            again.GetRelevantReview(reviewType.ReviewTypeKey, out reReview);
-            Assert.NotNull(reReview);
+            Ok(again.GetRelevantReview(reviewType.ReviewTypeKey, out reReview));
             Assert.NotEqual(review.ReviewKey, reReview.ReviewKey);
             Assert.Equal(2, reReview.ReviewTypeNumber);
             Assert.Equal(2u, reReview.GetOpenProblemCount());
-            Review first = New<Review>("Review");
-            first.ReviewKey = review.ReviewKey;
-            first.LoadByKey();
+            Review first = Reload(review);
             Assert.False(first.IsRelevantReview);
-            Assert.Equal(0u, first.GetOpenProblemCount());
+            Assert.Equal("J29AREVISE", first.ReviewResult.Code);
             int transferred = 0;
             foreach (IReviewProblem problem in first.ReviewProblems)
             {
@@ -307,8 +320,11 @@ namespace Welririx.CDR.BusinessLicense.Tests
                 transferred++;
             }
             Assert.Equal(2, transferred);
+            Assert.Equal("J29AS2", StateOf(lic));
         }
 
+        // J29: bulk add is all or nothing; results the one-step record refuses; auto-resolve closes the problems
+        // and lets the held workflow run on.
         [Fact]
         public void J29_BulkProblemsAutoResolveAndRefusedResults()
         {
@@ -319,51 +335,35 @@ namespace Welririx.CDR.BusinessLicense.Tests
             EnsureResolution("J29BFIX");
             NewResult("J29BFIXED", LicenseReviewResultAction.AutoResolveProblems, "J29BFIX");
             Review review = NewReview(reviewType, new DateTime(2024, 5, 1));
-            Assert.True(lic.AddReviewWithNoNextState(review).IsSuccess);
+            Ok(lic.AddReviewWithNoNextState(review));
 
-            // Bulk add: one problem without its code violation makes the whole list roll back.
+            // One problem without its code violation rolls the whole list back.
             ReviewProblemCollection problems = New<ReviewProblemCollection>("ReviewProblemCollection");
-            for (int i = 1; i <= 3; i++)
-            {
-                ReviewProblem problem = New<ReviewProblem>("ReviewProblem");
-                problem.Review = review;
-                if (i < 3)
-                {
-                    CodeViolation violation = New<CodeViolation>("CodeViolation");
-                    violation.Code = "J29BV" + i;
-                    violation.Description = "J29BV" + i;
-                    Assert.True(violation.Add().IsSuccess);
-                    problem.CodeViolation = violation;
-                }
-                problems.Add(problem);
-            }
+            problems.Add(NewProblem(review, "J29BV1"));
+            problems.Add(NewProblem(review, "J29BV2"));
+            problems.Add(NewProblem(review, null));
             Assert.False(problems.ManageBulkAddReviewProblems().IsSuccess);
-            Review stored = Reload(review);
-            Assert.Equal(0u, stored.GetOpenProblemCount());
+            Assert.Equal(0u, Reload(review).GetOpenProblemCount());
             problems.Remove(problems[2]);
-            Result res = problems.ManageBulkAddReviewProblems();
-            Assert.True(res.IsSuccess, res.ToString());
+            Ok(problems.ManageBulkAddReviewProblems());
             Assert.Equal(2u, Reload(review).GetOpenProblemCount());
 
-            // Refused results: auto-resolve without a resolution code, and a re-review through the one-step record.
-            stored = Reload(review);
+            // Auto-resolve without a resolution code, and a re-review of the relevant review, are refused.
+            Review stored = Reload(review);
             stored.ReviewResult.Code = "J29BNOCODE";
             Assert.Equal(4113994L, stored.RecordReviewResult(true)[0].Code);
             stored = Reload(review);
             stored.ReviewResult.Code = "J29BREV";
             Assert.Equal(4113998L, stored.RecordReviewResult(true)[0].Code);
             Assert.Equal(" ", Reload(review).ReviewResult.Code);
-            // The workflow holds the license in S1 while the review has no result.
             Ok(lic.ProcessNextState());
             Assert.Equal("J29BS1", StateOf(lic));
 
-            // Auto-resolve closes the open problems with the result's resolution code and the completed date.
             stored = Reload(review);
             stored.StartDateTime = new DateTime(2024, 5, 2);
             stored.CompletedDateTime = new DateTime(2024, 5, 3);
             stored.ReviewResult.Code = "J29BFIXED";
-            res = stored.RecordReviewResult();
-            Assert.True(res.IsSuccess, res.ToString());
+            Ok(stored.RecordReviewResult());
             stored = Reload(review);
             Assert.Equal("J29BFIXED", stored.ReviewResult.Code);
             Assert.Equal(0u, stored.GetOpenProblemCount());
@@ -376,14 +376,6 @@ namespace Welririx.CDR.BusinessLicense.Tests
             }
             Assert.Equal(2, closed);
             Assert.Equal("J29BS2", StateOf(lic));
-        }
-
-        private Review Reload(Review review)
-        {
-            Review stored = New<Review>("Review");
-            stored.ReviewKey = review.ReviewKey;
-            Assert.True(stored.LoadByKey().IsSuccess);
-            return stored;
         }
     }
 }

@@ -122,6 +122,8 @@ namespace Welririx.Core.Business
 				data.SetValue(reference.Key, copy);
 				data.SetDirty(reference.Key);
 				data.SetNotNull(reference.Key);
+				// A child held for the old row is dropped, so it does not give its key back.
+				InternalOnPropertyChanged(reference.Key, copy);
 				changed = true;
 			}
 			return changed;
