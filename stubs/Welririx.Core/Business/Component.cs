@@ -608,8 +608,12 @@ namespace Welririx.Core.Business
 			return LoadWhere(_idColumns.Select(c => c.ColumnName).ToArray());
 		}
 
+		/// <summary>Loads by key; a component whose key is not set is looked up by its ID columns.</summary>
 		public virtual Result Load()
 		{
+			string[] keys = KeyColumnNames();
+			if (_idColumns.Count > 0 && (keys.Length == 0 || !KeysSet(keys)))
+				return LoadByID();
 			return LoadByKey();
 		}
 
