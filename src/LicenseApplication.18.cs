@@ -77,7 +77,7 @@ namespace Welririx.CDR.BusinessLicense
                                 if (UpdateStatusOnly)
                                 {
                                     //update license status
-                                    if (this.BusinessLicenseStatus.Code.Length > 0)
+                                    if (this.BusinessLicenseStatus.Code.Trim().Length > 0)
                                     {
                                         processResult = processResult +
                                             licapp.UpdateLicenseStatus(this.BusinessLicenseStatus, StatusLog);
@@ -85,12 +85,12 @@ namespace Welririx.CDR.BusinessLicense
                                 }
                                 else
                                 {
-                                    if (this.BusinessLicenseStatus.Code.Length > 0)
+                                    if (this.BusinessLicenseStatus.Code.Trim().Length > 0)
                                     {
                                         licapp.BusinessLicenseStatus = this.BusinessLicenseStatus;
                                     }
                                     
-                                    if (this.ProcessState.Code.Length > 0)
+                                    if (this.ProcessState.Code.Trim().Length > 0)
                                     {
                                         licapp.ProcessState = this.ProcessState;
                                     }

@@ -58,16 +58,30 @@ namespace Welririx.CDR.BusinessLicense.Tests
 
 		private LicenseApplication NewLicense(LicenseType type, string number)
 		{
+			return NewLicense(type, number, NewContact(number + " licensee"));
+		}
+
+		private LicenseApplication NewLicense(LicenseType type, string number, Welririx.Resources.IContact licensee)
+		{
 			LicenseApplication lic = New<LicenseApplication>("Welririx.CDR.BusinessLicense.LicenseApplication");
 			lic.LicenseNumber = number;
 			lic.LicenseType = type;
-			Welririx.Resources.IContact licensee = New<Welririx.Resources.IContact>("Welririx.Resources.Contact");
-			Result res = licensee.Add();
-			Assert.True(res.IsSuccess, res.ToString());
 			lic.Licensee = licensee;
-			res = lic.AddWithoutInitialProcessing();
+			Result res = lic.AddWithoutInitialProcessing();
 			Assert.True(res.IsSuccess, res.ToString());
 			return lic;
+		}
+
+		private Welririx.Resources.IContact NewContact(string lastName)
+		{
+			Welririx.Resources.Identity identity = New<Welririx.Resources.Identity>("Welririx.Resources.Identity");
+			identity.LastName = lastName;
+			Assert.True(identity.Add().IsSuccess);
+			Welririx.Resources.IContact contact = New<Welririx.Resources.IContact>("Welririx.Resources.Contact");
+			contact.Identity = identity;
+			Result res = contact.Add();
+			Assert.True(res.IsSuccess, res.ToString());
+			return contact;
 		}
 
 		// A manual fee of the fee type, added to the license (status Unpaid, amounts from the type's version).
@@ -527,6 +541,147 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			decimal balance = 0m;
 			Assert.True(lic.Application.GetDepositBalance(ref balance, deposit, CDRProductFamily.BusinessLicense).IsSuccess);
 			Assert.Equal(100m, balance);
+		}
+			[Fact]
+		public void J19_UpdateLicenseeOnSeveralLicenses()
+		{
+			LicenseType type = NewLicenseType("J19A");
+			Welririx.Resources.IContact oldOwner = NewContact("J19 old");
+			Welririx.Resources.IContact newOwner = NewContact("J19 new");
+			LicenseApplication lic1 = NewLicense(type, "J19A-1", oldOwner);
+			LicenseApplication lic2 = NewLicense(type, "J19A-2", oldOwner);
+			LicenseApplication lic3 = NewLicense(type, "J19A-3", newOwner);
+			// A license that was never stored cannot be updated: it comes back as failed.
+			LicenseApplication unsaved = New<LicenseApplication>("Welririx.CDR.BusinessLicense.LicenseApplication");
+			unsaved.LicenseNumber = "J19A-X";
+			unsaved.LicenseType = type;
+			unsaved.Licensee = oldOwner;
+			ILicenseApplicationCollection licenses = New<ILicenseApplicationCollection>("Welririx.CDR.BusinessLicense.LicenseApplicationCollection");
+			foreach (LicenseApplication lic in new[] { LoadLicense(lic1.LicenseKey), LoadLicense(lic2.LicenseKey), LoadLicense(lic3.LicenseKey), unsaved })
+				licenses.Add(lic);
+			LicenseApplicationCollection collection = (LicenseApplicationCollection)licenses;
+
+			// Without an approval nothing is changed.
+			ILicenseApplicationCollection failed;
+			Result res = collection.UpdateLicensee(newOwner, null, false, out failed);
+			Assert.True(res.IsSuccess, res.ToString());
+			Assert.Equal(0, failed.Count);
+			Assert.Equal(oldOwner.ContactKey, LoadLicense(lic1.LicenseKey).Licensee.ContactKey);
+
+			ISupervisorApproval approval = New<ISupervisorApproval>("Welririx.CDR.BusinessLicense.SupervisorApproval");
+			approval.Comments = "J19 new owner";
+			res = collection.UpdateLicensee(newOwner, approval, BillingAccountChangeTransferType.AccountOnly, out failed);
+			Assert.False(res.IsSuccess);
+			Assert.Equal(1, failed.Count);
+			foreach (ILicenseApplication f in failed)
+				Assert.Equal("J19A-X", f.LicenseNumber);
+			foreach (LicenseApplication lic in new[] { lic1, lic2, lic3 })
+				Assert.Equal(newOwner.ContactKey, LoadLicense(lic.LicenseKey).Licensee.ContactKey);
+		}
+
+		[Fact]
+		public void J19_AccountParamsFromTheResponsibleHolder()
+		{
+			LicenseType type = NewLicenseType("J19B");
+			LicenseApplication lic = NewLicense(type, "J19B-1");
+			ICommonApplicant holder = null;
+			Assert.True(lic.GetRespAccountHolder(ref holder).IsSuccess);
+			Assert.Null(holder);
+			GetActiveBillingAccountParameters parameters = new GetActiveBillingAccountParameters();
+			Result res = lic.SetAccountParams(ref parameters, null);
+			Assert.Equal(2290988L, res[0].Code);
+
+			IContactCapacityType capacity = New<IContactCapacityType>("Welririx.CDR.BusinessLicense.ContactCapacityType");
+			capacity.Code = "J19OWN";
+			((ComponentCode)capacity).Description = "J19 owner";
+			Assert.True(capacity.Add().IsSuccess);
+			Welririx.Resources.IContact owner = NewContact("J19 owner");
+			LicenseContact contact = New<LicenseContact>("Welririx.CDR.BusinessLicense.LicenseContact");
+			contact.LicenseApplication = lic;
+			contact.Contact = owner;
+			contact.Capacity = capacity;
+			contact.ContactType = OtherContactType.Owner;
+			// The license type makes the licensee the responsible account holder.
+			contact.IsLicensee = true;
+			res = lic.AddLicenseContact(contact, true);
+			Assert.True(res.IsSuccess, res.ToString());
+
+			LicenseApplication stored = LoadLicense(lic.LicenseKey);
+			Assert.True(stored.GetRespAccountHolder(ref holder).IsSuccess);
+			Assert.Equal(owner.ContactKey, holder.Contact.ContactKey);
+			res = stored.SetAccountParams(ref parameters, null);
+			Assert.True(res.IsSuccess, res.ToString());
+			Assert.Equal(owner.ContactKey, parameters.contactKey);
+			Assert.Equal(owner.Identity.IdentityKey, parameters.nIdentityKey);
+			Assert.Equal("Owner", parameters.sIdentityCapacity);
+			Assert.Equal(2, parameters.nAccoutTypeToLoad);
+
+			// Without the CDR Billing licence the transfer is skipped and succeeds.
+			res = stored.ProcessBillingAccountTransfer(New<ISupervisorApproval>("Welririx.CDR.BusinessLicense.SupervisorApproval"), BillingAccountChangeTransferType.TransferAll);
+			Assert.True(res.IsSuccess, res.ToString());
+		}
+			[Fact]
+		public void J18_InspectionHoursUpdateAtCostFeeAndShortDepositMovesToMilestone()
+		{
+			SetAutoConfirm(true);
+			LicenseType type = NewLicenseType("J18B");
+			LicenseProcessState milestone = New<LicenseProcessState>("Welririx.CDR.BusinessLicense.LicenseProcessState");
+			milestone.LicenseType = type;
+			milestone.Code = "J18M";
+			Assert.True(milestone.Add().IsSuccess);
+			Welririx.CDR.BusinessLicense.FeeType depositType = NewFeeType(type, "J18E", 300, 1);
+			Welririx.CDR.IFeeType depositLibrary = depositType.FeeLibraryType;
+			depositLibrary.FeeClass = ApplicationFeeType.InitialDeposit;
+			Assert.True(depositLibrary.Update().IsSuccess);
+			IFeeTypeVersion depositVersion = depositLibrary.CurrentFeeTypeVersion;
+			depositVersion.MinimumBalance = 100m;
+			Assert.True(depositVersion.Update().IsSuccess);
+			depositType.AdditionalDepositMilestone = milestone;
+			Assert.True(depositType.Update().IsSuccess);
+			// At cost: 50 an inspection hour, drawn from the deposit.
+			Welririx.CDR.BusinessLicense.FeeType atCostType = NewFeeType(type, "J18H", 50, 1);
+			Welririx.CDR.IFeeType atCostLibrary = atCostType.FeeLibraryType;
+			atCostLibrary.FeeClass = ApplicationFeeType.AtCost;
+			atCostLibrary.AtCostUsedFor = FeeTypeUsedFor.Inspection;
+			atCostLibrary.InitialDepositFee = depositLibrary;
+			Assert.True(atCostLibrary.Update().IsSuccess);
+			InspectionType inspectionType = New<InspectionType>("Welririx.CDR.BusinessLicense.InspectionType");
+			inspectionType.Code = "J18I";
+			inspectionType.Description = "J18 inspection";
+			inspectionType.LicenseType = type;
+			Assert.True(inspectionType.Add().IsSuccess);
+			IFeeInspectionTypeLink link = New<IFeeInspectionTypeLink>("Welririx.CDR.BusinessLicense.FeeInspectionTypeLink");
+			link.FeeType = atCostType;
+			link.InspectionType = inspectionType;
+			Assert.True(link.Add().IsSuccess);
+
+			LicenseApplication lic = NewLicense(type, "J18B-1");
+			IFee deposit = AddFee(lic, depositType);
+			Assert.True(lic.ApplyRegularPayments(lic.Licensee, null, ListOf(NewPayment(300m)), ListOf(deposit), null).IsSuccess);
+			IFee atCost = AddFee(lic, atCostType);
+			Assert.Equal(50m, atCost.TotalAmount);
+
+			// Inspections of 3 and 2 hours: the at-cost fee becomes 5 hours (250), which leaves the
+			// deposit of 300 below its minimum of 100, so the license moves to the milestone.
+			Inspection last = null;
+			short number = 1;
+			foreach (double hours in new[] { 3d, 2d })
+			{
+				Inspection inspection = New<Inspection>("Welririx.CDR.BusinessLicense.Inspection");
+				inspection.LicenseApplication = lic;
+				inspection.InspectionType = inspectionType;
+				inspection.InspectionTypeNumber = number++;
+				inspection.InspectionHours = hours;
+				Result added = inspection.Add();
+				Assert.True(added.IsSuccess, added.ToString());
+				last = inspection;
+			}
+			Result res = last.CheckAddAtCostFees();
+			Assert.True(res.IsSuccess, res.ToString());
+			IFee updated = LoadFee(atCost.ApplicationFeeKey);
+			Assert.Equal(5d, updated.Quantity);
+			Assert.Equal(250m, updated.TotalAmount);
+			Assert.Equal("J18M", LoadLicense(lic.LicenseKey).ProcessState.Code);
 		}
 	}
 }

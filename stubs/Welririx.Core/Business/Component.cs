@@ -287,9 +287,6 @@ namespace Welririx.Core.Business
 			UnderlyingDataStore.SetDirty(name);
 			if (IsEmptyValue(value)) UnderlyingDataStore.SetNull(name); else UnderlyingDataStore.SetNotNull(name);
 			InternalOnPropertyChanged(name, value);
-			// A referenced child's new key is the parent's column too (as the generated key setters do).
-			if (KeyColumnNames().Contains(name, StringComparer.OrdinalIgnoreCase))
-				NotifyParent();
 			return Result.Success;
 		}
 
