@@ -188,6 +188,16 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.False(res.IsSuccess);
 			Assert.Equal(4100995L, res[0].Code);
 			Assert.True(wrong.ApplicationFeeKey <= 1);
+
+			// By fee type key (computer-generated): the fee joins the application's fees, not billed yet.
+			int before = lic.Application.Fees.Count;
+			res = lic.AddFee(feeType.FeeTypeKey);
+			Assert.True(res.IsSuccess, res.ToString());
+			Assert.Equal(before + 1, lic.Application.Fees.Count);
+			IFee generated = (IFee)lic.Application.Fees[before];
+			Assert.Equal(FeeStatus.Unbill, generated.FeeStatus);
+			Assert.True(generated.IsComputerGenerated);
+			Assert.Equal(40m, generated.TotalAmount);
 		}
 			[Fact]
 		public void J15_RecalculateFeesAndFeeTypeLookups()
@@ -682,6 +692,90 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.Equal(5d, updated.Quantity);
 			Assert.Equal(250m, updated.TotalAmount);
 			Assert.Equal("J18M", LoadLicense(lic.LicenseKey).ProcessState.Code);
+		}
+			[Fact]
+		public void J18_WorkflowPaysAutoPayAtCostFeesAndTheRestIsRefunded()
+		{
+			SetAutoConfirm(true);
+			LicenseType type = NewLicenseType("J18C");
+			Welririx.CDR.BusinessLicense.FeeType depositType = NewFeeType(type, "J18F", 300, 1);
+			Welririx.CDR.IFeeType depositLibrary = depositType.FeeLibraryType;
+			depositLibrary.FeeClass = ApplicationFeeType.InitialDeposit;
+			Assert.True(depositLibrary.Update().IsSuccess);
+			Welririx.CDR.BusinessLicense.FeeType atCostType = NewFeeType(type, "J18G", 100, 2);
+			Welririx.CDR.IFeeType atCostLibrary = atCostType.FeeLibraryType;
+			atCostLibrary.FeeClass = ApplicationFeeType.AtCost;
+			atCostLibrary.AutoPayFee = true;
+			atCostLibrary.InitialDepositFee = depositLibrary;
+			Assert.True(atCostLibrary.Update().IsSuccess);
+
+			LicenseApplication lic = NewLicense(type, "J18C-1");
+			IFee deposit = AddFee(lic, depositType);
+			Assert.True(lic.ApplyRegularPayments(lic.Licensee, null, ListOf(NewPayment(300m)), ListOf(deposit), null).IsSuccess);
+			IFee atCost = AddFee(lic, atCostType);
+
+			// The workflow links the fee to its deposit, then pays it from the deposit (200 of 300).
+			Result res = lic.ProcessNextState();
+			Assert.True(res.IsSuccess, res.ToString());
+			IFee paid = LoadFee(atCost.ApplicationFeeKey);
+			Assert.Equal(FeeStatus.Paid, paid.FeeStatus);
+			Assert.Equal(deposit.ApplicationFeeKey, paid.InitialDepositFee.ApplicationFeeKey);
+			decimal balance = 0m;
+			Assert.True(lic.Application.GetDepositBalance(ref balance, deposit, CDRProductFamily.BusinessLicense).IsSuccess);
+			Assert.Equal(100m, balance);
+
+			// What is left of the deposit is refunded.
+			ArrayList refunds = null;
+			res = lic.RefundDeposits(new ArrayList { deposit.ApplicationFeeKey }, ref refunds, lic.Licensee, null, New<IFeeTransaction>("Welririx.CDR.FeeTransaction"), null);
+			Assert.True(res.IsSuccess, res.ToString());
+			Assert.Single(refunds);
+			Assert.Equal(100m, ((IRefundTransaction)refunds[0]).RefundAmount);
+			Assert.True(lic.Application.GetDepositBalance(ref balance, deposit, CDRProductFamily.BusinessLicense).IsSuccess);
+			Assert.Equal(0m, balance);
+		}
+			[Fact]
+		public void J14_ProcessStateFeesRunInOrderWithSurchargeAndAddOnCondition()
+		{
+			LicenseType type = NewLicenseType("J14B");
+			LicenseProcessState state = New<LicenseProcessState>("Welririx.CDR.BusinessLicense.LicenseProcessState");
+			state.LicenseType = type;
+			state.Code = "J14S";
+			Assert.True(state.Add().IsSuccess);
+			// A base fee of 40, a 10% surcharge on it, and a fee whose add-on condition says no.
+			Welririx.CDR.BusinessLicense.FeeType baseType = NewFeeType(type, "J14C", 20, 2);
+			Welririx.CDR.BusinessLicense.FeeType surchargeType = NewFeeType(type, "J14D", 0.1, 1);
+			Welririx.CDR.BusinessLicense.FeeType refusedType = NewFeeType(type, "J14E", 5, 1);
+			Welririx.CDR.IFeeType surchargeLibrary = surchargeType.FeeLibraryType;
+			surchargeLibrary.IsSurcharge = true;
+			surchargeLibrary.CalculationOrder = 2;
+			Assert.True(surchargeLibrary.Update().IsSuccess);
+			Welririx.CDR.IFeeType baseLibrary = baseType.FeeLibraryType;
+			baseLibrary.CalculationOrder = 1;
+			Assert.True(baseLibrary.Update().IsSuccess);
+			ServerApplication.Register(9141, "J14 add-on condition", args => false);
+			Welririx.Core.EventHandler condition = new Welririx.Core.EventHandler();
+			condition.HandlerKey = 9141;
+			Assert.True(condition.LoadByKey().IsSuccess);
+			refusedType.AddOnConditionFormula = condition;
+			foreach (Welririx.CDR.BusinessLicense.FeeType feeType in new[] { baseType, surchargeType, refusedType })
+			{
+				feeType.AddOnProcessState = state;
+				Result updated = feeType.Update();
+				Assert.True(updated.IsSuccess, updated.ToString());
+			}
+
+			LicenseApplication lic = NewLicense(type, "J14B-1");
+			Result res = lic.AddProcessStateFees("J14S", 0);
+			Assert.True(res.IsSuccess, res.ToString());
+			Assert.Equal(2, lic.Application.Fees.Count);
+			IFee baseFee = (IFee)lic.Application.Fees[0];
+			IFee surcharge = (IFee)lic.Application.Fees[1];
+			Assert.Equal(baseType.FeeTypeKey, baseFee.FeeType);
+			Assert.Equal(40m, baseFee.TotalAmount);
+			Assert.Equal(FeeStatus.Unbill, baseFee.FeeStatus);
+			Assert.Equal(surchargeType.FeeTypeKey, surcharge.FeeType);
+			Assert.Equal(40d, surcharge.Quantity);
+			Assert.Equal(4m, surcharge.TotalAmount);
 		}
 	}
 }

@@ -205,6 +205,16 @@ namespace Welririx.CDR.BusinessLicense.Tests
             return reviewType;
         }
 
+        private LicenseDetailType NewDetailType(ILicenseType type, string description, bool shownAtStart)
+        {
+            LicenseDetailType detailType = New<LicenseDetailType>("LicenseDetailType");
+            detailType.LicenseType = type;
+            detailType.Description = description;
+            detailType.IsShownInStartApplication = shownAtStart;
+            Ok(detailType.Add());
+            return detailType;
+        }
+
         private LicenseApplication Load(int key)
         {
             LicenseApplication lic = New<LicenseApplication>("LicenseApplication");
@@ -238,6 +248,65 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Ok(numbered.Delete());
             Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICAPPL WHERE APLICKEY = " + lic.LicenseKey));
         }
+        // J7: a state that asks for professional licenses gives each license contact one contractor's license
+        // with the license's number and expiry; running it again adds none twice.
+        [Fact]
+        public void J7_AddLicensedProfessionalLicensesOnePerContact()
+        {
+            LicenseType type = NewType("J7B");
+            Welririx.Resources.IContractorLicenseType proType = (Welririx.Resources.IContractorLicenseType)ServerApplication.NewComponent("Welririx.Resources.ContractorLicenseType", user);
+            proType.Code = "J7BPRO";
+            Ok(proType.Add());
+            LicenseProcessState issued = NewState(type, "ISSUED", null);
+            issued.AddLicenseForLicensedProfessional = true;
+            issued.ProfessionalLicenseType = proType;
+            Ok(issued.Update());
+            LicenseApplication lic = NewLicense(type, "J7B-1", null);
+            lic.ExpireDateTime = new DateTime(2030, 6, 30);
+            Ok(lic.Update());
+            int[] identities = new int[2];
+            for (int i = 0; i < 2; i++)
+            {
+                Welririx.Resources.IIdentity identity = (Welririx.Resources.IIdentity)ServerApplication.NewComponent("Welririx.Resources.Identity", user);
+                identity.LastName = "J7BPRO" + i;
+                Ok(identity.Add());
+                identities[i] = identity.IdentityKey;
+                Welririx.Resources.IContact contact = (Welririx.Resources.IContact)ServerApplication.NewComponent("Welririx.Resources.Contact", user);
+                contact.Identity = identity;
+                Ok(contact.Add());
+                LicenseContact licContact = New<LicenseContact>("LicenseContact");
+                licContact.LicenseApplication = lic;
+                licContact.Contact = contact;
+                Ok(licContact.Add());
+            }
+
+            Ok(Load(lic.LicenseKey).AddLicensedProfessionalLicenses(issued));
+            Ok(Load(lic.LicenseKey).AddLicensedProfessionalLicenses(issued));
+            foreach (int identityKey in identities)
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM Resources.CONTRLIC WHERE IDNTKEY = " + identityKey
+                    + " AND LICNUM = 'J7B-1' AND LICENSETYPE = 'J7BPRO' AND EXPDATE LIKE '2030-06-30%'"));
+        }
+
+        // J7: at the start of an application the license gets the detail types shown at start (no add-on state),
+        // unless their add-on formula says no; the others are not added.
+        [Fact]
+        public void J7_AddStartLicenseDetailsShownAtStartOnly()
+        {
+            LicenseType type = NewType("J7C");
+            LicenseDetailType shown = NewDetailType(type, "J7C shown", true);
+            LicenseDetailType refused = NewDetailType(type, "J7C refused", true);
+            refused.AddOnConditionFormula = Formula(8071, args => false);
+            Ok(refused.Update());
+            NewDetailType(type, "J7C later", false);
+            LicenseApplication lic = NewLicense(type, "J7C-1", null);
+
+            LicenseApplication stored = Load(lic.LicenseKey);
+            Ok(stored.AddStartLicenseDetails());
+            Assert.Equal(1, stored.LicenseDetails.Count);
+            foreach (ILicenseDetail detail in stored.LicenseDetails)
+                Assert.Equal(shown.LicenseDetailTypeKey, detail.LicenseDetailType.LicenseDetailTypeKey);
+        }
+
         // J8: state APPL blocks while a fee of type LIC is unpaid; the detail grid lists the fee as Pending;
         // once the fee is paid the license is no longer blocked.
         [Fact]
@@ -531,6 +600,32 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.True(added["J12PLN"].IsRelevantReview && added["J12ZON"].IsRelevantReview);
             Assert.True(added["J12PLN"].IsComputerGenerated);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICREVIEW WHERE APLICKEY = " + lic.LicenseKey));
+        }
+        // J13: the unpaid fees offered for payment are those of the licenses whose type and status the user
+        // may pay fees for.
+        [Fact]
+        public void J13_UnpaidFeesOfLicensesTheUserMayPay()
+        {
+            LicenseType mayPay = NewType("J13C");
+            LicenseType other = NewType("J13D");
+            LinkStatus(mayPay, "Active");
+            LinkStatus(other, "Active");
+            LicenseApplication licC = NewLicense(mayPay, "J13CD-1", null);
+            LicenseApplication licD = NewLicense(other, "J13CD-2", null);
+            IFee feeC = AddFee(licC, NewFeeType(mayPay, "J13CFEE", 12));
+            AddFee(licD, NewFeeType(other, "J13DFEE", 7));
+
+            UserInfo payer = new UserInfo("j13payer");
+            payer.GrantAccess("CDR/Business License/Application Types/J13C");
+            payer.GrantAccess("CDR/Business License/Status Codes/License/View License/View Fees/Pay Fees/Status/Active");
+            LicenseApplication cashier = (LicenseApplication)ServerApplication.NewComponent("Welririx.CDR.BusinessLicense.LicenseApplication", payer);
+            DBOperativeCollection licenses = new DBOperativeCollection();
+            licenses.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.LicenseNumber", ComparisonOperator.Like, "J13CD-%"));
+            IFeeCollection unpaid = (IFeeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeCollection", payer);
+            Ok(cashier.GetUnpaidFeesInterface(licenses, new DBOperativeCollection(), ref unpaid));
+            Assert.Equal(1, unpaid.Count);
+            foreach (IFee fee in unpaid)
+                Assert.Equal(feeC.ApplicationFeeKey, fee.ApplicationFeeKey);
         }
     }
 }
