@@ -16,7 +16,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// EndorsementCollectionBase.
 	/// </summary>
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class EndorsementCollectionBase : Welririx.Core.Business.ComponentCollection, IEndorsementCollectionBase
+    public class EndorsementCollectionBase : ComponentCollection, IEndorsementCollectionBase
 	{
 	    private BusinessLicense.EndorsementBase.EndorsementBaseData	_endorsementBaseData = new EndorsementBase.EndorsementBaseData();
 		/// <summary>

@@ -10,7 +10,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Logics;
 namespace Welririx.CDR.BusinessLicense {
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public abstract class InspectionCodeViolationBase : Welririx.Core.Business.Component, IInspectionCodeViolationBase {
+	public abstract class InspectionCodeViolationBase : Component, IInspectionCodeViolationBase {
 		private static object m_SchemaTableSync = new object();
 		protected static SchemaTable m_SchemaTable = null;
 		private InspectionCodeViolationBaseData _inspectionCodeViolationBaseData = new InspectionCodeViolationBaseData();

@@ -11,7 +11,7 @@ namespace Welririx.CDR.BusinessLicense
  	/// Base class for Component Collection for Component
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Vendor Code Writer Rev 8.4.0.0", "8.4.0.0")]
-	public class InspectionDetailTypeCollectionBase : Welririx.Core.Business.ComponentCollection ,
+	public class InspectionDetailTypeCollectionBase : ComponentCollection ,
 	 IInspectionDetailTypeCollectionBase 
 	{ 
 

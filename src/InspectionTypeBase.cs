@@ -18,7 +18,7 @@ namespace Welririx.CDR.BusinessLicense {
     /// <para>Inspection types are declared and stored in the table LICINSPTYPE</para>
     /// </remarks> 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public abstract class InspectionTypeBase : Welririx.Core.Business.Component, IInspectionTypeBase {
+    public abstract class InspectionTypeBase : Component, IInspectionTypeBase {
 
         /// <summary>
         /// Built once by GetSchemaTable and then reused by every instance. It is declared on this

@@ -21,7 +21,7 @@ namespace Welririx.CDR.BusinessLicense
     /// Base class for LicenseInspectionAssignmentCollection
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class LicenseInspectionAssignmentCollectionBase: Welririx.Core.Business.ComponentCollection, ILicenseInspectionAssignmentCollectionBase
+	public class LicenseInspectionAssignmentCollectionBase: ComponentCollection, ILicenseInspectionAssignmentCollectionBase
 	{
 		/// <summary>
 		/// The underlying typed business data

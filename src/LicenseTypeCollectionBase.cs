@@ -20,7 +20,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// Class for LicenseType
 	/// </summary>
 	[GeneratedCode("Example Software - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class LicenseTypeCollectionBase : Welririx.Core.Business.ComponentCollection, ILicenseTypeCollectionBase
+	public class LicenseTypeCollectionBase : ComponentCollection, ILicenseTypeCollectionBase
 	{
 
 		private LicenseTypeBase.LicenseTypeBaseData _licenseTypeBaseData = new LicenseTypeBase.LicenseTypeBaseData();

@@ -24,7 +24,7 @@ namespace Welririx.CDR.BusinessLicense
 	/// Collections should not be modified. If you need to modify this file, consider modifying the template.  
 	/// </remarks>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Systems - Component Builder Rev 8.4.0.0", "8.4.0.0")]
-	public class LogCollectionBase : Welririx.Core.Business.ComponentCollection, ILogCollectionBase
+	public class LogCollectionBase : ComponentCollection, ILogCollectionBase
 	{
 		#region Constructors
 

@@ -10,14 +10,22 @@ namespace Welririx.CDR.BusinessLicense
     using System.Xml.Serialization;
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public abstract class ProcessStateCaseStatusCheckBase : Welririx.Core.Business.Component, IProcessStateCaseStatusCheckBase, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
+    public abstract class ProcessStateCaseStatusCheckBase : Component, IProcessStateCaseStatusCheckBase, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
     {
         private ProcessStateCaseStatusCheckBaseData _processStateCaseStatusCheckBaseData = new ProcessStateCaseStatusCheckBaseData();
         protected static Welririx.Core.Data.SchemaTable m_SchemaTable;
         private static object m_SchemaTableSync = new object();
         public const string TABLE_NAME = "LICPROCSTATECHKCASE";
-        public static class ColumnNames { public const string APLICPROCSTATECHKKEY = "APLICPROCSTATECHKKEY"; public const string LICPROCSTATECHKCASEKEY = "LICPROCSTATECHKCASEKEY"; }
-        public static class PropertyNames { public const string APLICPROCSTATECHKKEY = "APLICPROCSTATECHKKEY"; public const string LICPROCSTATECHKCASEKEY = "LICPROCSTATECHKCASEKEY"; }
+        public static class ColumnNames
+        {
+            public const string APLICPROCSTATECHKKEY = "APLICPROCSTATECHKKEY";
+            public const string LICPROCSTATECHKCASEKEY = "LICPROCSTATECHKCASEKEY";
+        }
+        public static class PropertyNames
+        {
+            public const string APLICPROCSTATECHKKEY = "APLICPROCSTATECHKKEY";
+            public const string LICPROCSTATECHKCASEKEY = "LICPROCSTATECHKCASEKEY";
+        }
 
         public ProcessStateCaseStatusCheckBase()
         {

@@ -13,7 +13,7 @@ namespace Welririx.CDR.BusinessLicense
     /// <para>Inherited static methods are not listed in this topic. Click the link to view the base type documentation.</para>
     /// </summary>
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class ProcessStateCaseStatusCheckCollectionBase : Welririx.Core.Business.ComponentCollection, IProcessStateCaseStatusCheckCollectionBase
+    public class ProcessStateCaseStatusCheckCollectionBase : ComponentCollection, IProcessStateCaseStatusCheckCollectionBase
     {
         
         #region ProcessStateCaseStatusCheckCollection component

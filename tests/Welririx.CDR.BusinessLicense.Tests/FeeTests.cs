@@ -199,7 +199,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.True(generated.IsComputerGenerated);
 			Assert.Equal(40m, generated.TotalAmount);
 		}
-			[Fact]
+
+		[Fact]
 		public void J15_RecalculateFeesAndFeeTypeLookups()
 		{
 			LicenseType type = NewLicenseType("J15A");
@@ -300,14 +301,41 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.Equal(10m, LoadFee(feeA.ApplicationFeeKey).TotalAmount);
 			Assert.Equal(stamped, LoadLicense(lic.LicenseKey).LastActivityDateTime);
 		}
-			[Fact]
+
+		[Fact]
 		public void J16_ApplyRegularPaymentsPaysTheFee()
 		{
 			SetAutoConfirm(true);
 			LicenseType type = NewLicenseType("J16A");
 			Welririx.CDR.BusinessLicense.FeeType feeType = NewFeeType(type, "J16A", 20, 2);
-			LicenseApplication lic = NewLicense(type, "J16A-1");
+			// The license waits in PAY while the fee is unpaid, then moves on to DONE.
+			LicenseProcessState done = New<LicenseProcessState>("Welririx.CDR.BusinessLicense.LicenseProcessState");
+			done.LicenseType = type;
+			done.Code = "DONE";
+			Assert.True(done.Add().IsSuccess);
+			LicenseProcessState pay = New<LicenseProcessState>("Welririx.CDR.BusinessLicense.LicenseProcessState");
+			pay.LicenseType = type;
+			pay.Code = "PAY";
+			pay.DefaultNextState = done;
+			Assert.True(pay.Add().IsSuccess);
+			ProcessStateStatusCheck check = New<ProcessStateStatusCheck>("Welririx.CDR.BusinessLicense.ProcessStateStatusCheck");
+			check.ProcessState = pay;
+			check.CheckType = LicenseProcessStateCheckType.Fees;
+			check.CheckTitle = "J16A must be paid";
+			Assert.True(check.Add().IsSuccess);
+			ProcessStateFeeStatusCheck feeCheck = New<ProcessStateFeeStatusCheck>("Welririx.CDR.BusinessLicense.ProcessStateFeeStatusCheck");
+			feeCheck.ProcessStateStatusCheck = check;
+			feeCheck.FeeType = feeType;
+			feeCheck.FeeStatus = FeeStatus.Unpaid;
+			Assert.True(feeCheck.Add().IsSuccess);
+			LicenseApplication lic = New<LicenseApplication>("Welririx.CDR.BusinessLicense.LicenseApplication");
+			lic.LicenseNumber = "J16A-1";
+			lic.LicenseType = type;
+			lic.ProcessState = pay;
+			lic.Licensee = NewContact("J16A licensee");
+			Assert.True(lic.AddWithoutInitialProcessing().IsSuccess);
 			IFee fee = AddFee(lic, feeType);
+			Assert.Equal("PAY", LoadLicense(lic.LicenseKey).ProcessState.Code);
 
 			IFeePayment first = NewPayment(25m);
 			IFeePayment second = NewPayment(15m);
@@ -325,6 +353,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
 				Assert.Equal(lic.Application.ApplicationKey, p.Application.ApplicationKey);
 				Assert.Equal(lic.Licensee.ContactKey, p.Contact.ContactKey);
 			}
+			Assert.Equal("DONE", LoadLicense(lic.LicenseKey).ProcessState.Code);
 		}
 
 		[Fact]
@@ -424,7 +453,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.True(res.IsSuccess, res.ToString());
 			Assert.Equal(FeeStatus.Paid, LoadFee(fee2.ApplicationFeeKey).FeeStatus);
 		}
-			[Fact]
+
+		[Fact]
 		public void J17_WaiveFees()
 		{
 			LicenseType type = NewLicenseType("J17A");
@@ -497,7 +527,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.False(res.IsSuccess);
 			Assert.Equal(stamped, LoadLicense(lic.LicenseKey).LastActivityDateTime);
 		}
-			[Fact]
+
+		[Fact]
 		public void J18_PaySelectedAtCostFeesFromDeposit()
 		{
 			SetAutoConfirm(true);
@@ -552,7 +583,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.True(lic.Application.GetDepositBalance(ref balance, deposit, CDRProductFamily.BusinessLicense).IsSuccess);
 			Assert.Equal(100m, balance);
 		}
-			[Fact]
+
+		[Fact]
 		public void J19_UpdateLicenseeOnSeveralLicenses()
 		{
 			LicenseType type = NewLicenseType("J19A");
@@ -630,7 +662,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			res = stored.ProcessBillingAccountTransfer(New<ISupervisorApproval>("Welririx.CDR.BusinessLicense.SupervisorApproval"), BillingAccountChangeTransferType.TransferAll);
 			Assert.True(res.IsSuccess, res.ToString());
 		}
-			[Fact]
+
+		[Fact]
 		public void J18_InspectionHoursUpdateAtCostFeeAndShortDepositMovesToMilestone()
 		{
 			SetAutoConfirm(true);
@@ -693,7 +726,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.Equal(250m, updated.TotalAmount);
 			Assert.Equal("J18M", LoadLicense(lic.LicenseKey).ProcessState.Code);
 		}
-			[Fact]
+
+		[Fact]
 		public void J18_WorkflowPaysAutoPayAtCostFeesAndTheRestIsRefunded()
 		{
 			SetAutoConfirm(true);
@@ -733,7 +767,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.True(lic.Application.GetDepositBalance(ref balance, deposit, CDRProductFamily.BusinessLicense).IsSuccess);
 			Assert.Equal(0m, balance);
 		}
-			[Fact]
+
+		[Fact]
 		public void J14_ProcessStateFeesRunInOrderWithSurchargeAndAddOnCondition()
 		{
 			LicenseType type = NewLicenseType("J14B");

@@ -822,6 +822,22 @@ namespace Welririx.Core.Business
 			return result;
 		}
 
+		/// <summary>Before a row is written: saves new children, then the given check, the required columns and
+		/// the children in the database; stops at the first that fails.</summary>
+		private Result RunSaveChecks(Func<Result> checkBefore)
+		{
+			Result result = SaveReferencedChildren();
+			if (!result.IsSuccess)
+				return result;
+			result = checkBefore();
+			if (!result.IsSuccess)
+				return result;
+			result = CheckAllRequired();
+			if (result.IsSuccess && (BatchFlags & ComponentBatchFlags.SkipCheckChildren) == 0)
+				result = CheckChildrenInDatabase();
+			return result;
+		}
+
 		/// <summary>Inserts the row: saves new children, runs the checks, gives a new integer key
 		/// (the table's highest + 1) when the key is unset, inserts, then saves the child collections.</summary>
 		protected virtual Result AddInternal()
@@ -830,17 +846,7 @@ namespace Welririx.Core.Business
 			ComponentStatus = ComponentProcessStatus.New;
 			try
 			{
-				Result result = SaveReferencedChildren();
-				if (!result.IsSuccess)
-					return result;
-				result = CheckBeforeAdd();
-				if (!result.IsSuccess)
-					return result;
-				result = CheckAllRequired();
-				if (!result.IsSuccess)
-					return result;
-				if ((BatchFlags & ComponentBatchFlags.SkipCheckChildren) == 0)
-					result = CheckChildrenInDatabase();
+				Result result = RunSaveChecks(CheckBeforeAdd);
 				if (!result.IsSuccess)
 					return result;
 
@@ -886,17 +892,7 @@ namespace Welririx.Core.Business
 			ComponentStatus = ComponentProcessStatus.Update;
 			try
 			{
-				Result result = SaveReferencedChildren();
-				if (!result.IsSuccess)
-					return result;
-				result = CheckBeforeUpdate();
-				if (!result.IsSuccess)
-					return result;
-				result = CheckAllRequired();
-				if (!result.IsSuccess)
-					return result;
-				if ((BatchFlags & ComponentBatchFlags.SkipCheckChildren) == 0)
-					result = CheckChildrenInDatabase();
+				Result result = RunSaveChecks(CheckBeforeUpdate);
 				if (!result.IsSuccess)
 					return result;
 
