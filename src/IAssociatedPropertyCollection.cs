@@ -7,7 +7,5 @@ namespace Welririx.CDR.BusinessLicense
   /// <summary><c>AssociatedProperty</c> collection.</summary>
   public interface IAssociatedPropertyCollection : IAssociatedPropertyCollectionBase
   {
-    /// <summary>Next available associated property key in this collection</summary>
-    int NextAvailableKey { get; }
   }
 }

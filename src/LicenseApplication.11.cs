@@ -385,7 +385,7 @@ namespace Welririx.CDR.BusinessLicense
 								// the collection's next free key before it is added.
 								if (isAssocPropADuplicate(associatedProperty2).IsNoDataFound)
 								{
-									((IAssociatedPropertyBase)associatedProperty2).AssociatedPropertyKey = ((IAssociatedPropertyCollection)AssociatedProperties).NextAvailableKey;
+									((IAssociatedPropertyBase)associatedProperty2).AssociatedPropertyKey = ((IComponentCollection)AssociatedProperties).NextAvailableKey;
 									((IComponentCollection)AssociatedProperties).Add((IComponent)associatedProperty2);
 								}
 								else
@@ -408,7 +408,7 @@ namespace Welririx.CDR.BusinessLicense
 									((IAssociatedPropertyBase)associatedProperty3).isLinkedLocation = true;
 									if (isAssocPropADuplicate(associatedProperty3).IsNoDataFound)
 									{
-										((IAssociatedPropertyBase)associatedProperty3).AssociatedPropertyKey = ((IAssociatedPropertyCollection)AssociatedProperties).NextAvailableKey;
+										((IAssociatedPropertyBase)associatedProperty3).AssociatedPropertyKey = ((IComponentCollection)AssociatedProperties).NextAvailableKey;
 										((IComponentCollection)AssociatedProperties).Add((IComponent)associatedProperty3);
 									}
 									else
@@ -440,7 +440,7 @@ namespace Welririx.CDR.BusinessLicense
 											((IAssociatedPropertyBase)associatedProperty4).isLinkedLocation = true;
 											if (isAssocPropADuplicate(associatedProperty4).IsNoDataFound)
 											{
-												((IAssociatedPropertyBase)associatedProperty4).AssociatedPropertyKey = ((IAssociatedPropertyCollection)AssociatedProperties).NextAvailableKey;
+												((IAssociatedPropertyBase)associatedProperty4).AssociatedPropertyKey = ((IComponentCollection)AssociatedProperties).NextAvailableKey;
 												((IComponentCollection)AssociatedProperties).Add((IComponent)associatedProperty4);
 											}
 											else
@@ -470,7 +470,7 @@ namespace Welririx.CDR.BusinessLicense
 													((IAssociatedPropertyBase)associatedProperty5).isLinkedLocation = true;
 													if (isAssocPropADuplicate(associatedProperty5).IsNoDataFound)
 													{
-														((IAssociatedPropertyBase)associatedProperty5).AssociatedPropertyKey = ((IAssociatedPropertyCollection)AssociatedProperties).NextAvailableKey;
+														((IAssociatedPropertyBase)associatedProperty5).AssociatedPropertyKey = ((IComponentCollection)AssociatedProperties).NextAvailableKey;
 														((IComponentCollection)AssociatedProperties).Add((IComponent)associatedProperty5);
 													}
 													else
@@ -506,7 +506,7 @@ namespace Welririx.CDR.BusinessLicense
 								((IAssociatedPropertyBase)associatedProperty6).isLinkedLocation = true;
 								if (isAssocPropADuplicate(associatedProperty6).IsNoDataFound)
 								{
-									((IAssociatedPropertyBase)associatedProperty6).AssociatedPropertyKey = ((IAssociatedPropertyCollection)AssociatedProperties).NextAvailableKey;
+									((IAssociatedPropertyBase)associatedProperty6).AssociatedPropertyKey = ((IComponentCollection)AssociatedProperties).NextAvailableKey;
 									((IComponentCollection)AssociatedProperties).Add((IComponent)associatedProperty6);
 								}
 								else
@@ -530,7 +530,7 @@ namespace Welririx.CDR.BusinessLicense
 								((IAssociatedPropertyBase)associatedProperty7).isLinkedLocation = true;
 								if (isAssocPropADuplicate(associatedProperty7).IsNoDataFound)
 								{
-									((IAssociatedPropertyBase)associatedProperty7).AssociatedPropertyKey = ((IAssociatedPropertyCollection)AssociatedProperties).NextAvailableKey;
+									((IAssociatedPropertyBase)associatedProperty7).AssociatedPropertyKey = ((IComponentCollection)AssociatedProperties).NextAvailableKey;
 									((IComponentCollection)AssociatedProperties).Add((IComponent)associatedProperty7);
 								}
 								else
@@ -553,7 +553,7 @@ namespace Welririx.CDR.BusinessLicense
 								((IAssociatedPropertyBase)associatedProperty8).isLinkedLocation = true;
 								if (isAssocPropADuplicate(associatedProperty8).IsNoDataFound)
 								{
-									((IAssociatedPropertyBase)associatedProperty8).AssociatedPropertyKey = ((IAssociatedPropertyCollection)AssociatedProperties).NextAvailableKey;
+									((IAssociatedPropertyBase)associatedProperty8).AssociatedPropertyKey = ((IComponentCollection)AssociatedProperties).NextAvailableKey;
 									((IComponentCollection)AssociatedProperties).Add((IComponent)associatedProperty8);
 								}
 								else
@@ -578,7 +578,7 @@ namespace Welririx.CDR.BusinessLicense
 										((IAssociatedPropertyBase)associatedProperty9).isLinkedLocation = true;
 										if (isAssocPropADuplicate(associatedProperty9).IsNoDataFound)
 										{
-											((IAssociatedPropertyBase)associatedProperty9).AssociatedPropertyKey = ((IAssociatedPropertyCollection)AssociatedProperties).NextAvailableKey;
+											((IAssociatedPropertyBase)associatedProperty9).AssociatedPropertyKey = ((IComponentCollection)AssociatedProperties).NextAvailableKey;
 											((IComponentCollection)AssociatedProperties).Add((IComponent)associatedProperty9);
 										}
 										else

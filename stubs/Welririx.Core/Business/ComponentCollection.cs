@@ -147,6 +147,22 @@ namespace Welririx.Core.Business
 			return item == null ? Result.NoDataFound : Result.Success;
 		}
 
+		public virtual int NextAvailableKey
+		{
+			get
+			{
+				EnsureLoaded();
+				int next = 1;
+				foreach (IComponent item in _items)
+				{
+					object key = item.PrimaryKey;
+					if (key is int || key is short || key is long)
+						next = Math.Max(next, Convert.ToInt32(key, CultureInfo.InvariantCulture) + 1);
+				}
+				return next;
+			}
+		}
+
 		private static bool SameKey(object a, object b)
 		{
 			if (a == null || b == null)

@@ -28,6 +28,9 @@ namespace Welririx.Core.Business
 
 		int GetTotalCount();
 
+		/// <summary>A key for a new item: one above the highest integer key the items hold (at least 1).</summary>
+		int NextAvailableKey { get; }
+
 		/// <summary>Reads the rows that the select and criteria name (a null schema: the child table alone);
 		/// distinct drops repeated rows; clear replaces the items, else the rows are added to them.</summary>
 		Result Load(DBOperativeCollection select, DBOperativeCollection where, CDBSchema schema, bool distinct, bool clear);
