@@ -31,13 +31,6 @@ namespace Welririx.AssetManagement.Building
 			SetDefaultValues();
 		}
 
-		public Building(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "BLDG";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int AssetKey
 		{
 			get
@@ -216,11 +209,6 @@ namespace Welririx.AssetManagement.Building
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -283,11 +271,6 @@ namespace Welririx.AssetManagement.Building
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

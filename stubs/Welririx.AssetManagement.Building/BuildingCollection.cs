@@ -30,14 +30,6 @@ namespace Welririx.AssetManagement.Building
 			SetDefaultValues();
 		}
 
-		public BuildingCollection(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			this.m_sTableName = "BLDG";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
-			this.ParentLinkages.Add(new DBParentLinkage("ADDRKEY", "ADDRKEY", "ADDRESS"));
-			SetDefaultValues();
-		}
-
 		protected override string ChildMoniker
 		{
 			get { return "Welririx.AssetManagement.Building.Building"; }

@@ -38,13 +38,6 @@ namespace Welririx.AssetManagement.Building
 			SetDefaultValues();
 		}
 
-		public BuildingFloor(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "BLDGFLOR";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "BLDGDTLKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int FloorDetailKey
 		{
 			get
@@ -255,11 +248,6 @@ namespace Welririx.AssetManagement.Building
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -324,11 +312,6 @@ namespace Welririx.AssetManagement.Building
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

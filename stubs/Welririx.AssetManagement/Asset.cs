@@ -57,13 +57,6 @@ namespace Welririx.AssetManagement
 			SetDefaultValues();
 		}
 
-		public Asset(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "COMP";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int AssetKey
 		{
 			get
@@ -439,11 +432,6 @@ namespace Welririx.AssetManagement
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -533,11 +521,6 @@ namespace Welririx.AssetManagement
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

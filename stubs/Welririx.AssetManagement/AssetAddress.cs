@@ -39,13 +39,6 @@ namespace Welririx.AssetManagement
 			SetDefaultValues();
 		}
 
-		public AssetAddress(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "COMPADDR";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPADDRKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int AssetAddressKey
 		{
 			get
@@ -217,11 +210,6 @@ namespace Welririx.AssetManagement
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -276,11 +264,6 @@ namespace Welririx.AssetManagement
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

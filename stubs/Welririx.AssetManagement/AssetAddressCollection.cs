@@ -33,15 +33,6 @@ namespace Welririx.AssetManagement
 			SetDefaultValues();
 		}
 
-		public AssetAddressCollection(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			this.m_sTableName = "COMPADDR";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPADDRKEY"));
-			this.ParentLinkages.Add(new DBParentLinkage("COMPKEY", "COMPKEY", "COMP"));
-			this.ParentLinkages.Add(new DBParentLinkage("ADDRKEY", "ADDRKEY", "ADDRESS"));
-			SetDefaultValues();
-		}
-
 		protected override string ChildMoniker
 		{
 			get { return "Welririx.AssetManagement.AssetAddress"; }

@@ -37,13 +37,6 @@ namespace Welririx.AssetManagement
 			SetDefaultValues();
 		}
 
-		public AssetProperty(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "COMPPROP";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPPROPKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int AssetPropertyKey
 		{
 			get
@@ -187,11 +180,6 @@ namespace Welririx.AssetManagement
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -246,11 +234,6 @@ namespace Welririx.AssetManagement
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

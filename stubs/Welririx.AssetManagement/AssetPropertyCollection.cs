@@ -26,14 +26,6 @@ namespace Welririx.AssetManagement
 			SetDefaultValues();
 		}
 
-		public AssetPropertyCollection(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			this.m_sTableName = "COMPPROP";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPPROPKEY"));
-			this.ParentLinkages.Add(new DBParentLinkage("COMPKEY", "COMPKEY", "COMP"));
-			SetDefaultValues();
-		}
-
 		protected override string ChildMoniker
 		{
 			get { return "Welririx.AssetManagement.AssetProperty"; }

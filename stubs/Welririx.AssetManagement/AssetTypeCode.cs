@@ -32,13 +32,6 @@ namespace Welririx.AssetManagement
 			SetDefaultValues();
 		}
 
-		public AssetTypeCode(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "COMPTYPE";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPTYPE"));
-			SetDefaultValues();
-		}
-
 		public virtual int AssetType
 		{
 			get
@@ -142,11 +135,6 @@ namespace Welririx.AssetManagement
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -187,11 +175,6 @@ namespace Welririx.AssetManagement
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

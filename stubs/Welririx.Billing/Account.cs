@@ -39,13 +39,6 @@ namespace Welririx.Billing
 			SetDefaultValues();
 		}
 
-		public Account(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "ACCOUNT";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "ACCTKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int AccountKey
 		{
 			get
@@ -149,11 +142,6 @@ namespace Welririx.Billing
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -194,11 +182,6 @@ namespace Welririx.Billing
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

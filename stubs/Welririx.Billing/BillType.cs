@@ -30,13 +30,6 @@ namespace Welririx.Billing
 			SetDefaultValues();
 		}
 
-		public BillType(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "BILLTYPE";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "BILLTYPEKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int BillTypeKey
 		{
 			get
@@ -108,11 +101,6 @@ namespace Welririx.Billing
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -145,11 +133,6 @@ namespace Welririx.Billing
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -32,13 +32,6 @@ namespace Welririx.Billing
 			SetDefaultValues();
 		}
 
-		public BillTypeLineItemSetup(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "BILLTYPELINEITEM";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "BILLTYPELINEITEMKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int BillTypeLineItemSetupKey
 		{
 			get
@@ -210,11 +203,6 @@ namespace Welririx.Billing
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -269,11 +257,6 @@ namespace Welririx.Billing
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

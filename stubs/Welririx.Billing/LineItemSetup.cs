@@ -15,9 +15,7 @@ namespace Welririx.Billing
 	public enum BillingFamily
 	{
 		None = 0,
-		Business_License = 1,
-		Building_Permit = 2,
-		Utility = 3
+		Business_License = 1
 	}
 
 	/// <summary>What a billing line item is.</summary>
@@ -60,13 +58,6 @@ namespace Welririx.Billing
 		private LineItemSetupData _lineItemSetupData = new LineItemSetupData();
 
 		public LineItemSetup()
-		{
-			m_sTableName = "LINEITEMSETUP";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "LINEITEMSETUPKEY"));
-			SetDefaultValues();
-		}
-
-		public LineItemSetup(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			m_sTableName = "LINEITEMSETUP";
 			this.KeyColumns.Add(new DBRef(m_sTableName, "LINEITEMSETUPKEY"));
@@ -481,11 +472,6 @@ namespace Welririx.Billing
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -593,11 +579,6 @@ namespace Welririx.Billing
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -39,13 +39,6 @@ namespace Welririx.Billing
 			SetDefaultValues();
 		}
 
-		public Payment(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "PAYMENT";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "PAYKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int PaymentKey
 		{
 			get
@@ -199,11 +192,6 @@ namespace Welririx.Billing
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -255,11 +243,6 @@ namespace Welririx.Billing
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

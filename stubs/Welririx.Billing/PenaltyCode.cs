@@ -33,14 +33,6 @@ namespace Welririx.Billing
 			SetDefaultValues();
 		}
 
-		public PenaltyCode(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "PENALTYCODE";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "PENALTYKEY"));
-			this.IDColumns.Add(new DBRef(m_sTableName, "CODE"));
-			SetDefaultValues();
-		}
-
 		public virtual int PenaltyCodeKey
 		{
 			get
@@ -144,11 +136,6 @@ namespace Welririx.Billing
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -191,11 +178,6 @@ namespace Welririx.Billing
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -15,18 +15,13 @@ namespace Welririx.CDR.CodeEnforcement
 	/// <summary>Whether a case is public.</summary>
 	public enum CasePublicCode
 	{
-		NotSet = 1,
-		Public = 2,
-		Private = 3
+		Public = 2
 	}
 
 	/// <summary>The module a case was raised from.</summary>
 	public enum CaseIssueFrom
 	{
-		NotSet = 1,
-		CE = 2,
-		BL = 3,
-		BP = 4
+		BL = 3
 	}
 
 	public interface ICase : IComponent, IDisposable
@@ -50,13 +45,6 @@ namespace Welririx.CDR.CodeEnforcement
 		private CaseData _caseData = new CaseData();
 
 		public Case()
-		{
-			m_sTableName = "CASEMAIN";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "CASENO"));
-			SetDefaultValues();
-		}
-
-		public Case(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			m_sTableName = "CASEMAIN";
 			this.KeyColumns.Add(new DBRef(m_sTableName, "CASENO"));
@@ -398,11 +386,6 @@ namespace Welririx.CDR.CodeEnforcement
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -486,11 +469,6 @@ namespace Welririx.CDR.CodeEnforcement
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

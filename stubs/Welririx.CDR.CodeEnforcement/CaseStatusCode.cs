@@ -30,13 +30,6 @@ namespace Welririx.CDR.CodeEnforcement
 			SetDefaultValues();
 		}
 
-		public CaseStatusCode(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "CASESTATUS";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "CODE"));
-			SetDefaultValues();
-		}
-
 		public virtual string Code
 		{
 			get
@@ -108,11 +101,6 @@ namespace Welririx.CDR.CodeEnforcement
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -145,11 +133,6 @@ namespace Welririx.CDR.CodeEnforcement
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -24,13 +24,6 @@ namespace Welririx.CDR.CodeEnforcement
 			SetDefaultValues();
 		}
 
-		public StatusCodeCollection(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			this.m_sTableName = "CASESTATUS";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "CODE"));
-			SetDefaultValues();
-		}
-
 		protected override string ChildMoniker
 		{
 			get { return "Welririx.CDR.CodeEnforcement.CaseStatusCode"; }

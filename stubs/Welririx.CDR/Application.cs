@@ -25,11 +25,6 @@ namespace Welririx.CDR
 			EnsureTables();
 		}
 
-		public Application(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			EnsureTables();
-		}
-
 		/// <summary>The module's given SQL joins the application, fee and fee type tables: they exist once an
 		/// application is in use, even before its first fee.</summary>
 		private static void EnsureTables()

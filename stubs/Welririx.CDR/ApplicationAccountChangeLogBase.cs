@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public ApplicationAccountChangeLogBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "APBILLACCTCHNGLOG";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "APBILLACCTCHNGLOGKEY"));
-			SetDefaultValues();
-		}
-
 		/// <summary>ApplicationAccountChangeLogKey (APBILLACCTCHNGLOGKEY).</summary>
 		public virtual int ApplicationAccountChangeLogKey
 		{

@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public ApplicationBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "AP";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "APKEY"));
-			SetDefaultValues();
-		}
-
 		/// <summary>ApplicationKey (APKEY).</summary>
 		public virtual int ApplicationKey
 		{

@@ -29,14 +29,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public BudgetNumberBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "BUDGETNUM";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "BUDGETNUMKEY"));
-			this.IDColumns.Add(new DBRef(m_sTableName, "CODE"));
-			SetDefaultValues();
-		}
-
 		/// <summary>BudgetNumberKey (BUDGETNUMKEY).</summary>
 		public virtual int BudgetNumberKey
 		{

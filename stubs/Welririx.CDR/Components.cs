@@ -16,10 +16,6 @@ namespace Welririx.CDR
 		public FeeTransaction()
 		{
 		}
-
-		public FeeTransaction(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
 	}
 
 	/// <summary>A refund paid back to an applicant.</summary>
@@ -28,20 +24,12 @@ namespace Welririx.CDR
 		public RefundTransaction()
 		{
 		}
-
-		public RefundTransaction(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
 	}
 
 	/// <summary>A change of the billing account of an application.</summary>
 	public class ApplicationAccountChangeLog : ApplicationAccountChangeLogBase, IApplicationAccountChangeLog
 	{
 		public ApplicationAccountChangeLog()
-		{
-		}
-
-		public ApplicationAccountChangeLog(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
@@ -66,10 +54,6 @@ namespace Welririx.CDR
 		{
 		}
 
-		public TemplateSetup(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
-
 		/// <summary>The key of the setup: its product family.</summary>
 		public new virtual CDRProductFamily PrimaryKey
 		{
@@ -89,20 +73,12 @@ namespace Welririx.CDR
 		public BudgetNumber()
 		{
 		}
-
-		public BudgetNumber(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
 	}
 
 	/// <summary>The billing line item setup of a fee type (used with the "CDR Billing" licence).</summary>
 	public class FeeTypeLineItemSetupLink : FeeTypeLineItemSetupLinkBase, IFeeTypeLineItemSetupLink
 	{
 		public FeeTypeLineItemSetupLink()
-		{
-		}
-
-		public FeeTypeLineItemSetupLink(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
@@ -142,20 +118,12 @@ namespace Welririx.CDR
 		public FeeGroup()
 		{
 		}
-
-		public FeeGroup(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
 	}
 
 	/// <summary>Rate code of a fee type version's rate table.</summary>
 	public class RateCode : RateCodeBase, IRateCode
 	{
 		public RateCode()
-		{
-		}
-
-		public RateCode(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}
@@ -166,20 +134,12 @@ namespace Welririx.CDR
 		public RelationCapacity()
 		{
 		}
-
-		public RelationCapacity(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
 	}
 
 	/// <summary>Relationship of a site to an application.</summary>
 	public class SiteRelationship : SiteRelationshipBase, ISiteRelationship
 	{
 		public SiteRelationship()
-		{
-		}
-
-		public SiteRelationship(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}
@@ -190,10 +150,6 @@ namespace Welririx.CDR
 		public SiteStatus()
 		{
 		}
-
-		public SiteStatus(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
 	}
 
 	/// <summary>The fees of an application. A fee added to the fees of an application is stored at once
@@ -201,10 +157,6 @@ namespace Welririx.CDR
 	public class FeeCollection : FeeCollectionBase, IFeeCollection
 	{
 		public FeeCollection()
-		{
-		}
-
-		public FeeCollection(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
@@ -235,20 +187,12 @@ namespace Welririx.CDR
 		public FeePaymentCollection()
 		{
 		}
-
-		public FeePaymentCollection(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
 	}
 
 	/// <summary>The fee transactions of an application.</summary>
 	public class FeeTransactionCollection : FeeTransactionCollectionBase, IFeeTransactionCollection
 	{
 		public FeeTransactionCollection()
-		{
-		}
-
-		public FeeTransactionCollection(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

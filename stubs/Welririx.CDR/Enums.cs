@@ -80,7 +80,6 @@ namespace Welririx.CDR
 	/// <summary>How a deposit fee type gives its minimum balance.</summary>
 	public enum CDRFeeMinBalanceCalcType
 	{
-		Fixed = 0,
 		Characteristic = 1
 	}
 

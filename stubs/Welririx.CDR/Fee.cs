@@ -20,10 +20,6 @@ namespace Welririx.CDR
 		{
 		}
 
-		public Fee(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
-
 		/// <summary>The status, stored as its letter.</summary>
 		public virtual FeeStatus FeeStatus
 		{

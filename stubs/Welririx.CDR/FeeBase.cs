@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public FeeBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "APFEE";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "APFEEKEY"));
-			SetDefaultValues();
-		}
-
 		/// <summary>ApplicationFeeKey (APFEEKEY).</summary>
 		public virtual int ApplicationFeeKey
 		{

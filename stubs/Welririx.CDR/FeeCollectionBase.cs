@@ -22,14 +22,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public FeeCollectionBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			this.m_sTableName = "APFEE";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "APFEEKEY"));
-			this.ParentLinkages.Add(new DBParentLinkage("APKEY", "APKEY", "AP"));
-			SetDefaultValues();
-		}
-
 		protected override string ChildMoniker
 		{
 			get { return "Welririx.CDR.Fee"; }

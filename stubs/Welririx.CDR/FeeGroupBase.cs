@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public FeeGroupBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			Init("FEEGROUP", "FeeGroup", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _feeGroupBaseData;
-			SetDefaultValues();
-		}
-
 		public override string SystemLicense
 		{
 			get { return "CDR"; }

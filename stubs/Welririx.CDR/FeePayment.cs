@@ -17,10 +17,6 @@ namespace Welririx.CDR
 		{
 		}
 
-		public FeePayment(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
-
 		/// <summary>The contact who paid (kept by contact key).</summary>
 		public virtual IContact Contact
 		{

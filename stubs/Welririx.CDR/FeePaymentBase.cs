@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public FeePaymentBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "APPAYMENT";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "APPAYKEY"));
-			SetDefaultValues();
-		}
-
 		/// <summary>PaymentKey (APPAYKEY).</summary>
 		public virtual int PaymentKey
 		{

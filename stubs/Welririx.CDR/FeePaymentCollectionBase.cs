@@ -22,14 +22,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public FeePaymentCollectionBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			this.m_sTableName = "APPAYMENT";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "APPAYKEY"));
-			this.ParentLinkages.Add(new DBParentLinkage("APKEY", "APKEY", "AP"));
-			SetDefaultValues();
-		}
-
 		protected override string ChildMoniker
 		{
 			get { return "Welririx.CDR.FeePayment"; }

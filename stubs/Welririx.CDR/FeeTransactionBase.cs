@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public FeeTransactionBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "APFEETRANS";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "APFEETRANSKEY"));
-			SetDefaultValues();
-		}
-
 		/// <summary>FeeTransactionKey (APFEETRANSKEY).</summary>
 		public virtual int FeeTransactionKey
 		{

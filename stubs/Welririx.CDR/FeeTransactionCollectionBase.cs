@@ -22,14 +22,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public FeeTransactionCollectionBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			this.m_sTableName = "APFEETRANS";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "APFEETRANSKEY"));
-			this.ParentLinkages.Add(new DBParentLinkage("APKEY", "APKEY", "AP"));
-			SetDefaultValues();
-		}
-
 		protected override string ChildMoniker
 		{
 			get { return "Welririx.CDR.FeeTransaction"; }

@@ -18,10 +18,6 @@ namespace Welririx.CDR
 		{
 		}
 
-		public FeeType(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
-
 		/// <summary>The version whose dates include now (the latest effective one), or null.</summary>
 		public virtual IFeeTypeVersion CurrentFeeTypeVersion
 		{
@@ -69,10 +65,6 @@ namespace Welririx.CDR
 	public class FeeTypeVersion : FeeTypeVersionBase, IFeeTypeVersion
 	{
 		public FeeTypeVersion()
-		{
-		}
-
-		public FeeTypeVersion(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

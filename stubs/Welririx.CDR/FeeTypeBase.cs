@@ -30,15 +30,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public FeeTypeBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "FEETYPE";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "FEETYPEKEY"));
-			this.IDColumns.Add(new DBRef(m_sTableName, "FEECODE"));
-			this.IDColumns.Add(new DBRef(m_sTableName, "FEEDESC"));
-			SetDefaultValues();
-		}
-
 		/// <summary>FeeTypeKey (FEETYPEKEY).</summary>
 		public virtual int FeeTypeKey
 		{

@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public FeeTypeLineItemSetupLinkBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "FEETYPELISLINK";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "FEETYPELISLINKKEY"));
-			SetDefaultValues();
-		}
-
 		/// <summary>FeeTypeLineItemSetupLinkKey (FEETYPELISLINKKEY).</summary>
 		public virtual int FeeTypeLineItemSetupLinkKey
 		{

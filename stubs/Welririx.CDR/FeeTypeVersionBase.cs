@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public FeeTypeVersionBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "FEETYPEVER";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "FEETYPEVERKEY"));
-			SetDefaultValues();
-		}
-
 		/// <summary>FeeTypeVersionKey (FEETYPEVERKEY).</summary>
 		public virtual int FeeTypeVersionKey
 		{

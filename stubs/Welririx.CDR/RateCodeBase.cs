@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public RateCodeBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			Init("RATECODE", "RateCode", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _rateCodeBaseData;
-			SetDefaultValues();
-		}
-
 		public override string SystemLicense
 		{
 			get { return "CDR"; }

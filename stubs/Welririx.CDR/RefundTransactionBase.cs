@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public RefundTransactionBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "APREFUND";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "APRFNDTRNNO"));
-			SetDefaultValues();
-		}
-
 		/// <summary>RefundTransactionNumber (APRFNDTRNNO).</summary>
 		public virtual int RefundTransactionNumber
 		{

@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public RelationCapacityBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			Init("RELCAPACITY", "RelationCapacity", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _relationCapacityBaseData;
-			SetDefaultValues();
-		}
-
 		public override string SystemLicense
 		{
 			get { return "CDR"; }

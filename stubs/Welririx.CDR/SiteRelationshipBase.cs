@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public SiteRelationshipBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			Init("SITERELATIONSHIP", "SiteRelationship", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _siteRelationshipBaseData;
-			SetDefaultValues();
-		}
-
 		public override string SystemLicense
 		{
 			get { return "CDR"; }

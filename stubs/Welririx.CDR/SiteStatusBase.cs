@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public SiteStatusBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			Init("SITESTATUS", "SiteStatus", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _siteStatusBaseData;
-			SetDefaultValues();
-		}
-
 		public override string SystemLicense
 		{
 			get { return "CDR"; }

@@ -28,13 +28,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public TemplateSetupBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "TEMPLATESETUP";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "PRODFAMILY"));
-			SetDefaultValues();
-		}
-
 		/// <summary>CDRProductFamily (PRODFAMILY).</summary>
 		public virtual CDRProductFamily CDRProductFamily
 		{

@@ -6,7 +6,6 @@ namespace Welririx.Core
     {
         NONE = 0,
         Business = 1,
-        Location = 2,
-        Permit = 3
+        Location = 2
     }
 }

@@ -135,8 +135,6 @@ namespace Welririx.Core
 
         public bool HasFailed { get { return !IsSuccess; } }
 
-        public bool IsError { get { return !IsSuccess; } }
-
         public bool IsWarning
         {
             get { return IsSuccess && _entries.Any(e => e.Severity == ResultSeverity.Warning); }
@@ -252,7 +250,6 @@ namespace Welririx.Core
         Component_DeleteError = 2033,
         ComponentErrorInvalidValue = 28011,
         Component_ErrorInvalidValue = ComponentErrorInvalidValue,
-        ErrorInvalidValue = ComponentErrorInvalidValue,
         ErrorRequired = 28012,
         ErrorInvalidRecord = 28013
     }

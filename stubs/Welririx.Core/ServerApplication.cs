@@ -190,12 +190,6 @@ namespace Welririx.Core
             return DateTime.Now;
         }
 
-        /// <summary>The server's current date and time.</summary>
-        public static DateTime GetDateTimeNow()
-        {
-            return DateTime.Now;
-        }
-
         /// <summary>The server's current date (midnight).</summary>
         public static DateTime GetDateToday()
         {
@@ -227,13 +221,6 @@ namespace Welririx.Core
             }
             record.HandlerDisplayName = displayName ?? string.Empty;
             return record.Add();
-        }
-
-        /// <summary>Removes the formula of a handler key.</summary>
-        public static void Unregister(int handlerKey)
-        {
-            Func<object[], object> removed;
-            s_handlers.TryRemove(handlerKey, out removed);
         }
 
         /// <summary>Runs the formula registered for the key. With none (or a key of 1 or less) nothing runs:

@@ -21,15 +21,6 @@ namespace Welririx.Core
                 return _configs.TryGetValue(name ?? string.Empty, out config) ? config : null;
             }
         }
-
-        /// <summary>Stores a product's configuration.</summary>
-        public void SetConfig(string name, object config)
-        {
-            lock (_configs)
-            {
-                _configs[name ?? string.Empty] = config;
-            }
-        }
     }
 
     public class EnumerationsConfig

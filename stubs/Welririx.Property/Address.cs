@@ -14,10 +14,7 @@ namespace Welririx.Property
 	/// <summary>Kinds of address (US and AU addresses carry one).</summary>
 	public enum AddressType
 	{
-		None = 0,
-		Street = 1,
-		PostBox = 2,
-		Rural = 3
+		None = 0
 	}
 
 	public interface IAddressBase : IComponent
@@ -66,13 +63,6 @@ namespace Welririx.Property
 		private AddressData _addressData = new AddressData();
 
 		public Address()
-		{
-			m_sTableName = "ADDRESS";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
-			SetDefaultValues();
-		}
-
-		public Address(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			m_sTableName = "ADDRESS";
 			this.KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
@@ -560,11 +550,6 @@ namespace Welririx.Property
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -685,11 +670,6 @@ namespace Welririx.Property
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

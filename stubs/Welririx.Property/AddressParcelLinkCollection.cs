@@ -26,14 +26,6 @@ namespace Welririx.Property
 			SetDefaultValues();
 		}
 
-		public AddressParcelLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			this.m_sTableName = "ADDRPRCL";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "ADDRPRCLKEY"));
-			this.ParentLinkages.Add(new DBParentLinkage("ADDRKEY", "ADDRKEY", "ADDRESS"));
-			SetDefaultValues();
-		}
-
 		protected override string ChildMoniker
 		{
 			get { return "Welririx.Property.AddressParcelLink"; }

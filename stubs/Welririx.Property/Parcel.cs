@@ -42,13 +42,6 @@ namespace Welririx.Property
 			SetDefaultValues();
 		}
 
-		public Parcel(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "PARCEL";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "PRCLKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int ParcelKey
 		{
 			get
@@ -254,11 +247,6 @@ namespace Welririx.Property
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -323,11 +311,6 @@ namespace Welririx.Property
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -38,13 +38,6 @@ namespace Welririx.Property
 			SetDefaultValues();
 		}
 
-		public PropertyAddressLink(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "PROPADDR";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "PROPADDRKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int PropertyAddressLinkKey
 		{
 			get
@@ -216,11 +209,6 @@ namespace Welririx.Property
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -275,11 +263,6 @@ namespace Welririx.Property
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -26,14 +26,6 @@ namespace Welririx.Property
 			SetDefaultValues();
 		}
 
-		public PropertyAddressLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			this.m_sTableName = "PROPADDR";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "PROPADDRKEY"));
-			this.ParentLinkages.Add(new DBParentLinkage("ADDRKEY", "ADDRKEY", "ADDRESS"));
-			SetDefaultValues();
-		}
-
 		protected override string ChildMoniker
 		{
 			get { return "Welririx.Property.PropertyAddressLink"; }

@@ -46,13 +46,6 @@ namespace Welririx.Property
 			SetDefaultValues();
 		}
 
-		public PropertyInformation(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "PROPERTYINFORMATION";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "PROPKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int PropertyKey
 		{
 			get
@@ -258,11 +251,6 @@ namespace Welririx.Property
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -327,11 +315,6 @@ namespace Welririx.Property
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -38,13 +38,6 @@ namespace Welririx.Resources
 			SetDefaultValues();
 		}
 
-		public Contact(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "CONTACT";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "CNTCTKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int ContactKey
 		{
 			get
@@ -166,11 +159,6 @@ namespace Welririx.Resources
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -214,11 +202,6 @@ namespace Welririx.Resources
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

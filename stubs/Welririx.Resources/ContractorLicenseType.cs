@@ -32,13 +32,6 @@ namespace Welririx.Resources
 			SetDefaultValues();
 		}
 
-		public ContractorLicenseType(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "LICENSETYPE";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "CODE"));
-			SetDefaultValues();
-		}
-
 		public virtual string Code
 		{
 			get
@@ -185,11 +178,6 @@ namespace Welririx.Resources
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -238,11 +226,6 @@ namespace Welririx.Resources
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -40,13 +40,6 @@ namespace Welririx.Resources
 			SetDefaultValues();
 		}
 
-		public ContractorsLicense(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "CONTRLIC";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "CONTRLICKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int ContractorsLicenseKey
 		{
 			get
@@ -314,11 +307,6 @@ namespace Welririx.Resources
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -397,11 +385,6 @@ namespace Welririx.Resources
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -36,13 +36,6 @@ namespace Welririx.Resources
 			SetDefaultValues();
 		}
 
-		public Employee(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "EMPLOYEE";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "EMPID"));
-			SetDefaultValues();
-		}
-
 		public virtual string EmployeeID
 		{
 			get
@@ -189,11 +182,6 @@ namespace Welririx.Resources
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -242,11 +230,6 @@ namespace Welririx.Resources
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -34,13 +34,6 @@ namespace Welririx.Resources
 			SetDefaultValues();
 		}
 
-		public EscrowAccount(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "ESCROWACCT";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "ESCROWACCTKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int EscrowAccountKey
 		{
 			get
@@ -176,11 +169,6 @@ namespace Welririx.Resources
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -229,11 +217,6 @@ namespace Welririx.Resources
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

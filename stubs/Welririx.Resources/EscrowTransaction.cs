@@ -16,8 +16,7 @@ namespace Welririx.Resources
 	{
 		Deposit = 1,
 		Payment = 2,
-		Deduction = 3,
-		Refund = 4
+		Deduction = 3
 	}
 
 	public interface IEscrowTransaction : IComponent
@@ -47,13 +46,6 @@ namespace Welririx.Resources
 		private EscrowTransactionData _escrowTransactionData = new EscrowTransactionData();
 
 		public EscrowTransaction()
-		{
-			m_sTableName = "ESCROWTRANS";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "TRANSNUM"));
-			SetDefaultValues();
-		}
-
-		public EscrowTransaction(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			m_sTableName = "ESCROWTRANS";
 			this.KeyColumns.Add(new DBRef(m_sTableName, "TRANSNUM"));
@@ -407,11 +399,6 @@ namespace Welririx.Resources
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -498,11 +485,6 @@ namespace Welririx.Resources
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -41,13 +41,6 @@ namespace Welririx.Resources
 			SetDefaultValues();
 		}
 
-		public Identity(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "IDENTITY";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "IDNTKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int IdentityKey
 		{
 			get
@@ -236,11 +229,6 @@ namespace Welririx.Resources
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -297,11 +285,6 @@ namespace Welririx.Resources
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -61,13 +61,6 @@ namespace Welririx.Resources
 			SetDefaultValues();
 		}
 
-		public TimeSchedule(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			m_sTableName = "TIMESCHEDULE";
-			this.KeyColumns.Add(new DBRef(m_sTableName, "TIMESCHEDKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int TimeScheduleKey
 		{
 			get
@@ -363,11 +356,6 @@ namespace Welririx.Resources
 			base.SetDefaultValues();
 		}
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
@@ -440,11 +428,6 @@ namespace Welririx.Resources
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

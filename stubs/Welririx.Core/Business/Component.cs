@@ -430,12 +430,6 @@ namespace Welririx.Core.Business
 			return Database.ToDb(value);
 		}
 
-		/// <summary>Conversion of a stored value to the target type (NULL as the type's NullDefault).</summary>
-		public static object FromDb(object dbValue, Type target)
-		{
-			return Database.FromDb(dbValue, target);
-		}
-
 		#endregion
 
 		#region Schema

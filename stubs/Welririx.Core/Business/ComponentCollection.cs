@@ -125,14 +125,6 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		public virtual Result RemoveAt(int index)
-		{
-			EnsureLoaded();
-			if (index < 0 || index >= _items.Count)
-				return Result.NoDataFound;
-			return Remove(_items[index]);
-		}
-
 		public virtual Result RemoveByKey(object key)
 		{
 			IComponent item = null;

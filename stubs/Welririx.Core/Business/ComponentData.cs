@@ -185,12 +185,6 @@ namespace Welririx.Core.Business
 			return members;
 		}
 
-		/// <summary>The column names this data class holds.</summary>
-		public static IEnumerable<string> MemberNames
-		{
-			get { return _members.Keys; }
-		}
-
 		public Type GetValueType(string name)
 		{
 			MemberInfo member;

@@ -30,11 +30,6 @@ namespace Welririx.Core.Business
 			get { return _entries.Count; }
 		}
 
-		public IComponent this[int index]
-		{
-			get { return (IComponent)_entries[index].Value; }
-		}
-
 		/// <summary>Adds the component under its primary key (or, with none, its position).</summary>
 		public Result Add(IComponent item)
 		{

@@ -43,8 +43,6 @@ namespace Welririx.Core.Business
 
 		void SetDefaultValues();
 
-		Result GetSchema(out SchemaTable table);
-
 		Result Add();
 
 		Result Update();
@@ -103,12 +101,9 @@ namespace Welririx.Core.Business
 	/// <summary>A component that keeps its state (dirty and null flags).</summary>
 	public interface IStateManager
 	{
-		bool IsDirty(string name);
 
 		/// <summary>True when anything changed.</summary>
 		bool IsDirty();
-
-		bool IsNull(string name);
 	}
 
 	/// <summary>A code table component (CODE, DESCRIPT, EFFDATE, EXPDATE).</summary>

@@ -18,15 +18,11 @@ namespace Welririx.Core.Business
 
 		Result Remove(IComponent item);
 
-		Result RemoveAt(int index);
-
 		/// <summary>Removes the item whose primary key is the given value.</summary>
 		Result RemoveByKey(object key);
 
 		/// <summary>The item whose primary key is the given value, or null.</summary>
 		Result FindByKey(object key, ref IComponent item);
-
-		int GetTotalCount();
 
 		/// <summary>A key for a new item: one above the highest integer key the items hold (at least 1).</summary>
 		int NextAvailableKey { get; }

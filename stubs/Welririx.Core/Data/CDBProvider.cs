@@ -14,19 +14,5 @@ namespace Welririx.Core.Data
 				return Welririx.Core.Business.NullDefault.IntDefault;
 			return Convert.ToInt32(value, CultureInfo.InvariantCulture);
 		}
-
-		public string GetString(object value)
-		{
-			if (value == null || value is DBNull)
-				return Welririx.Core.Business.NullDefault.StringDefault;
-			return Convert.ToString(value, CultureInfo.InvariantCulture);
-		}
-
-		public DateTime GetDateTime(object value)
-		{
-			if (value == null || value is DBNull)
-				return Welririx.Core.Business.NullDefault.DateTimeDefault;
-			return (DateTime)Database.FromDb(value, typeof(DateTime));
-		}
 	}
 }

@@ -52,12 +52,6 @@ namespace Welririx.Core.Data
 			}
 		}
 
-		/// <summary>The open transaction, or null.</summary>
-		public static SqliteTransaction Transaction
-		{
-			get { return _transaction; }
-		}
-
 		private static void Open()
 		{
 			string connectionString = Environment.GetEnvironmentVariable("WELRIRIX_DB");
@@ -578,51 +572,5 @@ namespace Welririx.Core.Data
 		}
 
 		#endregion
-
-		/// <summary>Drops everything: any open transaction is rolled back and every table of every owner is dropped.</summary>
-		public static void Reset()
-		{
-			lock (_sync)
-			{
-				if (_connection == null)
-					return;
-				_depth = 0;
-				End(false);
-				List<string> schemas = new List<string>();
-				using (SqliteCommand command = _connection.CreateCommand())
-				{
-					command.CommandText = "SELECT name FROM pragma_database_list";
-					using (SqliteDataReader reader = command.ExecuteReader())
-					{
-						while (reader.Read())
-							schemas.Add(reader.GetString(0));
-					}
-				}
-				foreach (string schema in schemas)
-				{
-					if (schema == "temp")
-						continue;
-					List<string> tables = new List<string>();
-					using (SqliteCommand command = _connection.CreateCommand())
-					{
-						command.CommandText = "SELECT name FROM " + Quote(schema) + ".sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%'";
-						using (SqliteDataReader reader = command.ExecuteReader())
-						{
-							while (reader.Read())
-								tables.Add(reader.GetString(0));
-						}
-					}
-					foreach (string table in tables)
-					{
-						using (SqliteCommand command = _connection.CreateCommand())
-						{
-							command.CommandText = "DROP TABLE " + Quote(schema) + "." + Quote(table);
-							command.ExecuteNonQuery();
-						}
-					}
-				}
-				_created.Clear();
-			}
-		}
 	}
 }

@@ -21,10 +21,5 @@ namespace Welririx.Core.Data.Paging
 		{
 			get { return _tables; }
 		}
-
-		public int GetTotalCount()
-		{
-			return _tables.Count > 0 ? _tables[0].GetTotalCount() : 0;
-		}
 	}
 }

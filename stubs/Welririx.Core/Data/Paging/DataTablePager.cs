@@ -20,11 +20,6 @@ namespace Welririx.Core.Data.Paging
 			get { return DataTable.Rows; }
 		}
 
-		public DataColumnCollection Columns
-		{
-			get { return DataTable.Columns; }
-		}
-
 		/// <summary>All the rows the query found, also those beyond a row limit; else the rows held.</summary>
 		public int GetTotalCount()
 		{

@@ -4,6 +4,5 @@ namespace Welririx.Core.Data.Paging
 {
 	public interface IPager
 	{
-		int GetTotalCount();
 	}
 }
