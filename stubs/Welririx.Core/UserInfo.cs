@@ -25,7 +25,7 @@ namespace Welririx.Core
         /// <summary>The id of the user's employee record.</summary>
         public string EmployeeID { get; set; } = Business.NullDefault.StringDefault;
 
-        /// <summary>The user's employee ("Welririx.Resources.Employee" with the user's EmployeeID).</summary>
+        /// <summary>The user's stored employee ("Welririx.Resources.Employee" loaded by the user's EmployeeID).</summary>
         public Welririx.Resources.IEmployee Employee
         {
             get { return NewEmployee(EmployeeID, this); }
@@ -36,7 +36,10 @@ namespace Welririx.Core
         {
             Welririx.Resources.IEmployee employee = ServerApplication.NewComponent("Welririx.Resources.Employee", null, user) as Welririx.Resources.IEmployee;
             if (employee != null && !string.IsNullOrEmpty(employeeId))
+            {
                 employee.EmployeeID = employeeId;
+                employee.LoadByKey();
+            }
             return employee;
         }
 

@@ -12,7 +12,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
     // handed to LicenseApplication's IBatchProcess.Run.
     public class BatchTests
     {
-        private readonly UserInfo user = new UserInfo("tester");
+        private readonly UserInfo user = Tester.User();
 
         private T New<T>(string name)
         {

@@ -13,7 +13,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
         [Fact]
         public void PriorityAddUpdateDelete()
         {
-            UserInfo user = new UserInfo("tester");
+            UserInfo user = Tester.User();
             IPriority priority = (IPriority)ServerApplication.NewComponent("Welririx.CDR.BusinessLicense.Priority", user);
             priority.Code = "HI";
             priority.Description = "High";
@@ -650,7 +650,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             return System.Convert.ToString(ds.Tables[0].Rows[0][0]);
         }
 
-        private static readonly UserInfo User = new UserInfo("tester");
+        private static readonly UserInfo User = Tester.User();
 
         private static object New(string cls)
         {

@@ -12,7 +12,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
     // J33-J37: contacts and applicants, sites, GIS labels, parent/child links, logs and detail change logs.
     public class ContactSiteLogTests
     {
-        private static readonly UserInfo User = new UserInfo("tester");
+        private static readonly UserInfo User = Tester.User();
 
         private static T New<T>(string className)
         {

@@ -11,7 +11,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
     // J30-J32: endorsements, their workflow and status checks, and conditions, through the stand-in host.
     public class EndorsementConditionTests
     {
-        private readonly UserInfo user = new UserInfo("tester");
+        private readonly UserInfo user = Tester.User();
 
         private T New<T>(string name)
         {

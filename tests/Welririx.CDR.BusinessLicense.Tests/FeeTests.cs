@@ -11,7 +11,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
 	// J14-J19: fees and payments of a license, through the CDR fee and payment stand-ins.
 	public class FeeTests
 	{
-		private readonly UserInfo user = new UserInfo("tester");
+		private readonly UserInfo user = Tester.User();
 
 		private T New<T>(string moniker)
 		{
@@ -179,7 +179,9 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.Equal(40m, stored.TotalAmount);
 			Assert.Equal(feeType.FeeTypeKey, stored.FeeType);
 			Assert.Equal(lic.Application.ApplicationKey, stored.Application.ApplicationKey);
-			Assert.Equal(user.Employee.EmployeeID, stored.AppliedBy.EmployeeID);
+			Assert.Equal("TESTER", stored.AppliedBy.EmployeeID);
+			// A second fee on the same license is applied by the same employee.
+			Assert.Equal("TESTER", LoadFee(AddFee(lic, feeType).ApplicationFeeKey).AppliedBy.EmployeeID);
 
 			// A fee code that its description does not carry is refused, and nothing is stored.
 			IFee wrong = New<IFee>("Welririx.CDR.Fee");

@@ -16,7 +16,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
     // J20-J26: inspections and periodic inspections.
     public class InspectionTests
     {
-        private static readonly UserInfo User = new UserInfo("tester");
+        private static readonly UserInfo User = Tester.User();
         private const string P = "Welririx.CDR.BusinessLicense.";
 
         private static T New<T>(string cls) { return (T)ServerApplication.NewComponent(P + cls, User); }
@@ -185,7 +185,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.True(LoadInspection(second.InspectionKey).IsRelevantInspection);
         }
 
-        // J21: scheduling saves the date, the flag and the scheduler, and stamps the license's last activity.
+        // J21: scheduling saves the date, the flag and the scheduler (an employee whose row is added first), and
+        // stamps the license's last activity; setting the call date saves its taker.
         [Fact]
         public void J21_ScheduleInspectionSavesDateAndStampsLicense()
         {
@@ -195,17 +196,23 @@ namespace Welririx.CDR.BusinessLicense.Tests
             IInspection stored = AddStoredInspection(lic, it, 1, true);
             DateTime before = DateTime.Now.AddSeconds(-1);
 
+            IEmployee employee = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
+            employee.EmployeeID = "J21SCHED";
+            Assert.True(employee.Add().IsSuccess);
             UserInfo scheduler = new UserInfo("scheduler");
             scheduler.EmployeeID = "J21SCHED";
             Inspection insp = (Inspection)ServerApplication.NewComponent(P + "Inspection", scheduler);
             insp.InspectionKey = stored.InspectionKey;
             Result r = insp.ScheduleInspection(new DateTime(2024, 5, 1));
             Assert.True(r.IsSuccess, r.ToString());
+            r = insp.SetCallDate(new DateTime(2024, 4, 30));
+            Assert.True(r.IsSuccess, r.ToString());
 
             IInspection again = LoadInspection(stored.InspectionKey);
             Assert.True(again.IsScheduled);
             Assert.Equal(new DateTime(2024, 5, 1), again.ScheduledDateTime);
             Assert.Equal("J21SCHED", again.ScheduledBy.EmployeeID);
+            Assert.Equal("J21SCHED", again.TakenBy.EmployeeID);
             Assert.True(LoadLicense(lic.LicenseKey).LastActivityDateTime >= before);
         }
     

@@ -14,7 +14,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
     // dates, milestone-driven items, search), through the stand-in host and its database.
     public class LicenseLifecycleTests
     {
-        private readonly UserInfo user = new UserInfo("tester");
+        private readonly UserInfo user = Tester.User();
 
         private T New<T>(string name)
         {

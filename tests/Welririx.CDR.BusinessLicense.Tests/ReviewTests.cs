@@ -9,7 +9,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
     // J27-J29: reviews of a license, added, assigned, completed and resulted through the stand-in host.
     public class ReviewTests
     {
-        private readonly UserInfo user = new UserInfo("tester");
+        private readonly UserInfo user = Tester.User();
 
         private T New<T>(string name)
         {
@@ -219,6 +219,13 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.False(Reload(review).IsReviewStarted);
 
             Ok(review.AssignDepartment(department));
+            // An assignee who is not an employee is refused (4113005) and nothing is stored.
+            Welririx.Resources.IEmployee unknown = (Welririx.Resources.IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", user);
+            unknown.EmployeeID = "J28X";
+            Result res = review.AssignReview(unknown);
+            Assert.Contains(res, e => e.Code == 4113005);
+            Assert.False(Reload(review).IsAssigned);
+            Assert.True(unknown.LoadByKey().IsNoDataFound);
             Ok(review.AssignReview(reviewer));
             review.StartDateTime = new DateTime(2024, 5, 2);
             Ok(review.StartReview());

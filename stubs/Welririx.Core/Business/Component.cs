@@ -816,7 +816,7 @@ namespace Welririx.Core.Business
 			return result;
 		}
 
-		/// <summary>Before a row is written: saves new children, then the given check, the required columns and
+		/// <summary>Before a row is written: updates the changed loaded children, then the given check, the required columns and
 		/// the children in the database; stops at the first that fails.</summary>
 		private Result RunSaveChecks(Func<Result> checkBefore)
 		{
@@ -832,7 +832,7 @@ namespace Welririx.Core.Business
 			return result;
 		}
 
-		/// <summary>Inserts the row: saves new children, runs the checks, gives a new integer key
+		/// <summary>Inserts the row: updates the changed loaded children, runs the checks, gives a new integer key
 		/// (the table's highest + 1) when the key is unset, inserts, then saves the child collections.</summary>
 		protected virtual Result AddInternal()
 		{
@@ -1025,7 +1025,7 @@ namespace Welririx.Core.Business
 			get { return UserInfo != null ? UserInfo.UserName : null; }
 		}
 
-		/// <summary>Adds the new referenced children (not the null record) and updates the dirty loaded ones.</summary>
+		/// <summary>Updates the dirty loaded referenced children; a new one is never inserted (the module adds what it refers to).</summary>
 		private Result SaveReferencedChildren()
 		{
 			Result result = Result.Success;
@@ -1036,9 +1036,7 @@ namespace Welririx.Core.Business
 				Component child = entry.Child as Component;
 				if (entry.IsCollection || child == null || child.IsNullRec || child.ComponentStatus != ComponentProcessStatus.None)
 					continue;
-				if (child._isNew && child.UnderlyingDataStore.HasDirty)
-					result += child.Add();
-				else if (child.m_bIsLoaded && child.UnderlyingDataStore.HasDirty)
+				if (child.m_bIsLoaded && child.UnderlyingDataStore.HasDirty)
 					result += child.Update();
 				if (!result.IsSuccess)
 					break;
