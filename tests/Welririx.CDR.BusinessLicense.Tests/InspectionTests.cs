@@ -292,6 +292,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
                 insp.InspectionKey = stored.InspectionKey;
                 insp.LoadByKey();
                 insp.InspectionResult.Code = "J22FAIL";
+                insp.CompletedDateTime = DateTime.Today;
                 Result r = insp.RecordInspectionResult();
                 Assert.True(r.IsSuccess, r.ToString());
     
@@ -358,7 +359,9 @@ namespace Welririx.CDR.BusinessLicense.Tests
             r = WithResult(stored.InspectionKey, "J22RCOMP").RecordInspectionResult("J22RCOMP");
             Assert.Equal(4115993, r.Code);
             Assert.Equal(" ", LoadInspection(stored.InspectionKey).InspectionResult.Code);
-            r = WithResult(stored.InspectionKey, "J22RCOMPA").RecordInspectionResult("J22RCOMPA");
+            Inspection complied = WithResult(stored.InspectionKey, "J22RCOMPA");
+            complied.CompletedDateTime = DateTime.Today;
+            r = complied.RecordInspectionResult("J22RCOMPA");
             Assert.True(r.IsSuccess, r.ToString());
             Inspection done = (Inspection)LoadInspection(stored.InspectionKey);
             Assert.Equal("J22RCOMPA", done.InspectionResult.Code);
@@ -380,7 +383,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
         }
 
         // J23: a bulk add of three violations whose third names an unknown code saves none of them (one
-        // transaction); the two valid ones then go in, are counted open, and are closed together.
+        // transaction); the two valid ones then go in (open: no status, no date), are counted open, and are closed
+        // together. A violation with a status and no status date is refused (4145995).
         [Fact]
         public void J23_BulkAddIsAllOrNothingAndOpenViolationsClose()
         {
@@ -413,6 +417,9 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(2u, insp.GetOpenCodeViolationCount());
             Assert.False(insp.CheckForUniqueLocationAndCode(NewViolation("J23CV1", "Kitchen")));
             Assert.True(insp.CheckForUniqueLocationAndCode(NewViolation("J23CV1", "Hall")));
+            IInspectionCodeViolation undated = NewViolation("J23CV2", "Roof");
+            undated.ViolationStatus.Code = "J23OK";
+            Assert.Equal(4145995, insp.AddInspectionCodeViolation(undated).Code);
             r = insp.CloseAllOpenCodeViolations("J23OK", DateTime.Today);
             Assert.True(r.IsSuccess, r.ToString());
             Assert.Equal(0u, ((Inspection)LoadInspection(stored.InspectionKey)).GetOpenCodeViolationCount());

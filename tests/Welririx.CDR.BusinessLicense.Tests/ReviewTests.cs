@@ -196,7 +196,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal("J27CE", stored.AssignedTo.EmployeeID);
         }
 
-        // J28: department, reviewer, start and completion are written; completing stamps now and the user's name.
+        // J28: department, reviewer, start and completion are written; completing stamps now and the user's name; a
+        // review completed before it started is refused on save.
         [Fact]
         public void J28_AssignStartAndCompleteReview()
         {
@@ -242,6 +243,12 @@ namespace Welririx.CDR.BusinessLicense.Tests
             other.AssignedTo = reviewer;
             Ok(other.AssignReview());
             Assert.True(Reload(other).IsAssigned);
+
+            // A review completed before it started is not saved (4113997).
+            other.StartDateTime = new DateTime(2024, 5, 3);
+            other.CompletedDateTime = new DateTime(2024, 5, 2);
+            Assert.Equal(4113997, other.Update().Code);
+            Assert.True(Reload(other).CompletedDateTime.Year <= 1);
         }
 
         // A review result code with its action (and auto-resolution code).

@@ -816,8 +816,8 @@ namespace Welririx.Core.Business
 			return result;
 		}
 
-		/// <summary>Before a row is written: saves new children, then the given check, the required columns and
-		/// the children in the database; stops at the first that fails.</summary>
+		/// <summary>Before a row is written: saves new children, then the given check, the required columns,
+		/// the children in the database and the component's DataValidation(); stops at the first that fails.</summary>
 		private Result RunSaveChecks(Func<Result> checkBefore)
 		{
 			Result result = SaveReferencedChildren();
@@ -829,6 +829,10 @@ namespace Welririx.Core.Business
 			result = CheckAllRequired();
 			if (result.IsSuccess && (BatchFlags & ComponentBatchFlags.SkipCheckChildren) == 0)
 				result = CheckChildrenInDatabase();
+			// The module declares DataValidation() as a plain public method of the component, not as an override.
+			MethodInfo validation = GetType().GetMethod("DataValidation", Type.EmptyTypes);
+			if (result.IsSuccess && validation != null)
+				result = (Result)validation.Invoke(this, null);
 			return result;
 		}
 
