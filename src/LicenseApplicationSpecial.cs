@@ -309,7 +309,7 @@ namespace Welririx.CDR.BusinessLicense
 
             if (!bGetAll)
             {
-                WhereDBOColl.Add(new IDOperativeByCommonID(sLocalNS, sLocalKO + ".IsHold", ComparisonOperator.Equal, "Y"));
+                WhereDBOColl.Add(new IDOperativeByCommonID(sLocalNS, sLocalKO + ".IsHold", ComparisonOperator.Equal, "N"));
             }
 
             // A null, empty or single-space value means no filter on that column.
@@ -328,10 +328,10 @@ namespace Welririx.CDR.BusinessLicense
 
             //Subquery part 1
             DBOperativeCollection SubQueryDBOColl = new DBOperativeCollection();
-            // Both nested groups require a non-null date: only schedules already effective
-            // (EffectiveDate on or before now) and not yet expired (ExpireDate after now) are
-            // returned, so a schedule without an ExpireDate is never picked.
-            SubQueryDBOColl.Add(new IDOperativeByCommonID(sLocalNS, sLocalKO + ".EffectiveDate", ComparisonOperator.NotEqual, "null"));
+            // Each nested group is "no date, or": only schedules already effective (no EffectiveDate,
+            // or one on or before now) and not yet expired (no ExpireDate, or one after now) are
+            // returned, so an open-ended schedule is picked.
+            SubQueryDBOColl.Add(new IDOperativeByCommonID(sLocalNS, sLocalKO + ".EffectiveDate", ComparisonOperator.IsNull, "null"));
             SubQueryDBOColl.Add(new IDOperativeByCommonID(sLocalNS, sLocalKO + ".EffectiveDate", ComparisonOperator.LessOrEqual, ServerApplication.GetDateNow()));
 
             //Subquery Concatinator to main WHERE block
@@ -339,7 +339,7 @@ namespace Welririx.CDR.BusinessLicense
 
             //Subquery part 2
             DBOperativeCollection expireSubQueryDBOColl = new DBOperativeCollection();
-            expireSubQueryDBOColl.Add(new IDOperativeByCommonID(sLocalNS, sLocalKO + ".ExpireDate", ComparisonOperator.NotEqual, "null"));
+            expireSubQueryDBOColl.Add(new IDOperativeByCommonID(sLocalNS, sLocalKO + ".ExpireDate", ComparisonOperator.IsNull, "null"));
             expireSubQueryDBOColl.Add(new IDOperativeByCommonID(sLocalNS, sLocalKO + ".ExpireDate", ComparisonOperator.Greater, ServerApplication.GetDateNow()));
 
             //Subquery Concatinator to main WHERE block
@@ -448,7 +448,7 @@ namespace Welririx.CDR.BusinessLicense
         }
 
         /// <summary>
-        /// Processes held periodic schedules in batches of nNumOfRecsToCommit rows per transaction
+        /// Processes periodic schedules not on hold in batches of nNumOfRecsToCommit rows per transaction
         /// and writes one log row per schedule.
         /// </summary>
         protected Result GeneratePeriodicInspections(bool bStart, ref DataTablePager dtLog, IWelririxBatchTask oTaskRun, PeriodicLicenseBatchConfig PLBC)
@@ -466,7 +466,7 @@ namespace Welririx.CDR.BusinessLicense
             DateTime dmEnd = ModLPTStartDate.AddDays((double)PLBC.nNumOfDays);
 
 
-            // The final argument false restricts the query to schedules with IsHold = 'Y'.
+            // The final argument false restricts the query to schedules with IsHold = 'N'.
             oResult = GetPeriodicInspSchedules(bStart, out dsPager, PLBC, false);
 
             if (oResult.IsSuccess && dsPager != null && dsPager.Tables[0].Rows.Count > 0)

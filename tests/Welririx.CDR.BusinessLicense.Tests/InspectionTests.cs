@@ -505,7 +505,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.True(sched.IsHold);
         }
 
-        private static IPeriodicInspectionSchedule AddHeldSchedule(LicenseApplication lic, IInspectionType it, DateTime next)
+        // An open-ended schedule (no effective or expiry date), on hold or not.
+        private static IPeriodicInspectionSchedule AddSchedule(LicenseApplication lic, IInspectionType it, DateTime next, bool hold)
         {
             ITimeSchedule weekly = AddWeekly(NullDefault.DateTimeDefault);
             weekly.NextScheduleDate = next;
@@ -515,9 +516,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             sched.InspectionType = it;
             sched.TimeSchedule = weekly;
             sched.NextScheduled = next;
-            sched.IsHold = true;
-            sched.EffectiveDate = DateTime.Today.AddDays(-1);
-            sched.ExpireDate = DateTime.Today.AddYears(1);
+            sched.IsHold = hold;
             Result r = sched.Add();
             Assert.True(r.IsSuccess, r.ToString());
             return sched;
@@ -541,21 +540,24 @@ namespace Welririx.CDR.BusinessLicense.Tests
             return Database.Query(sql, new Dictionary<string, object> { { "@k", key } });
         }
 
-        // J25: a held weekly schedule of a J25RET license, next due today, with a 30 day horizon gives 5 scheduled
-        // inspections (days 0, 7, 14, 21, 28) and is advanced to day 35; a second one due on day 10 gives 3 (10, 17,
-        // 24); one generation row counts 8, with a detail row each; a J25RETX schedule is not selected.
+        // J25: an open-ended weekly schedule of a J25RET license, next due today, with a 30 day horizon gives 5
+        // scheduled inspections (days 0, 7, 14, 21, 28) and is advanced to day 35; a second one due on day 10 gives 3
+        // (10, 17, 24); one generation row counts 8, with a detail row each; a held schedule and a J25RETX schedule
+        // are not selected.
         [Fact]
         public void J25_PeriodicGenerationBatchGeneratesUpToHorizon()
         {
             LicenseType lt = AddLicenseType("J25RET");
             InspectionType it = AddInspectionType(lt, "J25FIRE");
             LicenseApplication lic = AddLicense(lt, "J25-0001");
-            IPeriodicInspectionSchedule sched = AddHeldSchedule(lic, it, DateTime.Today);
+            IPeriodicInspectionSchedule sched = AddSchedule(lic, it, DateTime.Today, false);
             LicenseApplication lic2 = AddLicense(lt, "J25-0002");
-            AddHeldSchedule(lic2, it, DateTime.Today.AddDays(10));
+            AddSchedule(lic2, it, DateTime.Today.AddDays(10), false);
+            LicenseApplication heldLic = AddLicense(lt, "J25-0003");
+            AddSchedule(heldLic, it, DateTime.Today, true);
             LicenseType other = AddLicenseType("J25RETX");
             LicenseApplication otherLic = AddLicense(other, "J25-0009");
-            AddHeldSchedule(otherLic, AddInspectionType(other, "J25FIRE"), DateTime.Today);
+            AddSchedule(otherLic, AddInspectionType(other, "J25FIRE"), DateTime.Today, false);
 
             Result r;
             WelririxBatchTask run = RunBatch(BusinessLicenseBatchTaskType.PeriodicGeneration, 2501,
@@ -578,11 +580,12 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(DateTime.Today.AddDays(28), after.LastScheduled);
             Assert.Equal(new[] { 10, 17, 24 }, LoadLicense(lic2.LicenseKey).Inspections.Cast<IInspection>()
                 .Select(i => (i.ScheduledDateTime - DateTime.Today).Days).OrderBy(d => d));
+            Assert.Equal(0, LoadLicense(heldLic.LicenseKey).Inspections.Count);
             Assert.Equal(0, LoadLicense(otherLic.LicenseKey).Inspections.Count);
             Assert.Equal(0, run.GetTaskLog().Rows.Count);
         }
     
-        // J25 error path: the inspector of the second held schedule has been removed, so its inspections cannot be
+        // J25 error path: the inspector of the second schedule has been removed, so its inspections cannot be
         // added: the run stops and fails, and its open batch (the first schedule's inspections too) is rolled back.
         [Fact]
         public void J25_FailedScheduleStopsTheRunAndRollsBackItsBatch()
@@ -590,8 +593,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
             LicenseType lt = AddLicenseType("J25ERR");
             InspectionType it = AddInspectionType(lt, "J25FIRE");
             LicenseApplication first = AddLicense(lt, "J25E-0001");
-            IPeriodicInspectionSchedule firstSched = AddHeldSchedule(first, it, DateTime.Today);
-            IPeriodicInspectionSchedule second = AddHeldSchedule(AddLicense(lt, "J25E-0002"), it, DateTime.Today);
+            IPeriodicInspectionSchedule firstSched = AddSchedule(first, it, DateTime.Today, false);
+            IPeriodicInspectionSchedule second = AddSchedule(AddLicense(lt, "J25E-0002"), it, DateTime.Today, false);
             IEmployee gone = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
             gone.EmployeeID = "J25GONE";
             Assert.True(gone.Add().IsSuccess);
@@ -617,8 +620,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
             return sched;
         }
 
-        // J26: three held schedules of J26RET licenses are released; a held schedule of another license type is
-        // left on hold; nothing goes to the task log.
+        // J26: three held open-ended schedules of J26RET licenses are released; a held schedule of another license
+        // type is left on hold; nothing goes to the task log.
         [Fact]
         public void J26_PreparePeriodicSchedulesBatchReleasesHold()
         {
@@ -626,9 +629,9 @@ namespace Welririx.CDR.BusinessLicense.Tests
             InspectionType it = AddInspectionType(ret, "J26FIRE");
             LicenseType other = AddLicenseType("J26OTH");
             InspectionType otherIt = AddInspectionType(other, "J26FIRE");
-            int[] held = Enumerable.Range(1, 3).Select(n => AddHeldSchedule(AddLicense(ret, "J26-000" + n), it,
-                DateTime.Today).PeriodicInspectionScheduleKey).ToArray();
-            int untouched = AddHeldSchedule(AddLicense(other, "J26-0009"), otherIt, DateTime.Today).PeriodicInspectionScheduleKey;
+            int[] held = Enumerable.Range(1, 3).Select(n => AddSchedule(AddLicense(ret, "J26-000" + n), it,
+                DateTime.Today, true).PeriodicInspectionScheduleKey).ToArray();
+            int untouched = AddSchedule(AddLicense(other, "J26-0009"), otherIt, DateTime.Today, true).PeriodicInspectionScheduleKey;
 
             Result r;
             WelririxBatchTask run = RunBatch(BusinessLicenseBatchTaskType.PreparePeriodicSchedules, 2601,
@@ -649,8 +652,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
         {
             LicenseType lt = AddLicenseType("J26ERR");
             InspectionType it = AddInspectionType(lt, "J26FIRE");
-            int[] keys = Enumerable.Range(1, 4).Select(n => AddHeldSchedule(AddLicense(lt, "J26E-000" + n), it,
-                DateTime.Today).PeriodicInspectionScheduleKey).ToArray();
+            int[] keys = Enumerable.Range(1, 4).Select(n => AddSchedule(AddLicense(lt, "J26E-000" + n), it,
+                DateTime.Today, true).PeriodicInspectionScheduleKey).ToArray();
             IEmployee gone = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
             gone.EmployeeID = "J26GONE";
             Assert.True(gone.Add().IsSuccess);
