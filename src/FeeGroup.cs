@@ -851,12 +851,12 @@ namespace Welririx.CDR.BusinessLicense
             
             string sel = "SELECT DISTINCT FG.CODE, FG.DESCRIPT";
             sel += " FROM CDR_BusinessLicense.LICFEEGROUP FG,";
-            sel += " CDR_BusinessLicense.PROJFEETYPE T";
+            sel += " CDR_BusinessLicense.LICFEETYPE T, CDR.FEETYPE F";
             sel += " WHERE (FG.EFFDATE < GETDATE()";
             sel += " OR FG.EFFDATE IS NULL)";
             sel += " AND (FG.EXPDATE > GETDATE()";
             sel += " OR FG.EXPDATE IS NULL)";
-            sel += " AND FG.CODE = T.FEEGROUP";
+            sel += " AND FG.CODE = F.FEEGROUP AND F.FEETYPEKEY = T.FEETYPEKEY";
             sel += " AND T.APLICDEFNKEY = '" + (sLicenseTypeKey ?? "").Replace("'", "''") + "'";
             sel += " ORDER BY FG.CODE";
             

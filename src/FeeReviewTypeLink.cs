@@ -59,9 +59,7 @@ namespace Welririx.CDR.BusinessLicense
 		public Result DeleteFeeReviewTypeLink()
 		{
 			Result oResult = Result.Success;
-			// This deprecated delete wrapper calls Update, not Delete, so callers get an update
-			// inside an "UpdateFeeRevTpLink" transaction.
-			oResult = this.Update();
+			oResult = this.Delete();
 			return oResult;
 		}
 

@@ -142,9 +142,7 @@ namespace Welririx.CDR.BusinessLicense
 						oPaymentItem = oPayments.GetByID(oRow[3].ToString());
 						if (oPaymentItem == null)
 						{
-							// Adds to any amount copied from the supplied payment, so the first
-							// row's amount is stacked on top of the copied PaymentAmount.
-							oPayment.PaymentAmount += (decimal)oRow[1];
+							oPayment.PaymentAmount = (decimal)oRow[1];
 							// This item will return as a reference.  Need to change the set value without affecting the original component
 							oPayments.Add(oPayment, oRow[3].ToString());
 						}

@@ -690,10 +690,7 @@ namespace Welririx.CDR.BusinessLicense
 							{
 								oResult = this.CloseAllOpenProblems(oProblem.Resolution.Code, oProblem.ResolutionDate);
 							}
-							// This assignment replaces the result of the re-review or problem
-							// closing above, so a failure there does not stop the work that
-							// follows.
-							oResult = this.LicenseApplication.UpdateLastActivityForLicense();
+							oResult += this.LicenseApplication.UpdateLastActivityForLicense();
 							if (oResult.IsSuccess)
 							{
 								if (oResult.IsSuccess)

@@ -162,6 +162,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
 
         // J1: an inspection type used by an assignment and a fee link cannot be deleted (the message names both);
         // an unused one gives no message. A fee/inspection link that exists already is found as a duplicate.
+        // A fee/review link's DeleteFeeReviewTypeLink removes its row.
         [Fact]
         public void InspectionTypeDependenciesAndDuplicateFeeLink()
         {
@@ -191,6 +192,16 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.True(again.CheckForDuplicates());
             again.InspectionType = free;
             Assert.False(again.CheckForDuplicates());
+
+            FeeReviewTypeLink reviewLink = (FeeReviewTypeLink)New("FeeReviewTypeLink");
+            reviewLink.FeeType = fee;
+            reviewLink.ReviewType = NewReviewType(type, "J1REV", NullDefault.DateTimeDefault, NullDefault.DateTimeDefault);
+            Assert.True(reviewLink.Add().IsSuccess);
+            string linkWhere = " WHERE APLICFEETYPEKEY = " + fee.FeeTypeKey;
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICFEEREVIEWTYPELINK" + linkWhere));
+            Result res = reviewLink.DeleteFeeReviewTypeLink();
+            Assert.True(res.IsSuccess, res.ToString());
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICFEEREVIEWTYPELINK" + linkWhere));
         }
 
         private static InspectionType NewInspectionType(ILicenseType type, string code)
@@ -270,7 +281,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
         }
 
         // J2: condition types resolve by code (the SQL overload upper-cases the code) and list by code suffix;
-        // the active fee types of a license type are listed with their library codes, an expired one is left out.
+        // the active fee types of a license type are listed with their library codes, an expired one is left out;
+        // the fee groups in effect of its fee types are listed (not an expired group, nor another type's group).
         [Fact]
         public void ConditionAndFeeTypesActiveToday()
         {
@@ -306,6 +318,29 @@ namespace Welririx.CDR.BusinessLicense.Tests
             res = query.GetFeeTypes(out pager);
             Assert.True(res.IsSuccess, res.ToString());
             Assert.Equal(new[] { "J2FA", "J2FB" }, Column(pager, "FEECODE"));
+
+            SetFeeGroup(early, "J2GA", NullDefault.DateTimeDefault);
+            SetFeeGroup(gone, "J2GB", System.DateTime.Now.AddDays(-1));
+            SetFeeGroup(NewFeeType(NewLicenseType("J2OT"), null, "J2FO"), "J2GC", NullDefault.DateTimeDefault);
+            res = ((FeeGroup)New("FeeGroup")).GetFeeGroupsByApplicationType(out ds, type.LicenseTypeKey.ToString());
+            Assert.True(res.IsSuccess, res.ToString());
+            Assert.Equal(new[] { "J2GA" }, Column(ds, "CODE"));
+        }
+
+        private static void SetFeeGroup(FeeType fee, string code, System.DateTime expire)
+        {
+            FeeGroup group = (FeeGroup)New("FeeGroup");
+            group.Code = code;
+            group.Description = code + " group";
+            group.ExpireDate = expire;
+            Assert.True(group.Add().IsSuccess);
+            Welririx.CDR.FeeGroup library = (Welririx.CDR.FeeGroup)ServerApplication.NewComponent("Welririx.CDR.FeeGroup", User);
+            library.Code = code;
+            library.Description = code + " group";
+            Assert.True(library.Add().IsSuccess);
+            fee.FeeLibraryType.FeeGroup = library;
+            Result res = fee.FeeLibraryType.Update();
+            Assert.True(res.IsSuccess, res.ToString());
         }
 
         private static string[] Column(DataSet ds, string column)

@@ -416,7 +416,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			IFee fee1 = AddFee(lic1, feeType);
 			IFee fee2 = AddFee(lic2, feeType);
 
-			// Rows: fee key, paying amount, table, payment id, license key. Fee 1 is paid 25 + 15 by one payment.
+			// Rows: fee key, paying amount, table, payment id, license key. Fee 1 is paid 25 + 15 by one payment of 40.
 			System.Data.DataTable rows = new System.Data.DataTable();
 			rows.Columns.Add("AK", typeof(int));
 			rows.Columns.Add("PAYING", typeof(decimal));
@@ -427,14 +427,19 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			rows.Rows.Add(fee1.ApplicationFeeKey, 15m, "CDR.License", 7, lic1.LicenseKey);
 			rows.Rows.Add(fee2.ApplicationFeeKey, 10m, "CDR.License", 8, lic2.LicenseKey);
 			ComponentList payments = new ComponentList();
-			payments.Add(New<IFeePayment>("Welririx.CDR.FeePayment"), "7");
-			payments.Add(New<IFeePayment>("Welririx.CDR.FeePayment"), "8");
+			payments.Add(NewPayment(40m), "7");
+			payments.Add(NewPayment(10m), "8");
 
 			LicenseApplication cashier = New<LicenseApplication>("Welririx.CDR.BusinessLicense.LicenseApplication");
 			Result res = cashier.PayCDRLicenseFees(payments, rows, lic1.Licensee.ContactKey);
 			Assert.True(res.IsSuccess, res.ToString());
 			IFee paid1 = LoadFee(fee1.ApplicationFeeKey);
 			Assert.Equal(FeeStatus.Paid, paid1.FeeStatus);
+			System.Data.DataSet stored;
+			res = DataServices.ExecSQL(user.UsersDefaultProvider, "SELECT PAYAMT FROM CDR.APPAYMENT WHERE APKEY = " + lic1.Application.ApplicationKey, null, out stored);
+			Assert.True(res.IsSuccess, res.ToString());
+			Assert.Equal(1, stored.Tables[0].Rows.Count);
+			Assert.Equal(40m, Convert.ToDecimal(stored.Tables[0].Rows[0][0]));
 			IFee paid2 = LoadFee(fee2.ApplicationFeeKey);
 			Assert.Equal(10m, paid2.TotalPaidAmount);
 			Assert.Equal(30m, paid2.TotalUnpaidAmount);

@@ -323,6 +323,29 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal("J29AS2", StateOf(lic));
         }
 
+        // J29: a re-review that cannot be added (assigned to an employee who does not exist) fails the result and
+        // nothing is committed: #1 keeps no result and stays the relevant review, and the workflow stays put.
+        [Fact]
+        public void J29_FailedReReviewCommitsNothing()
+        {
+            ReviewType reviewType;
+            LicenseApplication lic = NewLicense("J29C", out reviewType);
+            NewResult("J29CREVISE", LicenseReviewResultAction.AddReReview, null);
+            Review review = NewReview(reviewType, new DateTime(2024, 5, 1));
+            Ok(lic.AddReviewWithNoNextState(review));
+
+            Review resulted = Reload(review);
+            resulted.ReviewResult.Code = "J29CREVISE";
+            Review reReview = New<Review>("Review");
+            reReview.AssignedTo.EmployeeID = "J29CNOBODY";
+            Assert.False(resulted.RecordReviewResult(reReview, null).IsSuccess);
+
+            Review stored = Reload(review);
+            Assert.Equal(" ", stored.ReviewResult.Code);
+            Assert.True(stored.IsRelevantReview);
+            Assert.Equal("J29CS1", StateOf(lic));
+        }
+
         // J29: bulk add is all or nothing; results the one-step record refuses; auto-resolve closes the problems
         // and lets the held workflow run on.
         [Fact]
