@@ -171,6 +171,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Result res = driver.RenewLicenses(true);
             Assert.False(res.IsSuccess);
             Assert.Equal(4100983, res[0].Code);
+            Assert.StartsWith("The ISSUED milestone is associated with License Type J38F, not License Type J38E.", res[0].Description);
             Assert.Equal("ISSUED", Load(first.LicenseKey).ProcessState.Code);
             Assert.Equal("ISSUED", Load(third.LicenseKey).ProcessState.Code);
 

@@ -241,6 +241,15 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICENDR WHERE APLICENDRKEY = " + unused.EndorsementKey));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICSTATUSLOG WHERE APLICENDRKEY = " + unused.EndorsementKey));
 
+            // An endorsement type given by its code alone is looked up, and the endorsement is added with it.
+            Endorsement byCode = New<Endorsement>("Endorsement");
+            byCode.LicenseApplication = lic;
+            EndorsementType known = New<EndorsementType>("EndorsementType");
+            known.Code = "J30CE";
+            byCode.EndorsementType = known;
+            Ok(byCode.Add());
+            Assert.Equal(endrType.EndorsementTypeKey, LoadEndorsement(byCode.EndorsementKey).EndorsementType.EndorsementTypeKey);
+
             // An endorsement type that does not exist: refused with the invalid-type warning, and nothing is stored.
             Endorsement wrong = New<Endorsement>("Endorsement");
             wrong.LicenseApplication = lic;

@@ -161,6 +161,12 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Review workDays = NewReview(reviewType, new DateTime(2024, 5, 3));
             Ok(lic.AddReviewWithNoNextState(workDays));
             Assert.Equal(new DateTime(2024, 5, 10), workDays.DueDate);
+
+            // By code alone: the license's save stores a review of that type.
+            Ok(lic.AddReview(reviewType.Code));
+            Ok(lic.Update());
+            IReview byCode = (IReview)lic.Reviews[lic.Reviews.Count - 1];
+            Assert.Equal(reviewType.ReviewTypeKey, Reload(byCode).ReviewType.ReviewTypeKey);
         }
 
         // J27: the type's assignment group formula names a group keyed on the review type; its reviewer is assigned.

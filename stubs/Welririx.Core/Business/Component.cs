@@ -417,10 +417,11 @@ namespace Welririx.Core.Business
 			return text + ": " + string.Join(", ", args.Select(a => Convert.ToString(a, CultureInfo.InvariantCulture)));
 		}
 
-		/// <summary>Gives the text of a key: the key and its arguments as given (no text is invented).</summary>
+		/// <summary>Gives the text of a key: the caller's text when it gives one, else the key and its arguments as given.</summary>
 		protected Result LoadLocalString(ref string text, object key, params object[] args)
 		{
-			text = LoadLocalString(key, args);
+			if (string.IsNullOrEmpty(text))
+				text = LoadLocalString(key, args);
 			return Result.Success;
 		}
 
@@ -591,12 +592,13 @@ namespace Welririx.Core.Business
 			return LoadWhere(keys);
 		}
 
-		/// <summary>Loads the row identified by the ID columns (IDColumns), else by key.</summary>
+		/// <summary>Loads the row identified by the ID columns (IDColumns) that are set, else by key.</summary>
 		public virtual Result LoadByID()
 		{
-			if (_idColumns.Count == 0)
+			string[] ids = _idColumns.Select(c => c.ColumnName).Where(c => !IsEmptyValue(UnderlyingDataStore.GetValue(c))).ToArray();
+			if (ids.Length == 0)
 				return LoadByKey();
-			return LoadWhere(_idColumns.Select(c => c.ColumnName).ToArray());
+			return LoadWhere(ids);
 		}
 
 		/// <summary>Loads by key; a component whose key is not set is looked up by its ID columns.</summary>
