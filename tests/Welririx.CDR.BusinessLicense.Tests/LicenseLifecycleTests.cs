@@ -317,6 +317,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             FeeType lic_ = NewFeeType(type, "J8ALIC", 25);
             FeeType other = NewFeeType(type, "J8AOTH", 5);
             NewFeeCheck(appl, lic_, FeeStatus.Unpaid);
+            ProcessStateStatusCheck passing = NewFeeCheck(appl, other, FeeStatus.Waived);
             LicenseApplication lic = NewLicense(type, appl, "J8A-1", null);
             Assert.Equal(appl.ProcessStateKey, Load(lic.LicenseKey).ProcessState.ProcessStateKey);
             IFee fee = AddFee(lic, lic_);
@@ -330,7 +331,9 @@ namespace Welririx.CDR.BusinessLicense.Tests
             DataRow[] rows = dt.Select("gcKey = '" + fee.ApplicationFeeKey + "'");
             Assert.Single(rows);
             Assert.Equal("Pending", rows[0]["gcStatus"]);
-            Assert.Single(dt.Select("gcTitle = 'N'"));
+            Assert.Single(dt.Select("gcTitle = 'N' AND gcStatus = 'Pending'"));
+            // The passing check after the blocking one shows its own text, not the one before.
+            Assert.Equal("Success", dt.Select("gcTitle = 'Y' AND ProcessStateStatusCheckKey = '" + passing.ProcessStateStatusCheckKey + "'")[0]["gcStatus"]);
 
             PayFee(stored, fee);
             LicenseApplication paid = Load(lic.LicenseKey);

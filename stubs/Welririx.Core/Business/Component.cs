@@ -417,11 +417,17 @@ namespace Welririx.Core.Business
 			return text + ": " + string.Join(", ", args.Select(a => Convert.ToString(a, CultureInfo.InvariantCulture)));
 		}
 
-		/// <summary>Gives the text of a key: the caller's text when it gives one, else the key and its arguments as given.</summary>
+		private static readonly HashSet<string> _givenTexts = new HashSet<string>();
+
+		/// <summary>Gives the text of a key: the caller's text when it gives one, else the key and its arguments as given.
+		/// A text that an earlier call gave (a variable used again in a loop) is not the caller's own and is given anew.</summary>
 		protected Result LoadLocalString(ref string text, object key, params object[] args)
 		{
-			if (string.IsNullOrEmpty(text))
-				text = LoadLocalString(key, args);
+			lock (_givenTexts)
+			{
+				if (string.IsNullOrEmpty(text) || _givenTexts.Contains(text))
+					_givenTexts.Add(text = LoadLocalString(key, args));
+			}
 			return Result.Success;
 		}
 
