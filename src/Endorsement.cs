@@ -3905,16 +3905,14 @@ namespace Welririx.CDR.BusinessLicense
 				flReturn = processState.LoadByID();
 				if (flReturn.IsSuccess && flReturn != Result.NoDataFound)
 				{
-					if (processState.ExpireDate.Day > 1 && processState.ExpireDate.Month >1 && 
-						processState.ExpireDate.Year > 1 &&
+					if (processState.ExpireDate.Year > 1 &&
 						processState.ExpireDate.CompareTo(ServerApplication.GetDateNow()) < 0)
 					{
 						flReturn = flReturn + new Result((int)ErrorSource.InvalidState, ResultSeverity.Warning, "Invalid Process State");
 					}
 					if (flReturn.IsSuccess)
 					{
-						if (processState.EffectiveDate.Day > 1 && processState.EffectiveDate.Month >1 && 
-							processState.EffectiveDate.Year > 1 &&
+						if (processState.EffectiveDate.Year > 1 &&
 							processState.EffectiveDate.CompareTo(ServerApplication.GetDateNow()) > 0)
 						{
 							flReturn = flReturn + new Result((int)ErrorSource.InvalidState, ResultSeverity.Warning, "Invalid Process State");

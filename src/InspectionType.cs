@@ -85,13 +85,13 @@ namespace Welririx.CDR.BusinessLicense
 			// The two date checks in each nested group are ORed, and each group is joined to the
 			// main conditions with AND.
 			DbEffCond.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "InspectionType.EffectiveDate", ComparisonOperator.IsNull, "null"));
-			DbEffCond.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "InspectionType.EffectiveDate", ComparisonOperator.GreaterThanOrEqual, ServerApplication.GetDateNow()));
+			DbEffCond.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "InspectionType.EffectiveDate", ComparisonOperator.LessThan, ServerApplication.GetDateNow()));
 			DbWhereCond.Add(new IDOpNestCollection(DbEffCond, Concatinator.AND, Concatinator.Empty));
 
 			// expirary condition nest collection(Or)
 			DBOperativeCollection DbExpCond = new DBOperativeCollection();
 			DbExpCond.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "InspectionType.ExpireDate", ComparisonOperator.IsNull, "null"));
-			DbExpCond.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "InspectionType.ExpireDate", ComparisonOperator.LessThan, ServerApplication.GetDateNow()));
+			DbExpCond.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "InspectionType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
 			DbWhereCond.Add(new IDOpNestCollection(DbExpCond, Concatinator.AND, Concatinator.Empty));
 
 			// order ID fields

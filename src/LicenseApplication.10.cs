@@ -456,12 +456,8 @@ namespace Welririx.CDR.BusinessLicense
 				if ((res.IsSuccess) &&
 					(ilps.ProcessStateKey > 1))
 				{
-					// Any date part equal to 1 makes the date count as unset and skips the check.
-					// January dates and dates on the 1st are therefore never checked against
-					// today.
-					if (ilps.ExpireDate.Day > 1 &&
-						ilps.ExpireDate.Month > 1 &&
-						ilps.ExpireDate.Year > 1)
+					// A DateTime whose Year is 1 is the default value: the date is unset and not checked.
+					if (ilps.ExpireDate.Year > 1)
 					{
 						if (ilps.ExpireDate.CompareTo(ServerApplication.GetDateNow()) < 0)
 							//Invalid Next State: Current Expired State.
@@ -469,9 +465,7 @@ namespace Welririx.CDR.BusinessLicense
 					}
 					if (res.IsSuccess)
 					{
-						if (ilps.EffectiveDate.Day > 1 &&
-							ilps.EffectiveDate.Month > 1 &&
-							ilps.EffectiveDate.Year > 1)
+						if (ilps.EffectiveDate.Year > 1)
 						{
 							if (ilps.EffectiveDate.CompareTo(ServerApplication.GetDateNow()) > 0)
 								//Invalid Next State: Next State not yet Effective.

@@ -282,8 +282,8 @@ namespace Welririx.CDR.BusinessLicense {
         objReview.ReviewType.LicenseType = objReview.LicenseApplication.LicenseType;
         result = DoReviewTypeValidation(objReview);
         if (result.IsSuccess) {
-          // Year 0 is taken to mean no issued date, so IssuedBy is set only when a date is given.
-          if (objReview.IssuedDateTime.Year != 0) // if an issued date is there, then the issued by goes too
+          // A DateTime whose Year is 1 is the default value, so IssuedBy is set only when a date is given.
+          if (objReview.IssuedDateTime.Year > 1) // if an issued date is there, then the issued by goes too
             objReview.IssuedBy = this.UserInfo.Employee;
 
           // An employee ID that is empty or a single space counts as unassigned, and the default
@@ -592,9 +592,9 @@ namespace Welririx.CDR.BusinessLicense {
         // Returns without adding when the type has an effective date that is today or later, or an
         // expire date that has passed; the result is still success, so callers get no sign that
         // nothing was added.
-        if (objInspectionType.EffectiveDate.Year >= 1 &&
+        if (objInspectionType.EffectiveDate.Year > 1 &&
             (objInspectionType.EffectiveDate >= ServerApplication.GetDateNow() ||
-            (objInspectionType.ExpireDate.Year >= 1 && objInspectionType.ExpireDate <= ServerApplication.GetDateNow())))
+            (objInspectionType.ExpireDate.Year > 1 && objInspectionType.ExpireDate <= ServerApplication.GetDateNow())))
           return result;
 
         IInspection objInspection = (IInspection)ServerApplication.NewComponent("Welririx.CDR.BusinessLicense.Inspection", null, this.UserInfo);

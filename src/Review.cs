@@ -913,9 +913,8 @@ namespace Welririx.CDR.BusinessLicense
 			this.ReviewType = oSrcReview.ReviewType;
 			this.LicenseApplication = oSrcReview.LicenseApplication;
 
-		    // A Year of 0 cannot occur for DateTime, so this condition always holds and the
-		    // current user is always recorded as issuer.
-		    if(this.IssuedDateTime.Year != 0)
+		    // A DateTime whose Year is 1 is the default value; the issuer is recorded only with an issued date.
+		    if(this.IssuedDateTime.Year > 1)
 		    {
 			    this.IssuedBy = this.UserInfo.Employee;
 		    }

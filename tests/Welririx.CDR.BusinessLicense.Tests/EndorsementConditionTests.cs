@@ -353,11 +353,12 @@ namespace Welririx.CDR.BusinessLicense.Tests
         {
             LicenseType type = NewType("J31C");
             LicenseProcessState start = NewState(type, "J31CSTART", null);
+            LicenseProcessState old = NewState(type, "J31COLD", null);
             LicenseProcessState hold = NewState(type, "J31CHOLD", null);
             hold.EndorsementStatus = LicenseEndorsementStatus.Deferred;
             Ok(hold.Update());
             NewConditionType(type, "J31CZONE", hold);
-            EndorsementType endrType = NewEndorsementType(type, "J31CE", start, null, start, hold);
+            EndorsementType endrType = NewEndorsementType(type, "J31CE", start, null, start, hold, old);
             LicenseApplication lic = NewLicense(type, "J31C-1");
             Endorsement endr = NewEndorsement(lic, endrType);
             Ok(endr.Add());
@@ -376,6 +377,15 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(1, stored.Conditions.Count);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICSTATUSLOG WHERE APLICENDRKEY = " + endr.EndorsementKey
                 + " AND COMMENTS = 'J31C by hand' AND APLICPROCESSSTATEKEY = " + hold.ProcessStateKey));
+
+            // A next state that expired on 15 January of last year is reported invalid.
+            hold.DefaultNextState = old;
+            Ok(hold.Update());
+            old.ExpireDate = new DateTime(DateTime.Today.Year - 1, 1, 15);
+            Ok(old.Update());
+            ILicenseProcessState next;
+            Result res = LoadEndorsement(endr.EndorsementKey).GetNextProcessState(out next);
+            Assert.Contains(res, e => e.Code == (long)ErrorSource.InvalidState);
         }
 
         private Condition NewCondition(IConditionType condType, bool approved, IConditionApproval approval)

@@ -137,6 +137,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             LicenseApplication lic = AddLicense(lt, "J20-0001");
             IInspection first = AddStoredInspection(lic, fire, 2, true);
 
+            fire.EffectiveDate = DateTime.Today.AddDays(-20);
             AssignByLicenseNumber(lt, fire, 2001, "J20GRP", "J20-0001", "J20INSP", NullDefault.DateTimeDefault);
 
             IInspection next = NewInspection(lic, "J20FIRE", fire.Description);
@@ -167,6 +168,11 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Result r = lic.AddInspection(NewInspection(lic, "J20RGAS", "J20RGAS inspection"));
             Assert.False(r.IsSuccess);
             Assert.Contains(Enumerable.Range(0, r.Count), i => r[i].Code == 4115003);
+            // A type of the license's type that has expired is refused the same way.
+            InspectionType expired = AddInspectionType(lt, "J20ROLD");
+            expired.ExpireDate = DateTime.Today.AddDays(-1);
+            Assert.True(expired.Update().IsSuccess);
+            Assert.Contains(lic.AddInspection(NewInspection(lic, "J20ROLD", expired.Description)), e => e.Code == 4115003);
             Assert.Equal(0, LoadLicense(lic.LicenseKey).Inspections.Count);
 
             IInspection second = NewInspection(lic, "J20RFIRE", fire.Description);
@@ -183,6 +189,11 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.True(r.IsSuccess, r.ToString());
             Assert.Equal(1, LoadLicense(lic.LicenseKey).Inspections.Count);
             Assert.True(LoadInspection(second.InspectionKey).IsRelevantInspection);
+
+            // By code: a type with no dates is added to the license's inspections.
+            LicenseApplication byCode = LoadLicense(lic.LicenseKey);
+            Assert.True(byCode.AddInspection("J20RFIRE").IsSuccess);
+            Assert.Equal(2, byCode.Inspections.Count);
         }
 
         // J21: scheduling saves the date, the flag and the scheduler, and stamps the license's last activity.

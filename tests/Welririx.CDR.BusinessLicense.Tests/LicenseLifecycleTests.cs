@@ -561,6 +561,15 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(ResultSeverity.Warning, res.Severity);
             Assert.Equal(4100989L, res[0].Code);
             Assert.Equal("FIN", Load(lic.LicenseKey).ProcessState.Code);
+
+            // A next state that expired on 15 January of last year is not taken.
+            LicenseProcessState old = NewState(type, "OLD", null);
+            LicenseApplication stale = NewLicense(type, NewState(type, "STALE", old), "J9A-2", null);
+            old.ExpireDate = new DateTime(DateTime.Today.Year - 1, 1, 15);
+            Ok(old.Update());
+            res = Load(stale.LicenseKey).ProcessNextState();
+            Assert.Equal(4150003L, res[0].Code);
+            Assert.Equal("STALE", Load(stale.LicenseKey).ProcessState.Code);
         }
         // J12: entering REV adds one unsaved review per review type of the state (PLN, ZON) that is in its date
         // window; PLN's number follows the stored PLN review, which loses its relevant flag. A review type of the

@@ -127,6 +127,13 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(reviewType.ReviewTypeKey, storedFirst.ReviewType.ReviewTypeKey);
             Assert.Equal(new DateTime(2024, 5, 11), storedFirst.DueDate);
             Assert.True(Reload(second).IsRelevantReview);
+
+            // Added by a user who is an employee, a review with no issued date has no issuer.
+            user.EmployeeID = NewEmployee("J27AE").EmployeeID;
+            Review undated = New<Review>("Review");
+            undated.ReviewType.Code = reviewType.Code;
+            Ok(lic.AddReviewWithNoNextState(undated));
+            Assert.Equal(" ", Reload(undated).IssuedBy.EmployeeID);
         }
 
         // J27: without next state the license stays put; deleting the relevant review hands the flag back; an unknown
