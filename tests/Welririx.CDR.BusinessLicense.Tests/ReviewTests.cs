@@ -128,8 +128,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(new DateTime(2024, 5, 11), storedFirst.DueDate);
             Assert.True(Reload(second).IsRelevantReview);
 
-            // Added by a user who is an employee, a review with no issued date has no issuer.
-            user.EmployeeID = NewEmployee("J27AE").EmployeeID;
+            // A review with no issued date has no issuer, though its user is an employee.
             Review undated = New<Review>("Review");
             undated.ReviewType.Code = reviewType.Code;
             Ok(lic.AddReviewWithNoNextState(undated));
@@ -337,6 +336,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.NotEqual(review.ReviewKey, reReview.ReviewKey);
             Assert.Equal(2, reReview.ReviewTypeNumber);
             Assert.Equal(2u, reReview.GetOpenProblemCount());
+            Assert.Equal(" ", Reload(reReview).IssuedBy.EmployeeID);
             Review first = Reload(review);
             Assert.False(first.IsRelevantReview);
             Assert.Equal("J29AREVISE", first.ReviewResult.Code);
