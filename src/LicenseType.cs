@@ -673,7 +673,7 @@ namespace Welririx.CDR.BusinessLicense
             Result enumRes = Result.Success;
             DBOperativeCollection collRetFields = new DBOperativeCollection();
             collRetFields.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.FeeTypeKey"));
-            collRetFields.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.CalculationOrder"));
+            collRetFields.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.FeeLibraryType.CalculationOrder"));
             //concat filters
             DBOperativeCollection collIDOpFeeTypes1 = new DBOperativeCollection();
             // Keys of 1 or less are excluded from the fee type rows.
@@ -689,22 +689,22 @@ namespace Welririx.CDR.BusinessLicense
 
             DBOperativeCollection collIDOpFeeTypes2 = new DBOperativeCollection();
 
-            collIDOpFeeTypes2.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.EffectiveDate", 
+            collIDOpFeeTypes2.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.FeeLibraryType.EffectiveDate", 
                 ComparisonOperator.IsNull, "null"));
-            collIDOpFeeTypes2.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.EffectiveDate", 
+            collIDOpFeeTypes2.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.FeeLibraryType.EffectiveDate", 
                 ComparisonOperator.LessThanOrEqualTo, ServerApplication.GetDateNow()));
             collIDOpFeeTypes1.Add(new IDOpNestCollection(collIDOpFeeTypes2, Concatinator.nAnd, Concatinator.nNone));
 
             DBOperativeCollection collIDOpFeeTypes3 = new DBOperativeCollection();
-            collIDOpFeeTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.ExpireDate", 
+            collIDOpFeeTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.FeeLibraryType.ExpireDate", 
                 ComparisonOperator.IsNull, "null"));
-            collIDOpFeeTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.ExpireDate", 
+            collIDOpFeeTypes3.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.FeeLibraryType.ExpireDate", 
                 ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateNow()));
             collIDOpFeeTypes1.Add(new IDOpNestCollection(collIDOpFeeTypes3, Concatinator.nAnd, Concatinator.nNone));
 
             DBOperativeCollection collSortFeeTypes = new DBOperativeCollection();
-            collSortFeeTypes.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.CalculationOrder"));
-            collSortFeeTypes.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.IsSurcharge"));
+            collSortFeeTypes.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.FeeLibraryType.CalculationOrder"));
+            collSortFeeTypes.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.FeeLibraryType.IsSurcharge"));
             collSortFeeTypes.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "FeeType.FeeTypeKey"));
             
             Welririx.Core.Data.DataSource dsMain = new Welririx.Core.Data.DataSource();

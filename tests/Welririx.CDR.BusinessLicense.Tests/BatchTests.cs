@@ -217,7 +217,40 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal("ACTIVE", Load(current.LicenseKey).ProcessState.Code);
             Assert.Equal(0, task.GetTaskLog().Rows.Count);
         }
-    
+
+        // J38/J39 error lines name the license and carry its error: the renewal task's for a license whose next
+        // state has expired, the next-state task's for a license at a state of another license type. (The task
+        // writes its log when the run ends well, so a good license follows in its own commit.)
+        [Fact]
+        public void J38_J39_ErrorLinesNameTheLicenseAndItsError()
+        {
+            DateTime now = DateTime.Now;
+            LicenseType type = NewType("J38S");
+            LicenseProcessState old = NewState(type, "OLD", null);
+            NewLicense(type, NewState(type, "STALE", old), "J38S-1", now.AddDays(3), DateTime.MinValue);
+            NewLicense(type, NewState(type, "ISSUED", NewState(type, "RENEW", null)), "J38S-2", now.AddDays(3), DateTime.MinValue);
+            old.ExpireDate = new DateTime(DateTime.Today.Year - 1, 1, 15);
+            Ok(old.Update());
+            WelririxBatchTask renewTask = NewTask(BusinessLicenseBatchTaskType.LicenseRenewal, 3804,
+                "<BusinessLicenseBatchConfig><LicenseType>J38S</LicenseType><nNumOfDays>30</nNumOfDays>" +
+                "<nNumOfRecsToCommit>1</nNumOfRecsToCommit></BusinessLicenseBatchConfig>");
+            Ok(renewTask.Run(NewProcess()));
+            Assert.Equal("J38S-1 --> Failed; Desc: Invalid Process State", renewTask.GetTaskLog().Rows[0]["MESSAGE"]);
+
+            LicenseType nextType = NewType("J39W");
+            LicenseType other = NewType("J39V");
+            NewLicense(nextType, NewState(other, "ACTIVE", NewState(other, "EXPIRED", null)), "J39W-1", now.AddDays(-1), DateTime.MinValue);
+            NewLicense(nextType, NewState(nextType, "ACTIVE", NewState(nextType, "EXPIRED", null)), "J39W-2", now.AddDays(-1), DateTime.MinValue);
+            WelririxBatchTask nextTask = NewTask(BusinessLicenseBatchTaskType.LicenseNextState, 3904,
+                "<BusinessLicenseNextStateBatchConfig><LicenseType>J39W</LicenseType><FilterBy>Expired</FilterBy>" +
+                "<nNumOfRecsToCommit>1</nNumOfRecsToCommit></BusinessLicenseNextStateBatchConfig>");
+            Ok(nextTask.Run(NewProcess()));
+            DataTable log = nextTask.GetTaskLog();
+            Assert.Equal("Error", log.Rows[0]["STATUS"]);
+            Assert.Equal("J39W-1 --> Failed; Desc: The ACTIVE milestone is associated with License Type J39V, not License Type J39W." +
+                "  Next milestone processing cannot be done for license J39W-1.", log.Rows[0]["MESSAGE"]);
+        }
+
         // Halt while a task runs (asked during the first license): the renewal task stops at its next commit
         // (one license a commit here), the next-state task at its next row; neither leaves its batch open, and
         // the host marks the task halted.

@@ -53,6 +53,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Result res = transfer.Delete();
             Assert.False(res.IsSuccess);
             Assert.Equal(4121999, res[0].Code);
+            Assert.Equal("The Transfer code is a system-defined code that may not be deleted.", res[0].Description);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICCODEVIOLSTATUS WHERE CODE = 'Transfer'"));
 
             Assert.True(other.Delete().IsSuccess);

@@ -287,6 +287,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.True(stored.CheckEndorsementStatus(false, ""));
             DataTable detail = new DataTable();
             Assert.True(stored.CheckEndorsementStatus(false, ref detail));
+            Assert.Equal("*****  ENDORSEMENT #" + stored.EndorsementKey + " - Status Check  *****", detail.Rows[0]["gcItemDescription"]);
+            Assert.Equal("Pending", detail.Rows[0]["gcItemStatus"]);
             Assert.Contains(detail.Rows.Cast<DataRow>(), r => (string)r["gcItemDescription"] == "J31ZONE must be approved");
             Assert.Contains(detail.Rows.Cast<DataRow>(), r => (string)r["gcKey"] == stored.Conditions.Cast<ICondition>().First().ConditionKey.ToString());
             Assert.Equal(new DateTime(1, 1, 1), stored.IssuedDateTime);

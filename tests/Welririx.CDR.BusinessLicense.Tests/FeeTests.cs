@@ -819,5 +819,40 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			Assert.Equal(40d, surcharge.Quantity);
 			Assert.Equal(4m, surcharge.TotalAmount);
 		}
+
+		// J14: the license type lists the fee types of a state by the library's calculation order, leaving out
+		// the one the library has expired.
+		[Fact]
+		public void J14_ProcessStateFeeTypesInCalculationOrder()
+		{
+			LicenseType type = New<LicenseType>("Welririx.CDR.BusinessLicense.LicenseType");
+			type.LicenseType = "PARKING";
+			type.Description = "Parking permit";
+			Assert.True(type.Add().IsSuccess);
+			LicenseProcessState pay = New<LicenseProcessState>("Welririx.CDR.BusinessLicense.LicenseProcessState");
+			pay.LicenseType = type;
+			pay.Code = "PAY";
+			Assert.True(pay.Add().IsSuccess);
+			Welririx.CDR.BusinessLicense.FeeType permit = NewFeeType(type, "PRMT", 30, 1);
+			Welririx.CDR.BusinessLicense.FeeType late = NewFeeType(type, "LATE", 5, 1);
+			Welririx.CDR.BusinessLicense.FeeType gone = NewFeeType(type, "GONE", 1, 1);
+			permit.FeeLibraryType.CalculationOrder = 2;
+			late.FeeLibraryType.CalculationOrder = 1;
+			gone.FeeLibraryType.ExpireDate = DateTime.Today.AddDays(-1);
+			foreach (Welririx.CDR.BusinessLicense.FeeType feeType in new[] { permit, late, gone })
+			{
+				Assert.True(feeType.FeeLibraryType.Update().IsSuccess);
+				feeType.AddOnProcessState = pay;
+				Assert.True(feeType.Update().IsSuccess);
+			}
+
+			ComponentList list;
+			Result res = type.GetProcessStateFeeTypes(pay.ProcessStateKey, out list);
+			Assert.True(res.IsSuccess, res.ToString());
+			ArrayList keys = new ArrayList();
+			foreach (DictionaryEntry entry in list)
+				keys.Add(((IFeeType)entry.Value).FeeTypeKey);
+			Assert.Equal(new object[] { late.FeeTypeKey, permit.FeeTypeKey }, keys.ToArray());
+		}
 	}
 }

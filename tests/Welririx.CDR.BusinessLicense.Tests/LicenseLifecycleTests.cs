@@ -331,6 +331,7 @@ namespace Welririx.CDR.BusinessLicense.Tests
             DataRow[] rows = dt.Select("gcKey = '" + fee.ApplicationFeeKey + "'");
             Assert.Single(rows);
             Assert.Equal("Pending", rows[0]["gcStatus"]);
+            Assert.Equal("J8ALIC fee - Total: 25.00, Unpaid: 25.00", rows[0]["gcItemDescription"]);
             Assert.Single(dt.Select("gcTitle = 'N' AND gcStatus = 'Pending'"));
             // The passing check after the blocking one shows its own text, not the one before.
             Assert.Equal("Success", dt.Select("gcTitle = 'Y' AND ProcessStateStatusCheckKey = '" + passing.ProcessStateStatusCheckKey + "'")[0]["gcStatus"]);
@@ -478,27 +479,28 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Assert.Equal(new[] { smith.LicenseKey, smiley.LicenseKey }, keys.ToArray());
         }
 
-        // J13: a list capped at MaxCount answers warning 4100986 when the cap is reached, and loads all
+        // J13: a list capped at MaxCount answers warning 4100986 (stating MaxCount - 1) when the cap is reached, and loads all
         // matches below it.
         [Fact]
         public void J13_LoadByLinkedAssociatedAddressIsCapped()
         {
             LicenseType type = NewType("J13B");
-            for (int i = 1; i <= 3; i++)
+            for (int i = 1; i <= 4; i++)
                 NewLicense(type, "J13B-" + i, null);
 
             DBOperativeCollection where = new DBOperativeCollection();
             where.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.LicenseNumber", ComparisonOperator.Like, "J13B-%"));
             LicenseApplicationCollection capped = New<LicenseApplicationCollection>("LicenseApplicationCollection");
-            Result res = capped.LoadByLinkedAssociatedAddress(null, where, new DBOperativeCollection(), new DBOperativeCollection(), 3);
+            Result res = capped.LoadByLinkedAssociatedAddress(null, where, new DBOperativeCollection(), new DBOperativeCollection(), 4);
             Assert.Equal(ResultSeverity.Warning, res.Severity);
             Assert.Equal(4100986L, res[0].Code);
+            Assert.Equal("More than 3 licenses match the search. Narrow the search to see them all.", res[0].Description);
 
             where = new DBOperativeCollection();
             where.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.LicenseNumber", ComparisonOperator.Like, "J13B-%"));
             LicenseApplicationCollection all = New<LicenseApplicationCollection>("LicenseApplicationCollection");
             Ok(all.LoadByLinkedAssociatedAddress(null, where, new DBOperativeCollection(), new DBOperativeCollection(), 11));
-            Assert.Equal(3, all.Count);
+            Assert.Equal(4, all.Count);
         }
         // J9: APPL (no checks) advances to its default next state REV, which adds REV's fee (computer-generated,
         // unbilled) and blocks on it: one computer-generated status log. An override without supervisor is
@@ -557,7 +559,8 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Ok(Load(lic.LicenseKey).ProcessNextState(approval));
             Assert.Equal("FIN", Load(lic.LicenseKey).ProcessState.Code);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICSTATUSLOG WHERE APLICKEY = " + lic.LicenseKey
-                + " AND CMPTRGEN = 'N' AND APLICPROCESSSTATEKEY = " + fin.ProcessStateKey));
+                + " AND CMPTRGEN = 'N' AND APLICPROCESSSTATEKEY = " + fin.ProcessStateKey
+                + " AND COMMENTS = 'Milestone is advanced due to supervisor override'"));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_BusinessLicense.LICSUPOVR WHERE APLICKEY = " + lic.LicenseKey));
 
             res = Load(lic.LicenseKey).ProcessNextState();

@@ -4,11 +4,13 @@
 // LoadByID read it back, and children (GetChild/SetChild/RemoveChild) are created with
 // ServerApplication.NewComponent and loaded by key.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Resources;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
@@ -408,27 +410,44 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>Returns the key and its arguments as given (no text is invented).</summary>
+		private static readonly ConcurrentDictionary<Assembly, ResourceManager> _localStrings = new ConcurrentDictionary<Assembly, ResourceManager>();
+
+		/// <summary>The text of a key in the LocalStrings resource of the component's assembly (null when it holds none).</summary>
+		private string LocalText(object key, object[] args)
+		{
+			ResourceManager strings = _localStrings.GetOrAdd(GetType().Assembly, a =>
+				a.GetManifestResourceInfo(a.GetName().Name + ".LocalStrings.resources") == null ? null : new ResourceManager(a.GetName().Name + ".LocalStrings", a));
+			string text = strings == null ? null : strings.GetString(Convert.ToString(key, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
+			if (text == null || args == null || args.Length == 0)
+				return text;
+			return string.Format(CultureInfo.InvariantCulture, text, args);
+		}
+
+		/// <summary>Returns the resource's text of the key, formatted with the arguments; with none, the key and its arguments as given.</summary>
 		protected string LoadLocalString(object key, params object[] args)
 		{
-			string text = Convert.ToString(key, CultureInfo.InvariantCulture);
+			string text = LocalText(key, args);
+			if (text != null)
+				return text;
+			text = Convert.ToString(key, CultureInfo.InvariantCulture);
 			if (args == null || args.Length == 0)
 				return text;
 			return text + ": " + string.Join(", ", args.Select(a => Convert.ToString(a, CultureInfo.InvariantCulture)));
 		}
 
-		private static readonly HashSet<string> _givenTexts = new HashSet<string>();
-
-		/// <summary>Gives the text of a key: the caller's text when it gives one, else the key and its arguments as given.
-		/// A text that an earlier call gave (a variable used again in a loop) is not the caller's own and is given anew.</summary>
+		/// <summary>Gives the resource's text of the key in place of the caller's. For a key the resource does not hold it
+		/// answers NoDataFound: a text that the caller gave stays, an empty one becomes the key and its arguments.</summary>
 		protected Result LoadLocalString(ref string text, object key, params object[] args)
 		{
-			lock (_givenTexts)
+			string local = LocalText(key, args);
+			if (local != null)
 			{
-				if (string.IsNullOrEmpty(text) || _givenTexts.Contains(text))
-					_givenTexts.Add(text = LoadLocalString(key, args));
+				text = local;
+				return Result.Success;
 			}
-			return Result.Success;
+			if (string.IsNullOrEmpty(text))
+				text = LoadLocalString(key, args);
+			return Result.NoDataFound;
 		}
 
 		/// <summary>Conversion of a value to its stored form (dates as text, bool as 0/1, NullDefault as NULL).</summary>
