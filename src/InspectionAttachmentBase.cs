@@ -274,7 +274,7 @@ namespace Welririx.CDR.BusinessLicense
 
 			if (Attachment != null)
 				oChildResult = ((IComponent)Attachment).CheckRequiredIDs();
-			if (((IComponent)Attachment).IsNullRec || IsNull("ATTCHMTKEY") || !oChildResult.IsSuccess)
+			if (Attachment == null || ((IComponent)Attachment).IsNullRec || IsNull("ATTCHMTKEY") || !oChildResult.IsSuccess)
 			{
 				oResult = oResult.Add(oChildResult);
 				oResult = oResult.Add(new Result(
@@ -288,7 +288,7 @@ namespace Welririx.CDR.BusinessLicense
 
 			if (Inspection != null)
 				oChildResult = ((IComponent)Inspection).CheckRequiredIDs();
-			if (((IComponent)Inspection).IsNullRec || IsNull("APLICINSPKEY") || !oChildResult.IsSuccess)
+			if (Inspection == null || ((IComponent)Inspection).IsNullRec || IsNull("APLICINSPKEY") || !oChildResult.IsSuccess)
 			{
 				oResult = oResult.Add(oChildResult);
 				oResult = oResult.Add(new Result(
