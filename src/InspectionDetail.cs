@@ -36,9 +36,9 @@ using Welririx.Core.Business;
 		public override Result Delete()
 		{
 			Result oResult = Result.Success;
-			// The Result of BeginTransaction is discarded, so the IsSuccess check below always
-			// passes; a failed begin still proceeds to the deletes.
-			BeginTransaction("DeleteCVStatus");
+			// The Result of BeginTransaction is kept, so the IsSuccess check below skips
+			// the deletes when the begin fails.
+			oResult = BeginTransaction("DeleteCVStatus");
 
 			if(oResult.IsSuccess)
 			{
