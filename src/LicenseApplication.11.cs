@@ -142,8 +142,8 @@ namespace Welririx.CDR.BusinessLicense
 			// back empty.
 			if (result.IsSuccess && ds != null && ds.Tables[0].Rows.Count > 0)
 			{
-				// totalCount comes from the pager, not from the rows loaded. The final-chunk
-				// commit relies on num2 eventually reaching it.
+				// totalCount comes from the pager, not from the rows loaded. A chunk still open
+				// when the loop ends is committed after the loop.
 				int totalCount = ds.Tables[0].GetTotalCount();
 				string text = "";
 				string arg = "";
@@ -171,7 +171,7 @@ namespace Welririx.CDR.BusinessLicense
 						// A halt is checked only on a chunk boundary, so an open transaction is
 						// not abandoned in the middle of a chunk (rows left in the chunk are skipped
 						// and the chunk is committed first).
-						if (num >= NSBC.nNumOfRecsToCommit && ((IBatchTask)oTaskRun).Status == (BatchTaskStatus)4)
+						if (num == 0 && ((IBatchTask)oTaskRun).Status == (BatchTaskStatus)4)
 						{
 							Halt(oTaskRun);
 						}
@@ -276,6 +276,11 @@ namespace Welririx.CDR.BusinessLicense
 							result += RollBackTransaction("NextStateProcessing");
 							num = 0;
 						}
+					}
+					if (result.IsSuccess && num > 0)
+					{
+						result = CommitTransaction("NextStateProcessing");
+						num = 0;
 					}
 				}
 			}
