@@ -46,9 +46,10 @@ namespace Welririx.CDR.BusinessLicense
             }
             scheduledDate = nextSchedDate;
 
-            // The loop ends on the first failure, on passing the horizon, or when the time
-            // schedule does not move forward. Example: a 30 day horizon with a weekly schedule
-            // starting today gives dates at days 0, 7, 14, 21 and 28, and day 35 stops the loop.
+            // The loop ends on the first failure, on passing the horizon, when an inspection is
+            // not created or not added, or when the time schedule does not move forward. Example:
+            // a 30 day horizon with a weekly schedule starting today gives dates at days 0, 7, 14,
+            // 21 and 28, and day 35 stops the loop.
             while (scheduledDate != DateTime.MinValue && theResult.IsSuccess)
             {
                 if (theResult.IsSuccess && scheduledDate != DateTime.MinValue)
@@ -116,12 +117,15 @@ namespace Welririx.CDR.BusinessLicense
                                         bUseFormulaResult = (bool)oFormResult;
                                     }
                                 }
-                                // When the formula declines, theResult stays successful, so the
-                                // fee, counter and schedule-advance steps below still run for an
-                                // inspection that was never added.
+                                // When the formula declines, the loop ends without adding the
+                                // inspection or advancing the schedule.
                                 if (bUseFormulaResult)
                                 {
                                     theResult = anInspection.Add();
+                                }
+                                else
+                                {
+                                    break;
                                 }
                             }
                             else
@@ -176,6 +180,10 @@ namespace Welririx.CDR.BusinessLicense
                                 }
                             }
                         }
+                    }
+                    else
+                    {
+                        break;
                     }
                 }
                 if (!theResult.IsSuccess)
@@ -570,13 +578,12 @@ namespace Welririx.CDR.BusinessLicense
                                         dOutstandingAmount += aFee.TotalAmount;
                                     }
                                 }
-                                if (theResult.IsSuccess && dOutstandingAmount > (decimal)0.0)
+                                if (theResult.IsSuccess && dOutstandingAmount > (decimal)0.0 && dDepositAmount > dMinDepositBalance)
                                 {
                                     // The amount applied is capped so the deposit keeps its
                                     // minimum. Example: a deposit of 500, a minimum of 100 and
-                                    // outstanding fees of 600 give a payment of 400. If the
-                                    // minimum exceeds the deposit, the computed amount is
-                                    // negative.
+                                    // outstanding fees of 600 give a payment of 400. No payment
+                                    // is made unless the deposit exceeds the minimum.
                                     if ((dDepositAmount - dMinDepositBalance) >= dOutstandingAmount)
                                     {
                                         dAmountToApply = dOutstandingAmount;

@@ -589,6 +589,20 @@ namespace Welririx.CDR.BusinessLicense.Tests
 			decimal balance = 0m;
 			Assert.True(lic.Application.GetDepositBalance(ref balance, deposit, CDRProductFamily.BusinessLicense).IsSuccess);
 			Assert.Equal(100m, balance);
+
+			// With the minimum raised above what the deposit holds, no transfer is made.
+			depositVersion.MinimumBalance = 150m;
+			Assert.True(depositVersion.Update().IsSuccess);
+			res = lic.PaySelectedAtCostFees(lic.Licensee, null, ListOf(LoadFee(atCost.ApplicationFeeKey)));
+			Assert.True(res.IsSuccess, res.ToString());
+			foreach (IFeePayment payment in LoadLicense(lic.LicenseKey).Application.FeePayments)
+			{
+				if (payment.PaymentMethod == ApplicationPaymentMethod.DEPOSIT_TRANSFER)
+				{
+					Assert.Equal(400m, payment.PaymentAmount);
+				}
+			}
+			Assert.Equal(200m, LoadFee(atCost.ApplicationFeeKey).TotalUnpaidAmount);
 		}
 
 		[Fact]
