@@ -128,7 +128,7 @@ namespace Welririx.CDR.BusinessLicense
 									}
 
 									//only add if something to bill
-									if (oAddFee.Quantity != 0 && oAddFee.TotalAmount != 0)
+									if (oResult.IsSuccess && oAddFee.Quantity != 0 && oAddFee.TotalAmount != 0)
 									{
 										//prepare to add
 										oResult = BeginTransaction("LicAddAtCostFee");
@@ -299,9 +299,9 @@ namespace Welririx.CDR.BusinessLicense
 
 						if (oResult.IsSuccess)
 						{
-							// The commit result is not added to oResult, so a failed commit is not
+							// The commit result is added to oResult, so a failed commit is
 							// reported back.
-							CommitTransaction("RefundDeposit");
+							oResult += CommitTransaction("RefundDeposit");
 						}
 						else
 						{
@@ -481,7 +481,7 @@ namespace Welririx.CDR.BusinessLicense
 									oFeePayment.ConfirmationDateTime = ServerApplication.GetDateNow();
 								}
 
-								if (oFeePayment.PaymentMethod == ApplicationPaymentMethod.EscrowAccount)
+								if (oResult.IsSuccess && oFeePayment.PaymentMethod == ApplicationPaymentMethod.EscrowAccount)
 								{
 									IEscrowTransaction oTransaction = (IEscrowTransaction)ServerApplication.NewComponent("Welririx.Resources.EscrowTransaction", null, this.UserInfo);
 									if (oTransaction != null)
@@ -492,10 +492,9 @@ namespace Welririx.CDR.BusinessLicense
 										oTransaction.TransactionDateTime = oFeePayment.PaymentDateTime;
 										oTransaction.Comments = oFeePayment.Comments;
 										oTransaction.EscrowAccount = oFeePayment.EscrowAccount;
-										// This assignment replaces oResult, so a failure in one
-										// escrow transaction hides earlier results, and a later
-										// success hides an earlier failure.
-										oResult = oTransaction.AddTransaction();
+										// The escrow transaction result is added to oResult, so
+										// earlier results are kept.
+										oResult += oTransaction.AddTransaction();
 										if (oResult.IsSuccess)
 										{
 											iTransactionKey = oTransaction.TransactionNumber;
