@@ -363,9 +363,10 @@ namespace Welririx.CDR.BusinessLicense
             #region "Required Constraints"
             ArrayList arpReqConstraints;
             // Runs in every branch, including a mismatched milestone or a completed state. If an
-            // earlier step left r failed, this call replaces r, so that failure only survives when
-            // this call also fails.
-            r = CheckRequiredConstraints(out arpReqConstraints);
+            // earlier step left r failed, that failure is kept, and this call's result is used
+            // only when r succeeded.
+            Result rReq = CheckRequiredConstraints(out arpReqConstraints);
+            if (r.IsSuccess) { r = rReq; }
             if (r.IsSuccess)
             {
                 if (arpReqConstraints.Count > 0)
