@@ -623,7 +623,7 @@ namespace Welririx.CDR.BusinessLicense
                         }
                         if (oResult.IsSuccess)
                         {
-                            CommitTransaction("RefundOverpayments");
+                            oResult += CommitTransaction("RefundOverpayments");
                         }
 
                         else
