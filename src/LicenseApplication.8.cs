@@ -969,7 +969,8 @@ namespace Welririx.CDR.BusinessLicense
 
           if (oResult.IsSuccess)
           {
-              this.CommitTransaction(CDRConstant.TRANSFER_OVERPAYMENTS_TX);
+              oResult +=
+                  this.CommitTransaction(CDRConstant.TRANSFER_OVERPAYMENTS_TX);
           }
 
           else
