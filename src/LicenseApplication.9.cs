@@ -363,9 +363,9 @@ namespace Welririx.CDR.BusinessLicense
 							}
 							if (oResult.IsSuccess)
 							{
-								// The commit result is not merged into oResult, so a failed commit
-								// still reports success.
-								this.CommitTransaction("PerformSupervisorOverride");
+								// The commit result is merged into oResult, so a failed commit
+								// is reported to the caller.
+								oResult += this.CommitTransaction("PerformSupervisorOverride");
 							}
 							else
 							{
