@@ -596,7 +596,7 @@ namespace Welririx.CDR.BusinessLicense
                     }
                 }
                 // Required Constraints
-                if (!bIsPassed)
+                if (!bIsPassed && result.IsSuccess)
                 {
                     ArrayList aReqFields;
                     result = CheckRequiredConstraints(out aReqFields);

@@ -366,6 +366,14 @@ namespace Welririx.CDR.BusinessLicense.Tests
             Ok(stored.Update());
             Assert.False(Load(lic.LicenseKey).CheckLicenseStatus(new System.Collections.ArrayList()));
 
+            // A check formula that fails is an error, not a pass.
+            ProcessStateStatusCheck failing = New<ProcessStateStatusCheck>("ProcessStateStatusCheck");
+            failing.ProcessState = appl;
+            failing.CheckTitle = "J8B formula";
+            failing.CheckFormula = Formula(8081, args => { throw new InvalidOperationException("J8B formula"); });
+            Ok(failing.Add());
+            Assert.Throws<ResultException>(() => Load(lic.LicenseKey).CheckLicenseStatus(new System.Collections.ArrayList()));
+
             LicenseType otherType = NewType("J8C");
             LicenseProcessState foreign = NewState(otherType, "APPL", null);
             LicenseApplication moved = Load(lic.LicenseKey);
