@@ -264,8 +264,13 @@ namespace Welririx.CDR.BusinessLicense
                             
                             if (rsltTmp.IsSuccess)
                             {
-                                // A failed commit is not added to rsltOut or FailedApplications.
+                                // A failed commit is added to rsltOut and FailedApplications.
                                 rsltTmp += CommitTransaction(sTranGuid);
+                                if (!rsltTmp.IsSuccess)
+                                {
+                                    rsltOut += rsltTmp;
+                                    bAddtoFailedList = true;
+                                }
                             }
                             else
                             {
