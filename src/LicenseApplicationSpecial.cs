@@ -511,11 +511,11 @@ namespace Welririx.CDR.BusinessLicense
                                 // later schedules.
                                 if (oResult.IsSuccess)
                                 {
-                                    // The halt check runs only once at least nNumOfRecsToCommit
-                                    // rows sit in the open batch and the task is flagged
+                                    // The halt check runs only when no batch is open (nLimit is
+                                    // zero after a commit) and the task is flagged
                                     // WantToStop, so a stop request is honoured on a commit
                                     // boundary rather than mid-batch.
-                                    if (nLimit >= PLBC.nNumOfRecsToCommit && oTaskRun.Status == BatchTaskStatus.WantToStop)
+                                    if (nLimit == 0 && oTaskRun.Status == BatchTaskStatus.WantToStop)
                                     {
                                         Halt(oTaskRun);
                                     }
