@@ -153,6 +153,8 @@ namespace Welririx.CDR.BusinessLicense
         values.Add(LicenseDetailType.ClassName);
       }
 
+      try
+      {
       // Get extension colleciton using Detail Type Class Name
       if (values.Count > 0)
       {
@@ -214,6 +216,11 @@ namespace Welririx.CDR.BusinessLicense
         // The detail is deleted last, only after its extension records and logs are gone, and
         // inside the same transaction.
         eResult = this.DeleteInternal();
+      }
+      }
+      catch(Exception e)
+      {
+        eResult = new Result(4105999, ResultSeverity.Error, "An error occurred: " + e.Message, e);
       }
 
       if (eResult.IsSuccess)
