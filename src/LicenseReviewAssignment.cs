@@ -347,10 +347,10 @@ namespace Welririx.CDR.BusinessLicense
                 oColWhere.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseReviewAssignment.AssignmentGroup.AssignmentGroup", ComparisonOperator.Equal, sAssignmentGroup));
                 oColWhere.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseReviewAssignment.AssignmentArea", ComparisonOperator.Equal, sAssignmentArea));
 
-                // Only keys greater than 1 are excluded from the match, so that on an edit the
-                // record being edited is not counted as its own duplicate. A key of 0 or 1 adds no
+                // Only keys greater than 0 are excluded from the match, so that on an edit the
+                // record being edited is not counted as its own duplicate. A key of 0 or less adds no
                 // exclusion, and every matching row counts.
-                if (nAssignKey > 1)
+                if (nAssignKey > 0)
                 {
                     oColWhere.Add(new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseReviewAssignment.AssignmentKey", ComparisonOperator.NotEqual, nAssignKey));
                 }
