@@ -439,7 +439,8 @@ namespace Welririx.CDR.BusinessLicense
                 oTemp = this.ProcessStateStatusCheck.CheckRequiredIDs();
             }
 
-            if ((this.ProcessStateStatusCheck.IsNullRec) ||
+            if ((this.ProcessStateStatusCheck == null) ||
+                (this.ProcessStateStatusCheck.IsNullRec) ||
                 IsNull("APLICPROCSTATECHKKEY") ||
                 (oTemp.IsSuccess == false))
             {
