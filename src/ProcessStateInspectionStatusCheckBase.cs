@@ -323,7 +323,7 @@ namespace Welririx.CDR.BusinessLicense
                 oRequiredResult = ((IComponent)ProcessStateStatusCheck).CheckRequiredIDs();
             }
 
-            if (ProcessStateStatusCheck.IsNullRec || IsNull("APLICPROCSTATECHKKEY") || !oRequiredResult.IsSuccess)
+            if (ProcessStateStatusCheck == null || ProcessStateStatusCheck.IsNullRec || IsNull("APLICPROCSTATECHKKEY") || !oRequiredResult.IsSuccess)
             {
                 oResult = oResult.Add(oRequiredResult);
                 
