@@ -490,7 +490,7 @@ namespace Welririx.CDR.BusinessLicense
         checkResult = ((IComponent)ProcessStateStatusCheck).CheckRequiredIDs();
       }
 
-      if (((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APLICPROCSTATECHKKEY") || (checkResult.IsSuccess == false))
+      if (ProcessStateStatusCheck == null || ((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APLICPROCSTATECHKKEY") || (checkResult.IsSuccess == false))
       {
         finalResult = finalResult.Add(checkResult);
         finalResult = finalResult.Add(new Welririx.Core.Result((ulong)ResultsCodes.LOCALLY_FORMATTED_ERROR, 
