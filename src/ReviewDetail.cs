@@ -65,7 +65,7 @@ public class ReviewDetail : Welririx.CDR.BusinessLicense.ReviewDetailBase, IRevi
         Result result = Result.Success;
         // The same transaction name is passed to commit and rollback below; they must match for
         // the pair to close this transaction.
-        this.BeginTransaction("D_1066_4110");
+        result = this.BeginTransaction("D_1066_4110");
         if (result.IsSuccess)
         {
             try
