@@ -307,7 +307,7 @@ namespace Welririx.CDR.BusinessLicense
 			{
 				relResult = Review.CheckRequiredIDs();
 			}
-			if (Review.IsNullRec || IsNull("APLICREVIEWKEY") || !relResult.IsSuccess)
+			if (Review == null || Review.IsNullRec || IsNull("APLICREVIEWKEY") || !relResult.IsSuccess)
 			{
 				baseResult = baseResult.Add(relResult);
 				baseResult = baseResult.Add(new Core.Result(4110001L, ResultSeverity.Object, LoadLocalString("Component_ErrorRequired", "Review", "ReviewDetail")));
