@@ -77,7 +77,15 @@ namespace Welririx.CDR.BusinessLicense
                         exec = this.BeginTransaction("Delete Status Link");
                         if (exec.IsSuccess)
                         {
-                            exec = this.DeleteInternal();
+                            try
+                            {
+                                exec = this.DeleteInternal();
+                            }
+                            catch
+                            {
+                                this.RollBackTransaction("Delete Status Link");
+                                throw;
+                            }
                             if (exec.IsSuccess)
                             {
                                 exec = this.CommitTransaction("Delete Status Link");
