@@ -265,7 +265,7 @@ namespace Welririx.CDR.BusinessLicense
             {
                 childResult = ((IComponent)this.EndorsementType).CheckRequiredIDs();
             }
-            if (((IComponent)this.EndorsementType).IsNullRec || IsNull("APLICENDRTYPEKEY") || !childResult.IsSuccess)
+            if (this.EndorsementType == null || ((IComponent)this.EndorsementType).IsNullRec || IsNull("APLICENDRTYPEKEY") || !childResult.IsSuccess)
             {
                 result = result.Add(childResult);
                 result = result.Add(new Result(3624002L, ResultSeverity.ValidationError,
@@ -275,7 +275,7 @@ namespace Welririx.CDR.BusinessLicense
             {
                 childResult = ((IComponent)this.LicenseApplication).CheckRequiredIDs();
             }
-            if (((IComponent)this.LicenseApplication).IsNullRec || IsNull("APLICKEY") || !childResult.IsSuccess)
+            if (this.LicenseApplication == null || ((IComponent)this.LicenseApplication).IsNullRec || IsNull("APLICKEY") || !childResult.IsSuccess)
             {
                 result = result.Add(childResult);
                 result = result.Add(new Result(3624007L, ResultSeverity.ValidationError,

@@ -817,7 +817,7 @@ namespace Welririx.CDR.BusinessLicense
 			if (this.License != null)
 				checkResult = this.License.CheckRequiredIDs();
 
-			if (this.License.IsNullRec || IsNull("APLICKEY") || !checkResult.IsSuccess)
+			if (this.License == null || this.License.IsNullRec || IsNull("APLICKEY") || !checkResult.IsSuccess)
 			{
 				theResult = theResult.Add(checkResult);
 				theResult = theResult.Add(new Result(4098002, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new String[] {"License", "Condition"})));

@@ -468,7 +468,7 @@ namespace Welririx.CDR.BusinessLicense
       }
       // The error is added when the link is a null record, when the key is flagged null, or when
       // the child's required IDs failed. tmpresults carries the child's failures into the result.
-      if (EndorsementType.IsNullRec || this.IsNull("APLICENDRTYPEKEY") || !tmpresults.IsSuccess) 
+      if (EndorsementType == null || EndorsementType.IsNullRec || this.IsNull("APLICENDRTYPEKEY") || !tmpresults.IsSuccess) 
       {
         results = results.Add(tmpresults);
         results = results.Add(new Result(4479000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] { "EndorsementType", "EndorsementProcessState" })));
@@ -480,7 +480,7 @@ namespace Welririx.CDR.BusinessLicense
       }
       // The error is added when the link is a null record, when the key is flagged null, or when
       // the child's required IDs failed. tmpresults carries the child's failures into the result.
-      if (ProcessState.IsNullRec || this.IsNull("APLICPROCESSSTATEKEY") || !tmpresults.IsSuccess) 
+      if (ProcessState == null || ProcessState.IsNullRec || this.IsNull("APLICPROCESSSTATEKEY") || !tmpresults.IsSuccess) 
       {
         results = results.Add(tmpresults);
         results = results.Add(new Result(4479002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] { "ProcessState", "EndorsementProcessState" })));

@@ -175,7 +175,7 @@ namespace Welririx.CDR.BusinessLicense
 
             if (this.FeeType != null)
                 doResult = this.FeeType.CheckRequiredIDs(); 
-            if (this.FeeType.IsNullRec || this.IsNull("APLICFEETYPEKEY") || !doResult.IsSuccess)
+            if (this.FeeType == null || this.FeeType.IsNullRec || this.IsNull("APLICFEETYPEKEY") || !doResult.IsSuccess)
             {
                 result = result.Add(doResult);
                 result = result.Add(new Welririx.Core.Result((int)Welririx.CDR.BusinessLicense.ResultCodes.Component_ErrorRequired, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "FeeType", "FeeInspectionTypeLink")));
@@ -183,7 +183,7 @@ namespace Welririx.CDR.BusinessLicense
 
             if (this.InspectionType != null)
                 doResult = this.InspectionType.CheckRequiredIDs(); 
-            if (this.InspectionType.IsNullRec || this.IsNull("APLICINSPTYPEKEY") || !doResult.IsSuccess)
+            if (this.InspectionType == null || this.InspectionType.IsNullRec || this.IsNull("APLICINSPTYPEKEY") || !doResult.IsSuccess)
             {
                 result = result.Add(doResult);
                 result = result.Add(new Welririx.Core.Result((int)Welririx.CDR.BusinessLicense.ResultCodes.Component_ErrorRequired, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionType", "FeeInspectionTypeLink")));

@@ -223,7 +223,7 @@ namespace Welririx.CDR.BusinessLicense
             {
                 oTempResult = ((IComponent)this.FeeType).CheckRequiredIDs();
             }
-            if (((IComponent)this.FeeType).IsNullRec || IsNull("APLICFEETYPEKEY") || !oTempResult.IsSuccess)
+            if (this.FeeType == null || ((IComponent)this.FeeType).IsNullRec || IsNull("APLICFEETYPEKEY") || !oTempResult.IsSuccess)
             {
                 oResult = oResult.Add(oTempResult);
                 oResult = oResult.Add(new Result(6723000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "FeeType", "FeeReviewTypeLink")));
@@ -233,7 +233,7 @@ namespace Welririx.CDR.BusinessLicense
             {
                 oTempResult = ((IComponent)this.ReviewType).CheckRequiredIDs();
             }
-            if (((IComponent)this.ReviewType).IsNullRec || IsNull("APLICREVIEWTYPEKEY") || !oTempResult.IsSuccess)
+            if (this.ReviewType == null || ((IComponent)this.ReviewType).IsNullRec || IsNull("APLICREVIEWTYPEKEY") || !oTempResult.IsSuccess)
             {
                 oResult = oResult.Add(oTempResult);
                 oResult = oResult.Add(new Result(6723002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ReviewType", "FeeReviewTypeLink")));

@@ -1001,7 +1001,7 @@ namespace Welririx.CDR.BusinessLicense
 			{
 				subResult = ((IComponent)LicenseType).CheckRequiredIDs();
 			}
-			if (((IComponent)LicenseType).IsNullRec || IsNull("APLICDEFNKEY") || !subResult.IsSuccess)			
+			if (LicenseType == null || ((IComponent)LicenseType).IsNullRec || IsNull("APLICDEFNKEY") || !subResult.IsSuccess)			
 			{
 				result = result.Add(subResult);
                 result = result.Add(new Result(3614002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "LicenseType", "FeeType")));

@@ -351,7 +351,7 @@ namespace Welririx.CDR.BusinessLicense {
 			if ((CodeViolation != null)) {
 				oChildResult = CodeViolation.CheckRequiredIDs();
 			}
-			if (((CodeViolation.IsNullRec) 
+			if (CodeViolation == null || ((CodeViolation.IsNullRec) 
 						|| ((IsNull("FAILED") 
 						|| (!oChildResult.IsSuccess))))) {
 				oResult = oResult.Add(oChildResult);

@@ -398,7 +398,7 @@ namespace Welririx.CDR.BusinessLicense
 			if(this.Inspection != null)
 				internalResults = this.Inspection.CheckRequiredIDs();
 
-			if(this.Inspection.IsNullRec || this.IsNull("APLICINSPKEY") || internalResults.IsSuccess == false)
+			if(this.Inspection == null || this.Inspection.IsNullRec || this.IsNull("APLICINSPKEY") || internalResults.IsSuccess == false)
 			{
 				theResult = theResult.Add(internalResults);
 				theResult = theResult.Add(new Result(4107001, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[] { "Inspection", "InspectionDetail" })));

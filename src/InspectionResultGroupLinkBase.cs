@@ -726,7 +726,7 @@ public abstract class InspectionResultGroupLinkBase : LinkComponent, IInspection
 		  oTempResult = ((IComponent)FilterGroup).CheckRequiredIDs();
     }
     // Is the class the null record, is it null or are any of the required id's null?
-    if (((IComponent)(FilterGroup)).IsNullRec ||
+    if (FilterGroup == null || ((IComponent)(FilterGroup)).IsNullRec ||
       (IsNull("FILTERGRP")
         || !(oTempResult.IsSuccess)))
     {
@@ -741,7 +741,7 @@ public abstract class InspectionResultGroupLinkBase : LinkComponent, IInspection
 		  oTempResult = ((IComponent)InspectionResult).CheckRequiredIDs();
     }
     // Is the class the null record, is it null or are any of the required id's null?
-    if (((IComponent)(InspectionResult)).IsNullRec ||
+    if (InspectionResult == null || ((IComponent)(InspectionResult)).IsNullRec ||
       (IsNull("INSPRES")
         || !(oTempResult.IsSuccess)))
     {

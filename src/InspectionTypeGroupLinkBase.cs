@@ -215,7 +215,7 @@ namespace Welririx.CDR.BusinessLicense {
                 childResults = ((Welririx.Core.Business.IComponent)FilterGroup).CheckRequiredIDs();
             }
 
-            if (((Welririx.Core.Business.IComponent)(FilterGroup)).IsNullRec || IsNull("FILTERGRP") || !childResults.IsSuccess ) {
+            if (FilterGroup == null || ((Welririx.Core.Business.IComponent)(FilterGroup)).IsNullRec || IsNull("FILTERGRP") || !childResults.IsSuccess ) {
                 results = results.Add(childResults);
                 results = results.Add(new Welririx.Core.Result(4590000, ResultSeverity.AppErrorLevel7, base.LoadLocalString("Component_ErrorRequired", new string[] {"FilterGroup","InspectionTypeGroupLink"})));
             }
@@ -223,7 +223,7 @@ namespace Welririx.CDR.BusinessLicense {
                 childResults = ((Welririx.Core.Business.IComponent)InspectionType).CheckRequiredIDs();
             }
 
-            if (((Welririx.Core.Business.IComponent)(InspectionType)).IsNullRec || IsNull("INSPTYPE") || !childResults.IsSuccess ) {
+            if (InspectionType == null || ((Welririx.Core.Business.IComponent)(InspectionType)).IsNullRec || IsNull("INSPTYPE") || !childResults.IsSuccess ) {
                 results = results.Add(childResults);
                 results = results.Add(new Welririx.Core.Result(4590002, ResultSeverity.AppErrorLevel7, base.LoadLocalString("Component_ErrorRequired", new string[] {"InspectionType","InspectionTypeGroupLink"})));
             }

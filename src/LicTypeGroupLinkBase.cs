@@ -329,7 +329,7 @@ namespace Welririx.CDR.BusinessLicense
 								  {
 								    rChildResult = FilterGroup.CheckRequiredIDs();
 								  }
-      if( FilterGroup.IsNullRec || 
+      if( FilterGroup == null || FilterGroup.IsNullRec || 
 						IsNull( "FILTERGRP" )  || !rChildResult.IsSuccess )
       {
         rResult = rResult.Add( rChildResult );
@@ -339,7 +339,7 @@ namespace Welririx.CDR.BusinessLicense
 								  {
 								    rChildResult = LicenseType.CheckRequiredIDs();
 								  }
-      if( LicenseType.IsNullRec || 
+      if( LicenseType == null || LicenseType.IsNullRec || 
 						IsNull( "LICTYPEKEY" )  || !rChildResult.IsSuccess )
       {
         rResult = rResult.Add( rChildResult );

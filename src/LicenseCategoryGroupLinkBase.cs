@@ -331,14 +331,14 @@ namespace Welririx.CDR.BusinessLicense
 
 			if (this.FilterGroup != null)
 				oTemp = this.FilterGroup.CheckRequiredIDs();
-			if (this.FilterGroup.IsNullRec || this.IsNull("FILTERGRP") || !oTemp.IsSuccess)
+			if (this.FilterGroup == null || this.FilterGroup.IsNullRec || this.IsNull("FILTERGRP") || !oTemp.IsSuccess)
 			{
 				oReqResult = oReqResult.Add(oTemp);
 				oReqResult = oReqResult.Add(new Result(4591000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "FilterGroup", "LicenseCategoryGroupLink")));
 				}
 			if (this.LicenseCategory != null)
 				oTemp = this.LicenseCategory.CheckRequiredIDs();
-			if (this.LicenseCategory.IsNullRec || this.IsNull("LICENSECATEGORY") || !oTemp.IsSuccess)
+			if (this.LicenseCategory == null || this.LicenseCategory.IsNullRec || this.IsNull("LICENSECATEGORY") || !oTemp.IsSuccess)
 			{
 				oReqResult = oReqResult.Add(oTemp);
 				oReqResult = oReqResult.Add(new Result(4591002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "LicenseCategory", "LicenseCategoryGroupLink")));

@@ -651,7 +651,7 @@ namespace Welririx.CDR.BusinessLicense
 				res = ((IComponent)this.LicenseApplication).CheckRequiredIDs();
 
 			//If not loaded or IDs null or required IDs are null
-			if (((IComponent)this.LicenseApplication).IsNullRec || IsNull("APLICKEY") || res.IsSuccess == false)
+			if (this.LicenseApplication == null || ((IComponent)this.LicenseApplication).IsNullRec || IsNull("APLICKEY") || res.IsSuccess == false)
 			{
 				result = result.Add(res);
 				result = result.Add(new Result(4116001, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[]{"LicenseApplication","LicenseContact"})));

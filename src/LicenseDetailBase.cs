@@ -405,7 +405,7 @@ namespace Welririx.CDR.BusinessLicense
 			{
 				childRefResult = this.LicenseApplication.CheckRequiredIDs();
 			}
-			if (LicenseApplication.IsNullRec || IsNull("APLICKEY") || (!childRefResult.IsSuccess))
+			if (LicenseApplication == null || LicenseApplication.IsNullRec || IsNull("APLICKEY") || (!childRefResult.IsSuccess))
 			{
 				result = result.Add(childRefResult);
 				result = result.Add(new Core.Result((long)ComponentResultCode.ErrorRequired, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",  new string[] {"LicenseApplication", "LicenseDetail"})));

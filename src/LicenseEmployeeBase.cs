@@ -678,7 +678,7 @@ namespace Welririx.CDR.BusinessLicense
             {
               refResult = ((IComponent)Employee).CheckRequiredIDs();
             }
-            if (((IComponent)Employee).IsNullRec  || IsNull("EMPID") || !refResult.IsSuccess)
+            if (Employee == null || ((IComponent)Employee).IsNullRec  || IsNull("EMPID") || !refResult.IsSuccess)
             {
                 result = result.Add(refResult);
                 result = result.Add(new Result((long)4097004, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", "Employee", "LicenseEmployee")));
@@ -687,7 +687,7 @@ namespace Welririx.CDR.BusinessLicense
             {
               refResult = ((IComponent)License).CheckRequiredIDs();
             }
-            if (((IComponent)License).IsNullRec  || IsNull("APLICKEY") || !refResult.IsSuccess)
+            if (License == null || ((IComponent)License).IsNullRec  || IsNull("APLICKEY") || !refResult.IsSuccess)
             {
                 result = result.Add(refResult);
                 result = result.Add(new Result((long)4097001, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", "License", "LicenseEmployee")));

@@ -1088,7 +1088,7 @@ namespace Welririx.CDR.BusinessLicense
 				{
 					IDcheckResult 	= ((Welririx.Core.Business.IComponent)AssignmentGroup).CheckRequiredIDs();		
 				}
-				if (AssignmentGroup.IsNullRec || IsNull("ASSGNGROUP") || !IDcheckResult.IsSuccess)
+				if (AssignmentGroup == null || AssignmentGroup.IsNullRec || IsNull("ASSGNGROUP") || !IDcheckResult.IsSuccess)
 				{
 					result = result.Add(IDcheckResult);
 					result = result.Add(new Result(4126001, ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorRequired", new string[] {"AssignmentGroup","LicenseInspectionAssignment"})));
@@ -1101,7 +1101,7 @@ namespace Welririx.CDR.BusinessLicense
 				{
 					IDcheckResult 	= ((Welririx.Core.Business.IComponent)InspectionType).CheckRequiredIDs();		
 				}
-				if (InspectionType.IsNullRec || IsNull("INSPTYPEKEY") || !IDcheckResult.IsSuccess)
+				if (InspectionType == null || InspectionType.IsNullRec || IsNull("INSPTYPEKEY") || !IDcheckResult.IsSuccess)
 				{
 					result = result.Add(IDcheckResult);
 					result = result.Add(new Result(4126006, ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorRequired", new string[] {"InspectionType","LicenseInspectionAssignment"})));
@@ -1110,7 +1110,7 @@ namespace Welririx.CDR.BusinessLicense
 				{
 					IDcheckResult 	= ((Welririx.Core.Business.IComponent)Inspector).CheckRequiredIDs();		
 				}
-				if (Inspector.IsNullRec || IsNull("INSPECTOR") || !IDcheckResult.IsSuccess)
+				if (Inspector == null || Inspector.IsNullRec || IsNull("INSPECTOR") || !IDcheckResult.IsSuccess)
 				{
 					result = result.Add(IDcheckResult);
 					result = result.Add(new Result(4126004, ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorRequired", new string[] {"Inspector","LicenseInspectionAssignment"})));
@@ -1119,7 +1119,7 @@ namespace Welririx.CDR.BusinessLicense
 				{
 					IDcheckResult 	= ((Welririx.Core.Business.IComponent)LicenseType).CheckRequiredIDs();		
 				}
-				if (LicenseType.IsNullRec || IsNull("LICTYPEKEY") || !IDcheckResult.IsSuccess)
+				if (LicenseType == null || LicenseType.IsNullRec || IsNull("LICTYPEKEY") || !IDcheckResult.IsSuccess)
 				{
 					result = result.Add(IDcheckResult);
 					result = result.Add(new Result(4126008, ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorRequired", new string[] {"LicenseType","LicenseInspectionAssignment"})));

@@ -1298,7 +1298,7 @@ namespace Welririx.CDR.BusinessLicense
             {
                 result2 = LicenseType.CheckRequiredIDs();
             }
-            if (LicenseType.IsNullRec || IsNull("APLICDEFNKEY") || !result2.IsSuccess)
+            if (LicenseType == null || LicenseType.IsNullRec || IsNull("APLICDEFNKEY") || !result2.IsSuccess)
             {
                 result = result.Add(result2);
                 result = result.Add(new Result(4101000L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorRequired", new string[2]

@@ -406,7 +406,7 @@ namespace Welririx.CDR.BusinessLicense
             {
                 oChildResult = AssignmentGroup.CheckRequiredIDs();
             }
-            if (AssignmentGroup.IsNullRec || IsNull("ASSGNGROUP") || !oChildResult.IsSuccess)
+            if (AssignmentGroup == null || AssignmentGroup.IsNullRec || IsNull("ASSGNGROUP") || !oChildResult.IsSuccess)
             {
                 oResult = oResult.Add(oChildResult);
                 oResult = oResult.Add(new Core.Result(4142001, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "AssignmentGroup", "LicenseReviewAssignment")));
@@ -419,7 +419,7 @@ namespace Welririx.CDR.BusinessLicense
             {
                 oChildResult = LicenseType.CheckRequiredIDs();
             }
-            if (LicenseType.IsNullRec || IsNull("LICTYPEKEY") || !oChildResult.IsSuccess)
+            if (LicenseType == null || LicenseType.IsNullRec || IsNull("LICTYPEKEY") || !oChildResult.IsSuccess)
             {
                 oResult = oResult.Add(oChildResult);
                 oResult = oResult.Add(new Core.Result(4142004, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "LicenseType", "LicenseReviewAssignment")));
@@ -428,7 +428,7 @@ namespace Welririx.CDR.BusinessLicense
             {
                 oChildResult = Reviewer.CheckRequiredIDs();
             }
-            if (Reviewer.IsNullRec || IsNull("REVIEWER") || !oChildResult.IsSuccess)
+            if (Reviewer == null || Reviewer.IsNullRec || IsNull("REVIEWER") || !oChildResult.IsSuccess)
             {
                 oResult = oResult.Add(oChildResult);
                 oResult = oResult.Add(new Core.Result(4142006, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Reviewer", "LicenseReviewAssignment")));
@@ -437,7 +437,7 @@ namespace Welririx.CDR.BusinessLicense
             {
                 oChildResult = ReviewType.CheckRequiredIDs();
             }
-            if (ReviewType.IsNullRec || IsNull("REVIEWTYPEKEY") || !oChildResult.IsSuccess)
+            if (ReviewType == null || ReviewType.IsNullRec || IsNull("REVIEWTYPEKEY") || !oChildResult.IsSuccess)
             {
                 oResult = oResult.Add(oChildResult);
                 oResult = oResult.Add(new Core.Result(4142008, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ReviewType", "LicenseReviewAssignment")));

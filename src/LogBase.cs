@@ -1042,7 +1042,7 @@ namespace Welririx.CDR.BusinessLicense
             oGoodness = base.CheckAllRequired();
             if (this.LicenseApplication != null)
                 oResult = ((Welririx.Core.Business.IComponent)this.LicenseApplication).CheckRequiredIDs();
-    		if (((Welririx.Core.Business.IComponent) this.LicenseApplication).IsNullRec || this.IsNull( "APLICKEY" )
+    		if (this.LicenseApplication == null || ((Welririx.Core.Business.IComponent) this.LicenseApplication).IsNullRec || this.IsNull( "APLICKEY" )
     			|| !oResult.IsSuccess
     		)
     		{

@@ -442,7 +442,7 @@ _parentChildRelationshipBaseData.APLICPARENTCHILDKEY = value;
 			{
 				oLocalResult = this.ChildApplication.CheckRequiredIDs();
 			}
-			if (this.ChildApplication.IsNullRec || this.IsNull("CHILDKEY") || !oLocalResult.IsSuccess)
+			if (this.ChildApplication == null || this.ChildApplication.IsNullRec || this.IsNull("CHILDKEY") || !oLocalResult.IsSuccess)
 			{
 				oPropResult = oPropResult.Add(oLocalResult);
 				oPropResult = oPropResult.Add(new Result(6583000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "ChildApplication", "ParentChildRelationship")));
@@ -452,7 +452,7 @@ _parentChildRelationshipBaseData.APLICPARENTCHILDKEY = value;
 			{
 				oLocalResult = this.ParentApplication.CheckRequiredIDs();
 			}
-			if (this.ParentApplication.IsNullRec || this.IsNull("PARENTKEY") || !oLocalResult.IsSuccess)
+			if (this.ParentApplication == null || this.ParentApplication.IsNullRec || this.IsNull("PARENTKEY") || !oLocalResult.IsSuccess)
 			{
 				oPropResult = oPropResult.Add(oLocalResult);
 				oPropResult = oPropResult.Add(new Result(6583002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "ParentApplication", "ParentChildRelationship")));

@@ -476,7 +476,7 @@ namespace Welririx.CDR.BusinessLicense
 				_oResultTemp = ((IComponent)ProcessStateStatusCheck).CheckRequiredIDs();
 			}
 
-			if(((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APLICPROCSTATECHKKEY") || _oResultTemp.IsSuccess==false)
+			if(ProcessStateStatusCheck == null || ((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APLICPROCSTATECHKKEY") || _oResultTemp.IsSuccess==false)
 			{
 				_oResult = _oResult.Add(_oResultTemp);
 				_oResult = _oResult.Add(new Result(4131002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "ProcessStateStatusCheck", "ProcessStateConditionStatusCheck" })));

@@ -345,7 +345,7 @@ namespace Welririx.CDR.BusinessLicense
             {
                 structResult = ProcessStateStatusCheck.CheckRequiredIDs();
             }
-            if (ProcessStateStatusCheck.IsNullRec || IsNull("APLICPROCSTATECHKKEY") || !structResult.IsSuccess)
+            if (ProcessStateStatusCheck == null || ProcessStateStatusCheck.IsNullRec || IsNull("APLICPROCSTATECHKKEY") || !structResult.IsSuccess)
             {
                 allRequiredResult = allRequiredResult.Add(structResult);
                 allRequiredResult = allRequiredResult.Add(new Result(4132002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"ProcessStateStatusCheck", "ProcessStateFeeStatusCheck"})));

@@ -575,7 +575,7 @@ namespace Welririx.CDR.BusinessLicense
                 result3 = result3.Add(new Result(4122005L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", "CheckTitle", "ProcessStateStatusCheck")));
             if (this.ProcessState != null)
                 result2 = ((IComponent)this.ProcessState).CheckRequiredIDs();
-            if (((IComponent)this.ProcessState).IsNullRec || this.IsNull("APLICPROCESSSTATEKEY") || !result2.IsSuccess)
+            if (this.ProcessState == null || ((IComponent)this.ProcessState).IsNullRec || this.IsNull("APLICPROCESSSTATEKEY") || !result2.IsSuccess)
             {
                 result3 = result3.Add(result2);
                 result3 = result3.Add(new Result(4122000L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", "ProcessState", "ProcessStateStatusCheck")));

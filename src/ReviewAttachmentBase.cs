@@ -490,7 +490,7 @@ namespace Welririx.CDR.BusinessLicense
 				res = this.Attachment.CheckRequiredIDs();
 
 			//Now check for a value as a required field.
-			if (((IComponent)this.Attachment).IsNullRec == true || (this.IsNull("ATTCHMTKEY")) || !res.IsSuccess)
+			if (this.Attachment == null || ((IComponent)this.Attachment).IsNullRec == true || (this.IsNull("ATTCHMTKEY")) || !res.IsSuccess)
 			{
 				//Append any errors to our result.
 				oReturn = oReturn.Add(res);
@@ -508,7 +508,7 @@ namespace Welririx.CDR.BusinessLicense
 				res = this.Review.CheckRequiredIDs();
 
 			//Now check for a value as a required field.
-			if (((IComponent)this.Review).IsNullRec == true || (this.IsNull("APLICREVIEWKEY")) || !res.IsSuccess)
+			if (this.Review == null || ((IComponent)this.Review).IsNullRec == true || (this.IsNull("APLICREVIEWKEY")) || !res.IsSuccess)
 			{
 				//Append any errors to our result.
 				oReturn = oReturn.Add(res);

@@ -2764,7 +2764,7 @@ namespace Welririx.CDR.BusinessLicense
 
 			// LicenseApplication is dereferenced here even when the null check above skipped the
 			// lookup, so this line relies on the getter never returning null for a review.
-			if (LicenseApplication.IsNullRec || IsNull("APLICKEY") || !oMasterResult.IsSuccess)
+			if (LicenseApplication == null || LicenseApplication.IsNullRec || IsNull("APLICKEY") || !oMasterResult.IsSuccess)
 			{
 				oResult = oResult.Add(oMasterResult);
 				// The master result is appended before the required-field error, so callers see
@@ -2787,7 +2787,7 @@ namespace Welririx.CDR.BusinessLicense
 
 			// As with the application check, ReviewType is dereferenced without a null guard, so
 			// the getter must always return a component here.
-			if (ReviewType.IsNullRec || IsNull("APLICREVIEWTYPEKEY") || !oMasterResult.IsSuccess)
+			if (ReviewType == null || ReviewType.IsNullRec || IsNull("APLICREVIEWTYPEKEY") || !oMasterResult.IsSuccess)
 			{
 				oResult = oResult.Add(oMasterResult);
 				oResult = oResult.Add(new Result(4113003, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired","ReviewType","Review")));

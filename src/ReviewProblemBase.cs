@@ -627,7 +627,7 @@ namespace Welririx.CDR.BusinessLicense
 			oReturn = base.CheckAllRequired();
 
 			if (CodeViolation != null) { oChildResult = ((IComponent)CodeViolation).CheckRequiredIDs(); }
-			if (((IComponent)CodeViolation).IsNullRec || IsNull("PROBLEM") || !oChildResult.IsSuccess)
+			if (CodeViolation == null || ((IComponent)CodeViolation).IsNullRec || IsNull("PROBLEM") || !oChildResult.IsSuccess)
 			{
 				oReturn = oReturn.Add(oChildResult);
 				oReturn = oReturn.Add(new Result(8915002,ResultSeverity.Error,

@@ -310,7 +310,7 @@ namespace Welririx.CDR.BusinessLicense
                 oCheckRequiredIDsResult =
                            ((IComponent)this.FilterGroup).CheckRequiredIDs();
             }
-            if(((IComponent)this.FilterGroup).IsNullRec || IsNull("FILTERGRP") || !oCheckRequiredIDsResult.IsSuccess)
+            if(this.FilterGroup == null || ((IComponent)this.FilterGroup).IsNullRec || IsNull("FILTERGRP") || !oCheckRequiredIDsResult.IsSuccess)
             {
                 oResult = oResult.Add(oCheckRequiredIDsResult);
                 oResult = oResult.Add(new Result(4593000, ResultSeverity.Submit, LoadLocalString("Component_ErrorRequired", new string[]{"FilterGroup", "ReviewResultGroupLink"})));
@@ -320,7 +320,7 @@ namespace Welririx.CDR.BusinessLicense
                 oCheckRequiredIDsResult =
                            ((IComponent)this.ReviewResult).CheckRequiredIDs();
             }
-            if(((IComponent)this.ReviewResult).IsNullRec || IsNull("REVRES") || !oCheckRequiredIDsResult.IsSuccess)
+            if(this.ReviewResult == null || ((IComponent)this.ReviewResult).IsNullRec || IsNull("REVRES") || !oCheckRequiredIDsResult.IsSuccess)
             {
                 oResult = oResult.Add(oCheckRequiredIDsResult);
                 oResult = oResult.Add(new Result(4593002, ResultSeverity.Submit, LoadLocalString("Component_ErrorRequired", new string[]{"ReviewResult", "ReviewResultGroupLink"})));

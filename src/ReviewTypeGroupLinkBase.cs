@@ -215,7 +215,7 @@ namespace Welririx.CDR.BusinessLicense
 				childResult = this.FilterGroup.CheckRequiredIDs();
 			}
 			// if it is required and it is a null-record or it is one of our keys, just check that this is fully specified - since it cannot be updated we can't allow partial keys
-			if(this.FilterGroup.IsNullRec || this.IsNull("FILTERGRP") || !childResult.IsSuccess)
+			if(this.FilterGroup == null || this.FilterGroup.IsNullRec || this.IsNull("FILTERGRP") || !childResult.IsSuccess)
 			{
 				result = result.Add(childResult);
 				result = result.Add(new Result(4594000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "FilterGroup", "ReviewTypeGroupLink")));
@@ -226,7 +226,7 @@ namespace Welririx.CDR.BusinessLicense
 				childResult = this.ReviewType.CheckRequiredIDs();
 			}
 			// if it is required and it is a null-record or it is one of our keys, just check that this is fully specified - since it cannot be updated we can't allow partial keys
-			if(this.ReviewType.IsNullRec || this.IsNull("REVTYPE") || !childResult.IsSuccess)
+			if(this.ReviewType == null || this.ReviewType.IsNullRec || this.IsNull("REVTYPE") || !childResult.IsSuccess)
 			{
 				result = result.Add(childResult);
 				result = result.Add(new Result(4594002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ReviewType", "ReviewTypeGroupLink")));

@@ -189,7 +189,7 @@ namespace Welririx.CDR.BusinessLicense
 				ri = LicenseTypeKey.CheckRequiredIDs();
 			}
 
-			if (LicenseTypeKey.IsNullRec || IsNull("APLICDEFNKEY") || (!ri.IsSuccess))
+			if (LicenseTypeKey == null || LicenseTypeKey.IsNullRec || IsNull("APLICDEFNKEY") || (!ri.IsSuccess))
 			{
 				r = r.Add(ri);
 				r = r.Add(new Result(7184000L, 
@@ -202,7 +202,7 @@ namespace Welririx.CDR.BusinessLicense
 				ri = StatusCode.CheckRequiredIDs();
 			}
 
-			if (StatusCode.IsNullRec || IsNull("STATUSCODE") || (!ri.IsSuccess))
+			if (StatusCode == null || StatusCode.IsNullRec || IsNull("STATUSCODE") || (!ri.IsSuccess))
 			{
 				r = r.Add(ri);
 				r = r.Add(new Result(7184002L, 

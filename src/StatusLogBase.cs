@@ -655,7 +655,7 @@ namespace Welririx.CDR.BusinessLicense
         theResult = License.CheckRequiredIDs();
       }
       
-      if (License.IsNullRec || IsNull("APLICKEY") || !theResult.IsSuccess)
+      if (License == null || License.IsNullRec || IsNull("APLICKEY") || !theResult.IsSuccess)
       {
         rResult = rResult.Add(theResult);
         rResult = rResult.Add(new Welririx.Core.Result(4141001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"License", "StatusLog"})));
