@@ -961,8 +961,7 @@ namespace Welririx.CDR.BusinessLicense
 
                         if (oResult.IsSuccess)
                         {
-                            // The commit and rollback results are not merged into oResult.
-                            this.CommitTransaction("AutoRecordResult");
+                            oResult += this.CommitTransaction("AutoRecordResult");
                         }
                         else
                         {

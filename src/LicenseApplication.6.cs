@@ -563,8 +563,7 @@ namespace Welririx.CDR.BusinessLicense
                     }
                     if (oResult.IsSuccess)
                     {
-                        // The commit's own result is not merged into oResult.
-                        CommitTransaction("RefundOverpayments");
+                        oResult += CommitTransaction("RefundOverpayments");
                     }
 
                     else

@@ -510,7 +510,7 @@ namespace Welririx.CDR.BusinessLicense
                         }
 						if (oResult.IsSuccess) 
 						{
-							this.CommitTransaction("AutoRecordResult");
+							oResult += this.CommitTransaction("AutoRecordResult");
 						} 
 						else 
 						{
