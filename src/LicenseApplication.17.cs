@@ -96,7 +96,7 @@ namespace Welririx.CDR.BusinessLicense
                             foreach (DataRow dr in oTable.Rows)
                             {
                                 // if batch is stopped, then break out of the while
-                                if (nCount >= PLBC.nNumOfRecsToCommit && ((IBatchTask)oTaskRun).Status == BatchTaskStatus.StopRequested)
+                                if (nCount == 0 && ((IBatchTask)oTaskRun).Status == BatchTaskStatus.StopRequested)
                                 { this.Halt(oTaskRun); }
                                 if (m_HaltRenewProcess)
                                 {
