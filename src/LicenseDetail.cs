@@ -139,9 +139,11 @@ namespace Welririx.CDR.BusinessLicense
     {
       Result eResult = Result.Success;
 
-      // The result of BeginTransaction is not checked here, so every later step runs whether or
-      // not it succeeded.
-      this.BeginTransaction("Delete Detail");
+      eResult = this.BeginTransaction("Delete Detail");
+      if (!eResult.IsSuccess)
+      {
+        return eResult;
+      }
 
       ArrayList values = new ArrayList();
       AgencyPageExtensionColl extensionCollection = null;
