@@ -4,7 +4,7 @@ namespace Welririx.CDR.BusinessLicense {
 
     /// <summary>
     /// The license workflow members that LicenseApplication reaches through <c>base.</c>
-    /// (LicenseApplication.17.cs, PostCashieringPayments). They act on the LicenseApplication that
+    /// (LicenseApplication.Cashiering.cs, PostCashieringPayments). They act on the LicenseApplication that
     /// this base belongs to.
     /// </summary>
     public abstract partial class LicenseApplicationBase {
