@@ -243,11 +243,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.ADDLICENSE != (value ? "Y" : "N"))
                 {
                     _licenseProcessStateBaseData.SetDirty("ADDLICENSE");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -259,7 +259,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("ADDLICENSE");
                     _licenseProcessStateBaseData.ADDLICENSE = value ? "Y" : "N";
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("ADDLICENSE", _licenseProcessStateBaseData.ADDLICENSE);
                 }
@@ -299,11 +299,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if ((value == null && _licenseProcessStateBaseData.LICSTATUS != NullDefault.StringDefault) || (value != null && _licenseProcessStateBaseData.LICSTATUS != value.Code))
                 {
                     _licenseProcessStateBaseData.SetDirty("LICSTATUS");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == null || value.Code == "")
                 {
@@ -316,7 +316,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.LICSTATUS = value.Code;
                 }
                 _licenseProcessStateBaseData.SetNotNull("LICSTATUS");
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("LICSTATUS", _licenseProcessStateBaseData.LICSTATUS);
                 }
@@ -339,11 +339,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.CODE != value)
                 {
                     _licenseProcessStateBaseData.SetDirty("CODE");
-                    flag = true;
+                    bChanged = true;
                     IsValid = false;
                     if (IsEmptyValue(value))
                     {
@@ -360,7 +360,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("CODE");
                     _licenseProcessStateBaseData.CODE = value;
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("CODE", _licenseProcessStateBaseData.CODE);
                 }
@@ -383,11 +383,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.COMMENTS != value)
                 {
                     _licenseProcessStateBaseData.SetDirty("COMMENTS");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -399,7 +399,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("COMMENTS");
                     _licenseProcessStateBaseData.COMMENTS = value;
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("COMMENTS", _licenseProcessStateBaseData.COMMENTS);
                 }
@@ -452,11 +452,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if ((value == null && _licenseProcessStateBaseData.NEXTSTATEKEY != NullDefault.IntDefault) || (value != null && _licenseProcessStateBaseData.NEXTSTATEKEY != value.ProcessStateKey))
                 {
                     _licenseProcessStateBaseData.SetDirty("NEXTSTATEKEY");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == null || value.ProcessStateKey == 0)
                 {
@@ -469,7 +469,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.NEXTSTATEKEY = value.ProcessStateKey;
                 }
                 _licenseProcessStateBaseData.SetNotNull("NEXTSTATEKEY");
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("NEXTSTATEKEY", _licenseProcessStateBaseData.NEXTSTATEKEY);
                 }
@@ -492,11 +492,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.DISPLAYORDER != value)
                 {
                     _licenseProcessStateBaseData.SetDirty("DISPLAYORDER");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -508,7 +508,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("DISPLAYORDER");
                     _licenseProcessStateBaseData.DISPLAYORDER = value;
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("DISPLAYORDER", _licenseProcessStateBaseData.DISPLAYORDER);
                 }
@@ -531,11 +531,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.EFFDATE != value)
                 {
                     _licenseProcessStateBaseData.SetDirty("EFFDATE");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -547,7 +547,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("EFFDATE");
                     _licenseProcessStateBaseData.EFFDATE = value;
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("EFFDATE", _licenseProcessStateBaseData.EFFDATE);
                 }
@@ -584,7 +584,7 @@ namespace Welririx.CDR.BusinessLicense
             }
             set
             {
-                bool flag = false;
+                bool bChanged = false;
                 if (CanAutoLoad("ENDRSTAT"))
                 {
                     LoadByKey();
@@ -592,7 +592,7 @@ namespace Welririx.CDR.BusinessLicense
                 if (_licenseProcessStateBaseData.ENDRSTAT != ((char)value).ToString())
                 {
                     _licenseProcessStateBaseData.SetDirty("ENDRSTAT");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == LicenseEndorsementStatus.NotSet)
                 {
@@ -604,7 +604,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("ENDRSTAT");
                     _licenseProcessStateBaseData.ENDRSTAT = ((char)value).ToString();
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("ENDRSTAT", _licenseProcessStateBaseData.ENDRSTAT);
                 }
@@ -623,7 +623,7 @@ namespace Welririx.CDR.BusinessLicense
             }
             set
             {
-                bool flag = false;
+                bool bChanged = false;
                 if (CanAutoLoad("ENDRSTATDATE"))
                 {
                     LoadByKey();
@@ -631,7 +631,7 @@ namespace Welririx.CDR.BusinessLicense
                 if (_licenseProcessStateBaseData.ENDRSTATDATE != (int)value)
                 {
                     _licenseProcessStateBaseData.SetDirty("ENDRSTATDATE");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == LicenseEndorsementStatusDate.StatusDate)
                 {
@@ -643,7 +643,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("ENDRSTATDATE");
                     _licenseProcessStateBaseData.ENDRSTATDATE = (int)value;
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("ENDRSTATDATE", _licenseProcessStateBaseData.ENDRSTATDATE);
                 }
@@ -666,11 +666,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.EXPDATE != value)
                 {
                     _licenseProcessStateBaseData.SetDirty("EXPDATE");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -682,7 +682,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("EXPDATE");
                     _licenseProcessStateBaseData.EXPDATE = value;
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("EXPDATE", _licenseProcessStateBaseData.EXPDATE);
                 }
@@ -705,11 +705,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.COMPLETEDSTATEFLAG != (value ? "Y" : "N"))
                 {
                     _licenseProcessStateBaseData.SetDirty("COMPLETEDSTATEFLAG");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -721,7 +721,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("COMPLETEDSTATEFLAG");
                     _licenseProcessStateBaseData.COMPLETEDSTATEFLAG = value ? "Y" : "N";
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("COMPLETEDSTATEFLAG", _licenseProcessStateBaseData.COMPLETEDSTATEFLAG);
                 }
@@ -744,11 +744,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.INITIALSTATEFLAG != (value ? "Y" : "N"))
                 {
                     _licenseProcessStateBaseData.SetDirty("INITIALSTATEFLAG");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -760,7 +760,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("INITIALSTATEFLAG");
                     _licenseProcessStateBaseData.INITIALSTATEFLAG = value ? "Y" : "N";
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("INITIALSTATEFLAG", _licenseProcessStateBaseData.INITIALSTATEFLAG);
                 }
@@ -783,11 +783,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.LICEXPDATECALCREQD != (value ? "Y" : "N"))
                 {
                     _licenseProcessStateBaseData.SetDirty("LICEXPDATECALCREQD");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -799,7 +799,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("LICEXPDATECALCREQD");
                     _licenseProcessStateBaseData.LICEXPDATECALCREQD = value ? "Y" : "N";
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("LICEXPDATECALCREQD", _licenseProcessStateBaseData.LICEXPDATECALCREQD);
                 }
@@ -822,11 +822,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.LICNEXTRENEWDATECALCREQD != (value ? "Y" : "N"))
                 {
                     _licenseProcessStateBaseData.SetDirty("LICNEXTRENEWDATECALCREQD");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -838,7 +838,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("LICNEXTRENEWDATECALCREQD");
                     _licenseProcessStateBaseData.LICNEXTRENEWDATECALCREQD = value ? "Y" : "N";
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("LICNEXTRENEWDATECALCREQD", _licenseProcessStateBaseData.LICNEXTRENEWDATECALCREQD);
                 }
@@ -861,11 +861,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.USEDFORENDR != (value ? "Y" : "N"))
                 {
                     _licenseProcessStateBaseData.SetDirty("USEDFORENDR");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -877,7 +877,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("USEDFORENDR");
                     _licenseProcessStateBaseData.USEDFORENDR = value ? "Y" : "N";
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("USEDFORENDR", _licenseProcessStateBaseData.USEDFORENDR);
                 }
@@ -914,7 +914,7 @@ namespace Welririx.CDR.BusinessLicense
             }
             set
             {
-                bool flag = false;
+                bool bChanged = false;
                 if (CanAutoLoad("STAT"))
                 {
                     LoadByKey();
@@ -922,7 +922,7 @@ namespace Welririx.CDR.BusinessLicense
                 if (_licenseProcessStateBaseData.STAT != ((char)value).ToString())
                 {
                     _licenseProcessStateBaseData.SetDirty("STAT");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == LicenseStatus.NotSet)
                 {
@@ -934,7 +934,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("STAT");
                     _licenseProcessStateBaseData.STAT = ((char)value).ToString();
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("STAT", _licenseProcessStateBaseData.STAT);
                 }
@@ -953,7 +953,7 @@ namespace Welririx.CDR.BusinessLicense
             }
             set
             {
-                bool flag = false;
+                bool bChanged = false;
                 if (CanAutoLoad("STATDATETYPE"))
                 {
                     LoadByKey();
@@ -961,7 +961,7 @@ namespace Welririx.CDR.BusinessLicense
                 if (_licenseProcessStateBaseData.STATDATETYPE != (int)value)
                 {
                     _licenseProcessStateBaseData.SetDirty("STATDATETYPE");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == LicenseStatusDate.StatusDate)
                 {
@@ -973,7 +973,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("STATDATETYPE");
                     _licenseProcessStateBaseData.STATDATETYPE = (int)value;
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("STATDATETYPE", _licenseProcessStateBaseData.STATDATETYPE);
                 }
@@ -1013,11 +1013,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if ((value == null && _licenseProcessStateBaseData.APLICDEFNKEY != NullDefault.IntDefault) || (value != null && _licenseProcessStateBaseData.APLICDEFNKEY != value.LicenseTypeKey))
                 {
                     _licenseProcessStateBaseData.SetDirty("APLICDEFNKEY");
-                    flag = true;
+                    bChanged = true;
                     IsValid = false;
                     if (IsEmptyValue(value))
                     {
@@ -1035,7 +1035,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.APLICDEFNKEY = value.LicenseTypeKey;
                 }
                 _licenseProcessStateBaseData.SetNotNull("APLICDEFNKEY");
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("APLICDEFNKEY", _licenseProcessStateBaseData.APLICDEFNKEY);
                 }
@@ -1075,11 +1075,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if ((value == null && _licenseProcessStateBaseData.NEXTSTATEFRMLA != NullDefault.IntDefault) || (value != null && _licenseProcessStateBaseData.NEXTSTATEFRMLA != value.HandlerKey))
                 {
                     _licenseProcessStateBaseData.SetDirty("NEXTSTATEFRMLA");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == null || value.HandlerKey == 0)
                 {
@@ -1092,7 +1092,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.NEXTSTATEFRMLA = value.HandlerKey;
                 }
                 _licenseProcessStateBaseData.SetNotNull("NEXTSTATEFRMLA");
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("NEXTSTATEFRMLA", _licenseProcessStateBaseData.NEXTSTATEFRMLA);
                 }
@@ -1107,15 +1107,15 @@ namespace Welririx.CDR.BusinessLicense
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool isKeyChanged = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.APLICPROCESSSTATEKEY != value)
                 {
                     _licenseProcessStateBaseData.SetDirty("APLICPROCESSSTATEKEY");
-                    flag2 = true;
+                    bChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    flag = true;
+                    isKeyChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -1127,11 +1127,11 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("APLICPROCESSSTATEKEY");
                     _licenseProcessStateBaseData.APLICPROCESSSTATEKEY = value;
                 }
-                if (flag)
+                if (isKeyChanged)
                 {
                     NotifyParent();
                 }
-                if (flag2)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("APLICPROCESSSTATEKEY", _licenseProcessStateBaseData.APLICPROCESSSTATEKEY);
                 }
@@ -1184,11 +1184,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if ((value == null && _licenseProcessStateBaseData.LICENSETYPE != NullDefault.StringDefault) || (value != null && _licenseProcessStateBaseData.LICENSETYPE != value.Code))
                 {
                     _licenseProcessStateBaseData.SetDirty("LICENSETYPE");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == null || value.Code == "")
                 {
@@ -1201,7 +1201,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.LICENSETYPE = value.Code;
                 }
                 _licenseProcessStateBaseData.SetNotNull("LICENSETYPE");
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("LICENSETYPE", _licenseProcessStateBaseData.LICENSETYPE);
                 }
@@ -1237,11 +1237,11 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     LoadByKey();
                 }
-                bool flag = false;
+                bool bChanged = false;
                 if (_licenseProcessStateBaseData.SETSTATDATE != (value ? "Y" : "N"))
                 {
                     _licenseProcessStateBaseData.SetDirty("SETSTATDATE");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -1253,7 +1253,7 @@ namespace Welririx.CDR.BusinessLicense
                     _licenseProcessStateBaseData.SetNotNull("SETSTATDATE");
                     _licenseProcessStateBaseData.SETSTATDATE = value ? "Y" : "N";
                 }
-                if (flag)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("SETSTATDATE", _licenseProcessStateBaseData.SETSTATDATE);
                 }
@@ -1292,15 +1292,15 @@ namespace Welririx.CDR.BusinessLicense
         protected override Result CheckAllRequired()
         {
             Result result = Result.Success;
-            Result result2 = Result.Success;
+            Result oChildResult = Result.Success;
             result = base.CheckAllRequired();
             if (LicenseType != null)
             {
-                result2 = LicenseType.CheckRequiredIDs();
+                oChildResult = LicenseType.CheckRequiredIDs();
             }
-            if (LicenseType == null || LicenseType.IsNullRec || IsNull("APLICDEFNKEY") || !result2.IsSuccess)
+            if (LicenseType == null || LicenseType.IsNullRec || IsNull("APLICDEFNKEY") || !oChildResult.IsSuccess)
             {
-                result = result.Add(result2);
+                result = result.Add(oChildResult);
                 result = result.Add(new Result(4101000L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorRequired", new string[2]
                 {
                     "LicenseType",
@@ -1321,18 +1321,18 @@ namespace Welririx.CDR.BusinessLicense
         protected override Result CheckChildrenInDatabase()
         {
             Result result = Result.Success;
-            Result result2 = Result.Success;
+            Result oChildResult = Result.Success;
             result = base.CheckChildrenInDatabase();
             if (BusinessLicenseStatus != null)
             {
-                result2 = BusinessLicenseStatus.CheckInDatabase();
-                if (!result2.IsSuccess)
+                oChildResult = BusinessLicenseStatus.CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
                     result = result.Add(new Result(4101004L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidRecord", new string[1]
                     {
                         "BusinessLicenseStatus"
                     })));
-                    result = result.Add(result2);
+                    result = result.Add(oChildResult);
                 }
                 else if (IsDirty("LICSTATUS") && !BusinessLicenseStatus.IsEffective && BusinessLicenseStatus.IsLoaded)
                 {
@@ -1348,14 +1348,14 @@ namespace Welririx.CDR.BusinessLicense
             }
             if (DefaultNextState != null)
             {
-                result2 = DefaultNextState.CheckInDatabase();
-                if (!result2.IsSuccess)
+                oChildResult = DefaultNextState.CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
                     result = result.Add(new Result(4101006L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidRecord", new string[1]
                     {
                         "DefaultNextState"
                     })));
-                    result = result.Add(result2);
+                    result = result.Add(oChildResult);
                 }
                 else if (IsDirty("NEXTSTATEKEY") && !DefaultNextState.IsEffective && DefaultNextState.IsLoaded)
                 {
@@ -1371,14 +1371,14 @@ namespace Welririx.CDR.BusinessLicense
             }
             if (LicenseType != null)
             {
-                result2 = LicenseType.CheckInDatabase();
-                if (!result2.IsSuccess)
+                oChildResult = LicenseType.CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
                     result = result.Add(new Result(4101001L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidRecord", new string[1]
                     {
                         "LicenseType"
                     })));
-                    result = result.Add(result2);
+                    result = result.Add(oChildResult);
                 }
                 else if (IsDirty("APLICDEFNKEY") && !LicenseType.IsEffective && LicenseType.IsLoaded)
                 {
@@ -1394,14 +1394,14 @@ namespace Welririx.CDR.BusinessLicense
             }
             if (NextStateFormula != null)
             {
-                result2 = NextStateFormula.CheckInDatabase();
-                if (!result2.IsSuccess)
+                oChildResult = NextStateFormula.CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
                     result = result.Add(new Result(4101005L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidRecord", new string[1]
                     {
                         "NextStateFormula"
                     })));
-                    result = result.Add(result2);
+                    result = result.Add(oChildResult);
                 }
                 else if (IsDirty("NEXTSTATEFRMLA") && !NextStateFormula.IsEffective && NextStateFormula.IsLoaded)
                 {
@@ -1417,14 +1417,14 @@ namespace Welririx.CDR.BusinessLicense
             }
             if (ProfessionalLicenseType != null)
             {
-                result2 = ProfessionalLicenseType.CheckInDatabase();
-                if (!result2.IsSuccess)
+                oChildResult = ProfessionalLicenseType.CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
                     result = result.Add(new Result(4101003L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidRecord", new string[1]
                     {
                         "ProfessionalLicenseType"
                     })));
-                    result = result.Add(result2);
+                    result = result.Add(oChildResult);
                 }
                 else if (IsDirty("LICENSETYPE") && !ProfessionalLicenseType.IsEffective && ProfessionalLicenseType.IsLoaded)
                 {

@@ -197,38 +197,38 @@ namespace Welririx.CDR.BusinessLicense
 
         protected override Result CheckAllRequired()
         {
-            Result success = Result.Success;
-            success = base.CheckAllRequired();
-            return success;
+            Result oResult = Result.Success;
+            oResult = base.CheckAllRequired();
+            return oResult;
         }
 
         protected override Result CheckChildrenInDatabase()
         {
-            Result success = Result.Success;
-            Result result2 = Result.Success;
-            success = base.CheckChildrenInDatabase();
+            Result oResult = Result.Success;
+            Result oChildResult = Result.Success;
+            oResult = base.CheckChildrenInDatabase();
             if (this.ProcessStateStatusCheckKey != null)
             {
-                result2 = this.ProcessStateStatusCheckKey.CheckInDatabase();
-                if (!result2.IsSuccess)
+                oChildResult = this.ProcessStateStatusCheckKey.CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
-                    success = success.Add(new Result(0x6e13b0L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "ProcessStateStatusCheckKey" })));
-                    success = success.Add(result2);
-                    return success;
+                    oResult = oResult.Add(new Result(7214000L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "ProcessStateStatusCheckKey" })));
+                    oResult = oResult.Add(oChildResult);
+                    return oResult;
                 }
                 if (this.IsDirty("APLICPROCSTATECHKKEY") && (!this.ProcessStateStatusCheckKey.IsEffective && this.ProcessStateStatusCheckKey.IsLoaded))
                 {
-                    success = success.Add(new Result(0x7edL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "ProcessStateStatusCheckKey" })));
-                    return success;
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "ProcessStateStatusCheckKey" })));
+                    return oResult;
                 }
                 this.ProcessStateStatusCheckKey = this.ProcessStateStatusCheckKey;
             }
-            return success;
+            return oResult;
         }
 
         public override object GetDataValue(string name)
         {
-            object obj2 = null;
+            object oValue = null;
             switch (name.ToUpper())
             {
                 case "ADDBY":
@@ -236,56 +236,56 @@ namespace Welririx.CDR.BusinessLicense
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._processStateCaseStatusCheckBaseData.ADDBY;
+                    oValue = this._processStateCaseStatusCheckBaseData.ADDBY;
                     break;
                 case "ADDDTTM":
                     if (base.CanAutoLoad(name))
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._processStateCaseStatusCheckBaseData.ADDDTTM;
+                    oValue = this._processStateCaseStatusCheckBaseData.ADDDTTM;
                     break;
                 case "APLICPROCSTATECHKKEY":
                     if (base.CanAutoLoad(name))
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._processStateCaseStatusCheckBaseData.APLICPROCSTATECHKKEY;
+                    oValue = this._processStateCaseStatusCheckBaseData.APLICPROCSTATECHKKEY;
                     break;
                 case "CASEINFOSTATUS":
                     if (base.CanAutoLoad(name))
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._processStateCaseStatusCheckBaseData.CASEINFOSTATUS;
+                    oValue = this._processStateCaseStatusCheckBaseData.CASEINFOSTATUS;
                     break;
                 case "LICPROCSTATECHKCASEKEY":
-                    obj2 = this._processStateCaseStatusCheckBaseData.LICPROCSTATECHKCASEKEY;
+                    oValue = this._processStateCaseStatusCheckBaseData.LICPROCSTATECHKCASEKEY;
                     break;
                 case "MODBY":
                     if (base.CanAutoLoad(name))
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._processStateCaseStatusCheckBaseData.MODBY;
+                    oValue = this._processStateCaseStatusCheckBaseData.MODBY;
                     break;
                 case "MODDTTM":
                     if (base.CanAutoLoad(name))
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._processStateCaseStatusCheckBaseData.MODDTTM;
+                    oValue = this._processStateCaseStatusCheckBaseData.MODDTTM;
                     break;
                 default:
-                    obj2 = base.GetDataValue(name);
+                    oValue = base.GetDataValue(name);
                     break;
             }
-            return obj2;
+            return oValue;
         }
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result success = Result.Success;
+            Result oResult = Result.Success;
             if (!oFKRelationships.ContainsKey("FK_LICPROCSTATECHKCASE_STAT1"))
             {
                 CRelation relation = new CRelation();
@@ -297,12 +297,12 @@ namespace Welririx.CDR.BusinessLicense
                 relation.CommonID = "ProcessStateCaseStatusChecks";
                 oFKRelationships.Add("FK_LICPROCSTATECHKCASE_STAT1", relation);
             }
-            return success;
+            return oResult;
         }
 
         public static Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
         {
-            Result success = Result.Success;
+            Result oResult = Result.Success;
             if (m_SchemaTable == null)
             {
                 lock (m_SchemaTableSync)
@@ -405,7 +405,7 @@ namespace Welririx.CDR.BusinessLicense
                 }
             }
             oTable = m_SchemaTable;
-            return success;
+            return oResult;
         }
 
         public static string GetTableNameOfChildCollection(string sFKCommonID)
@@ -415,19 +415,19 @@ namespace Welririx.CDR.BusinessLicense
 
         protected override Result GetTheSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
         {
-            Result success = Result.Success;
+            Result oResult = Result.Success;
             oTable = null;
-            success = GetSchemaTable(out oTable);
-            if (success.IsSuccess)
+            oResult = GetSchemaTable(out oTable);
+            if (oResult.IsSuccess)
             {
-                success = this.AppendParentClassColumnsToSchema(ref oTable);
+                oResult = this.AppendParentClassColumnsToSchema(ref oTable);
             }
-            return success;
+            return oResult;
         }
 
         public override Result SetDataValue(string name, object value)
         {
-            Result success = Result.Success;
+            Result oResult = Result.Success;
             string str = name.ToUpper();
             switch (str)
             {
@@ -447,13 +447,13 @@ namespace Welririx.CDR.BusinessLicense
                         if (Component.IsEmptyValue(value))
                         {
                             this._processStateCaseStatusCheckBaseData.SetNull("ADDBY");
-                            return success;
+                            return oResult;
                         }
                         this._processStateCaseStatusCheckBaseData.SetNotNull("ADDBY");
-                        return success;
+                        return oResult;
                     }
-                    success = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
-                    return success;
+                    oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                    return oResult;
                 case "ADDDTTM":
                     if (base.CanAutoLoad(name))
                     {
@@ -470,13 +470,13 @@ namespace Welririx.CDR.BusinessLicense
                         if (Component.IsEmptyValue(value))
                         {
                             this._processStateCaseStatusCheckBaseData.SetNull("ADDDTTM");
-                            return success;
+                            return oResult;
                         }
                         this._processStateCaseStatusCheckBaseData.SetNotNull("ADDDTTM");
-                        return success;
+                        return oResult;
                     }
-                    success = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
-                    return success;
+                    oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                    return oResult;
                 case "APLICPROCSTATECHKKEY":
                     if (base.CanAutoLoad(name))
                     {
@@ -493,13 +493,13 @@ namespace Welririx.CDR.BusinessLicense
                         if (Component.IsEmptyValue(value))
                         {
                             this._processStateCaseStatusCheckBaseData.SetNull("APLICPROCSTATECHKKEY");
-                            return success;
+                            return oResult;
                         }
                         this._processStateCaseStatusCheckBaseData.SetNotNull("APLICPROCSTATECHKKEY");
-                        return success;
+                        return oResult;
                     }
-                    success = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
-                    return success;
+                    oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                    return oResult;
                 case "CASEINFOSTATUS":
                     if (base.CanAutoLoad(name))
                     {
@@ -516,13 +516,13 @@ namespace Welririx.CDR.BusinessLicense
                         if (Component.IsEmptyValue(value))
                         {
                             this._processStateCaseStatusCheckBaseData.SetNull("CASEINFOSTATUS");
-                            return success;
+                            return oResult;
                         }
                         this._processStateCaseStatusCheckBaseData.SetNotNull("CASEINFOSTATUS");
-                        return success;
+                        return oResult;
                     }
-                    success = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
-                    return success;
+                    oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                    return oResult;
                 case "LICPROCSTATECHKCASEKEY":
                     if (value is int)
                     {
@@ -538,13 +538,13 @@ namespace Welririx.CDR.BusinessLicense
                         if (Component.IsEmptyValue(value))
                         {
                             this._processStateCaseStatusCheckBaseData.SetNull("LICPROCSTATECHKCASEKEY");
-                            return success;
+                            return oResult;
                         }
                         this._processStateCaseStatusCheckBaseData.SetNotNull("LICPROCSTATECHKCASEKEY");
-                        return success;
+                        return oResult;
                     }
-                    success = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
-                    return success;
+                    oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                    return oResult;
                 case "MODBY":
                     if (base.CanAutoLoad(name))
                     {
@@ -561,13 +561,13 @@ namespace Welririx.CDR.BusinessLicense
                         if (Component.IsEmptyValue(value))
                         {
                             this._processStateCaseStatusCheckBaseData.SetNull("MODBY");
-                            return success;
+                            return oResult;
                         }
                         this._processStateCaseStatusCheckBaseData.SetNotNull("MODBY");
-                        return success;
+                        return oResult;
                     }
-                    success = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
-                    return success;
+                    oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                    return oResult;
                 case "MODDTTM":
                     if (base.CanAutoLoad(name))
                     {
@@ -584,13 +584,13 @@ namespace Welririx.CDR.BusinessLicense
                         if (Component.IsEmptyValue(value))
                         {
                             this._processStateCaseStatusCheckBaseData.SetNull("MODDTTM");
-                            return success;
+                            return oResult;
                         }
                         this._processStateCaseStatusCheckBaseData.SetNotNull("MODDTTM");
-                        return success;
+                        return oResult;
                     }
-                    success = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
-                    return success;
+                    oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                    return oResult;
                 default:
                     return base.SetDataValue(name, value);
             }

@@ -43,7 +43,7 @@ namespace Welririx.CDR.BusinessLicense
                 else if (component != null)
                 {
                     this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY = ((ILicenseProcessStateBase)component).ProcessStateKey;
-                    this.InternalOnPropertyChanged("APLICPROCESSSTATEKEY", (object)this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY);
+                    this.InternalOnPropertyChanged("APLICPROCESSSTATEKEY", this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY);
                 }
                 return (ILicenseProcessState)component;
             }
@@ -51,11 +51,11 @@ namespace Welririx.CDR.BusinessLicense
             {
                 if (this.CanAutoLoad("APLICPROCESSSTATEKEY"))
                     this.LoadByKey();
-                bool flag = false;
+                bool bChanged = false;
                 if (value == null && this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY != NullDefault.IntDefault || value != null && this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY != ((ILicenseProcessStateBase)value).ProcessStateKey)
                 {
                     this._processStateStatusCheckBaseData.SetDirty("APLICPROCESSSTATEKEY");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == null || ((ILicenseProcessStateBase)value).ProcessStateKey == 0)
                 {
@@ -68,9 +68,9 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY = ((ILicenseProcessStateBase)value).ProcessStateKey;
                 }
                 this._processStateStatusCheckBaseData.SetNotNull("APLICPROCESSSTATEKEY");
-                if (!flag)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("APLICPROCESSSTATEKEY", (object)this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY);
+                this.InternalOnPropertyChanged("APLICPROCESSSTATEKEY", this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY);
             }
         }
 
@@ -82,17 +82,17 @@ namespace Welririx.CDR.BusinessLicense
             }
             set
             {
-                bool flag1 = false;
-                bool flag2 = false;
+                bool isKeyChanged = false;
+                bool bChanged = false;
                 if (this._processStateStatusCheckBaseData.APLICPROCSTATECHKKEY != value)
                 {
                     this._processStateStatusCheckBaseData.SetDirty("APLICPROCSTATECHKKEY");
-                    flag2 = true;
+                    bChanged = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    flag1 = true;
+                    isKeyChanged = true;
                 }
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._processStateStatusCheckBaseData.SetNull("APLICPROCSTATECHKKEY");
                     this._processStateStatusCheckBaseData.APLICPROCSTATECHKKEY = NullDefault.IntDefault;
@@ -102,11 +102,11 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.SetNotNull("APLICPROCSTATECHKKEY");
                     this._processStateStatusCheckBaseData.APLICPROCSTATECHKKEY = value;
                 }
-                if (flag1)
+                if (isKeyChanged)
                     this.NotifyParent();
-                if (!flag2)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("APLICPROCSTATECHKKEY", (object)this._processStateStatusCheckBaseData.APLICPROCSTATECHKKEY);
+                this.InternalOnPropertyChanged("APLICPROCSTATECHKKEY", this._processStateStatusCheckBaseData.APLICPROCSTATECHKKEY);
             }
         }
 
@@ -122,13 +122,13 @@ namespace Welririx.CDR.BusinessLicense
             {
                 if (this.CanAutoLoad("CHECKTITLE"))
                     this.LoadByKey();
-                bool flag = false;
+                bool bChanged = false;
                 if (this._processStateStatusCheckBaseData.CHECKTITLE != value)
                 {
                     this._processStateStatusCheckBaseData.SetDirty("CHECKTITLE");
-                    flag = true;
+                    bChanged = true;
                 }
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._processStateStatusCheckBaseData.SetNull("CHECKTITLE");
                     this._processStateStatusCheckBaseData.CHECKTITLE = NullDefault.StringDefault;
@@ -138,9 +138,9 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.SetNotNull("CHECKTITLE");
                     this._processStateStatusCheckBaseData.CHECKTITLE = value;
                 }
-                if (!flag)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("CHECKTITLE", (object)this._processStateStatusCheckBaseData.CHECKTITLE);
+                this.InternalOnPropertyChanged("CHECKTITLE", this._processStateStatusCheckBaseData.CHECKTITLE);
             }
         }
 
@@ -154,13 +154,13 @@ namespace Welririx.CDR.BusinessLicense
             }
             set
             {
-                bool flag = false;
+                bool bChanged = false;
                 if (this.CanAutoLoad("CHECKTYPE"))
                     this.LoadByKey();
                 if (this._processStateStatusCheckBaseData.CHECKTYPE != (int)value)
                 {
                     this._processStateStatusCheckBaseData.SetDirty("CHECKTYPE");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == LicenseProcessStateCheckType.Unknown)
                 {
@@ -172,9 +172,9 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.SetNotNull("CHECKTYPE");
                     this._processStateStatusCheckBaseData.CHECKTYPE = (int)value;
                 }
-                if (!flag)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("CHECKTYPE", (object)this._processStateStatusCheckBaseData.CHECKTYPE);
+                this.InternalOnPropertyChanged("CHECKTYPE", this._processStateStatusCheckBaseData.CHECKTYPE);
             }
         }
 
@@ -190,13 +190,13 @@ namespace Welririx.CDR.BusinessLicense
             {
                 if (this.CanAutoLoad("DPDESC"))
                     this.LoadByKey();
-                bool flag = false;
+                bool bChanged = false;
                 if (this._processStateStatusCheckBaseData.DPDESC != value)
                 {
                     this._processStateStatusCheckBaseData.SetDirty("DPDESC");
-                    flag = true;
+                    bChanged = true;
                 }
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._processStateStatusCheckBaseData.SetNull("DPDESC");
                     this._processStateStatusCheckBaseData.DPDESC = NullDefault.StringDefault;
@@ -206,9 +206,9 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.SetNotNull("DPDESC");
                     this._processStateStatusCheckBaseData.DPDESC = value;
                 }
-                if (!flag)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("DPDESC", (object)this._processStateStatusCheckBaseData.DPDESC);
+                this.InternalOnPropertyChanged("DPDESC", this._processStateStatusCheckBaseData.DPDESC);
             }
         }
 
@@ -290,13 +290,13 @@ namespace Welririx.CDR.BusinessLicense
             {
                 if (this.CanAutoLoad("EFFDATE"))
                     this.LoadByKey();
-                bool flag = false;
+                bool bChanged = false;
                 if (this._processStateStatusCheckBaseData.EFFDATE != value)
                 {
                     this._processStateStatusCheckBaseData.SetDirty("EFFDATE");
-                    flag = true;
+                    bChanged = true;
                 }
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._processStateStatusCheckBaseData.SetNull("EFFDATE");
                     this._processStateStatusCheckBaseData.EFFDATE = NullDefault.DateTimeDefault;
@@ -306,9 +306,9 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.SetNotNull("EFFDATE");
                     this._processStateStatusCheckBaseData.EFFDATE = value;
                 }
-                if (!flag)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("EFFDATE", (object)this._processStateStatusCheckBaseData.EFFDATE);
+                this.InternalOnPropertyChanged("EFFDATE", this._processStateStatusCheckBaseData.EFFDATE);
             }
         }
 
@@ -324,13 +324,13 @@ namespace Welririx.CDR.BusinessLicense
             {
                 if (this.CanAutoLoad("EXPDATE"))
                     this.LoadByKey();
-                bool flag = false;
+                bool bChanged = false;
                 if (this._processStateStatusCheckBaseData.EXPDATE != value)
                 {
                     this._processStateStatusCheckBaseData.SetDirty("EXPDATE");
-                    flag = true;
+                    bChanged = true;
                 }
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._processStateStatusCheckBaseData.SetNull("EXPDATE");
                     this._processStateStatusCheckBaseData.EXPDATE = NullDefault.DateTimeDefault;
@@ -340,9 +340,9 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.SetNotNull("EXPDATE");
                     this._processStateStatusCheckBaseData.EXPDATE = value;
                 }
-                if (!flag)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("EXPDATE", (object)this._processStateStatusCheckBaseData.EXPDATE);
+                this.InternalOnPropertyChanged("EXPDATE", this._processStateStatusCheckBaseData.EXPDATE);
             }
         }
 
@@ -358,13 +358,13 @@ namespace Welririx.CDR.BusinessLicense
             {
                 if (this.CanAutoLoad("INTERNALONLYFLAG"))
                     this.LoadByKey();
-                bool flag = false;
+                bool bChanged = false;
                 if (this._processStateStatusCheckBaseData.INTERNALONLYFLAG != (value ? "Y" : "N"))
                 {
                     this._processStateStatusCheckBaseData.SetDirty("INTERNALONLYFLAG");
-                    flag = true;
+                    bChanged = true;
                 }
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._processStateStatusCheckBaseData.SetNull("INTERNALONLYFLAG");
                     this._processStateStatusCheckBaseData.INTERNALONLYFLAG = "N";
@@ -374,9 +374,9 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.SetNotNull("INTERNALONLYFLAG");
                     this._processStateStatusCheckBaseData.INTERNALONLYFLAG = value ? "Y" : "N";
                 }
-                if (!flag)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("INTERNALONLYFLAG", (object)this._processStateStatusCheckBaseData.INTERNALONLYFLAG);
+                this.InternalOnPropertyChanged("INTERNALONLYFLAG", this._processStateStatusCheckBaseData.INTERNALONLYFLAG);
             }
         }
 
@@ -397,7 +397,7 @@ namespace Welririx.CDR.BusinessLicense
                 else if (component != null)
                 {
                     this._processStateStatusCheckBaseData.CHECKENDRFRMLA = ((IEventHandlerBase)(IEventHandler)component).HandlerKey;
-                    this.InternalOnPropertyChanged("CHECKENDRFRMLA", (object)this._processStateStatusCheckBaseData.CHECKENDRFRMLA);
+                    this.InternalOnPropertyChanged("CHECKENDRFRMLA", this._processStateStatusCheckBaseData.CHECKENDRFRMLA);
                 }
                 return (IEventHandler)component;
             }
@@ -405,11 +405,11 @@ namespace Welririx.CDR.BusinessLicense
             {
                 if (this.CanAutoLoad("CHECKENDRFRMLA"))
                     this.LoadByKey();
-                bool flag = false;
+                bool bChanged = false;
                 if (value == null && this._processStateStatusCheckBaseData.CHECKENDRFRMLA != NullDefault.IntDefault || value != null && this._processStateStatusCheckBaseData.CHECKENDRFRMLA != ((IEventHandlerBase)value).HandlerKey)
                 {
                     this._processStateStatusCheckBaseData.SetDirty("CHECKENDRFRMLA");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == null || ((IEventHandlerBase)value).HandlerKey == 0)
                 {
@@ -422,9 +422,9 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.CHECKENDRFRMLA = ((IEventHandlerBase)value).HandlerKey;
                 }
                 this._processStateStatusCheckBaseData.SetNotNull("CHECKENDRFRMLA");
-                if (!flag)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("CHECKENDRFRMLA", (object)this._processStateStatusCheckBaseData.CHECKENDRFRMLA);
+                this.InternalOnPropertyChanged("CHECKENDRFRMLA", this._processStateStatusCheckBaseData.CHECKENDRFRMLA);
             }
         }
 
@@ -445,7 +445,7 @@ namespace Welririx.CDR.BusinessLicense
                 else if (component != null)
                 {
                     this._processStateStatusCheckBaseData.CHECKFRMLA = ((IEventHandlerBase)(IEventHandler)component).HandlerKey;
-                    this.InternalOnPropertyChanged("CHECKFRMLA", (object)this._processStateStatusCheckBaseData.CHECKFRMLA);
+                    this.InternalOnPropertyChanged("CHECKFRMLA", this._processStateStatusCheckBaseData.CHECKFRMLA);
                 }
                 return (IEventHandler)component;
             }
@@ -453,11 +453,11 @@ namespace Welririx.CDR.BusinessLicense
             {
                 if (this.CanAutoLoad("CHECKFRMLA"))
                     this.LoadByKey();
-                bool flag = false;
+                bool bChanged = false;
                 if (value == null && this._processStateStatusCheckBaseData.CHECKFRMLA != NullDefault.IntDefault || value != null && this._processStateStatusCheckBaseData.CHECKFRMLA != ((IEventHandlerBase)value).HandlerKey)
                 {
                     this._processStateStatusCheckBaseData.SetDirty("CHECKFRMLA");
-                    flag = true;
+                    bChanged = true;
                 }
                 if (value == null || ((IEventHandlerBase)value).HandlerKey == 0)
                 {
@@ -470,9 +470,9 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.CHECKFRMLA = ((IEventHandlerBase)value).HandlerKey;
                 }
                 this._processStateStatusCheckBaseData.SetNotNull("CHECKFRMLA");
-                if (!flag)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("CHECKFRMLA", (object)this._processStateStatusCheckBaseData.CHECKFRMLA);
+                this.InternalOnPropertyChanged("CHECKFRMLA", this._processStateStatusCheckBaseData.CHECKFRMLA);
             }
         }
 
@@ -488,13 +488,13 @@ namespace Welririx.CDR.BusinessLicense
             {
                 if (this.CanAutoLoad("STDOPPROC"))
                     this.LoadByKey();
-                bool flag = false;
+                bool bChanged = false;
                 if (this._processStateStatusCheckBaseData.STDOPPROC != value)
                 {
                     this._processStateStatusCheckBaseData.SetDirty("STDOPPROC");
-                    flag = true;
+                    bChanged = true;
                 }
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._processStateStatusCheckBaseData.SetNull("STDOPPROC");
                     this._processStateStatusCheckBaseData.STDOPPROC = NullDefault.StringDefault;
@@ -504,9 +504,9 @@ namespace Welririx.CDR.BusinessLicense
                     this._processStateStatusCheckBaseData.SetNotNull("STDOPPROC");
                     this._processStateStatusCheckBaseData.STDOPPROC = value;
                 }
-                if (!flag)
+                if (!bChanged)
                     return;
-                this.InternalOnPropertyChanged("STDOPPROC", (object)this._processStateStatusCheckBaseData.STDOPPROC);
+                this.InternalOnPropertyChanged("STDOPPROC", this._processStateStatusCheckBaseData.STDOPPROC);
             }
         }
 
@@ -569,155 +569,155 @@ namespace Welririx.CDR.BusinessLicense
 
         protected override Result CheckAllRequired()
         {
-            Result result2 = Result.Success;
-            Result result3 = base.CheckAllRequired();
+            Result oChildResult = Result.Success;
+            Result oResult = base.CheckAllRequired();
             if (this.IsNull("CHECKTITLE"))
-                result3 = result3.Add(new Result(4122005L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", "CheckTitle", "ProcessStateStatusCheck")));
+                oResult = oResult.Add(new Result(4122005L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", "CheckTitle", "ProcessStateStatusCheck")));
             if (this.ProcessState != null)
-                result2 = ((IComponent)this.ProcessState).CheckRequiredIDs();
-            if (this.ProcessState == null || ((IComponent)this.ProcessState).IsNullRec || this.IsNull("APLICPROCESSSTATEKEY") || !result2.IsSuccess)
+                oChildResult = ((IComponent)this.ProcessState).CheckRequiredIDs();
+            if (this.ProcessState == null || ((IComponent)this.ProcessState).IsNullRec || this.IsNull("APLICPROCESSSTATEKEY") || !oChildResult.IsSuccess)
             {
-                result3 = result3.Add(result2);
-                result3 = result3.Add(new Result(4122000L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", "ProcessState", "ProcessStateStatusCheck")));
+                oResult = oResult.Add(oChildResult);
+                oResult = oResult.Add(new Result(4122000L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", "ProcessState", "ProcessStateStatusCheck")));
             }
             if (this.IsNull("APLICPROCSTATECHKKEY") && this.ComponentStatus != ComponentProcessStatus.Added)
-                result3 = result3.Add(new Result(4122002L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", "ProcessStateStatusCheckKey", "ProcessStateStatusCheck")));
-            return result3;
+                oResult = oResult.Add(new Result(4122002L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", "ProcessStateStatusCheckKey", "ProcessStateStatusCheck")));
+            return oResult;
         }
 
         protected override Result CheckChildrenInDatabase()
         {
-            Result result2 = Result.Success;
-            Result result3 = base.CheckChildrenInDatabase();
+            Result oChildResult = Result.Success;
+            Result oResult = base.CheckChildrenInDatabase();
             if (this.CheckEndorsementFormula != null)
             {
-                result2 = ((IComponent)this.CheckEndorsementFormula).CheckInDatabase();
-                if (!result2.IsSuccess)
+                oChildResult = ((IComponent)this.CheckEndorsementFormula).CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
-                    result3 = result3.Add(new Result(4122003L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", "CheckEndorsementFormula")));
-                    result3 = result3.Add(result2);
+                    oResult = oResult.Add(new Result(4122003L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", "CheckEndorsementFormula")));
+                    oResult = oResult.Add(oChildResult);
                 }
                 else if (this.IsDirty("CHECKENDRFRMLA") && !((IComponent)this.CheckEndorsementFormula).IsEffective && ((IReadOnlyComponent)this.CheckEndorsementFormula).IsLoaded)
-                    result3 = result3.Add(new Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "CheckEndorsementFormula")));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "CheckEndorsementFormula")));
                 else
                     this.CheckEndorsementFormula = this.CheckEndorsementFormula;
             }
             if (this.CheckFormula != null)
             {
-                result2 = ((IComponent)this.CheckFormula).CheckInDatabase();
-                if (!result2.IsSuccess)
+                oChildResult = ((IComponent)this.CheckFormula).CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
-                    result3 = result3.Add(new Result(4122004L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", "CheckFormula")));
-                    result3 = result3.Add(result2);
+                    oResult = oResult.Add(new Result(4122004L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", "CheckFormula")));
+                    oResult = oResult.Add(oChildResult);
                 }
                 else if (this.IsDirty("CHECKFRMLA") && !((IComponent)this.CheckFormula).IsEffective && ((IReadOnlyComponent)this.CheckFormula).IsLoaded)
-                    result3 = result3.Add(new Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "CheckFormula")));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "CheckFormula")));
                 else
                     this.CheckFormula = this.CheckFormula;
             }
             if (this.ProcessState != null)
             {
-                result2 = ((IComponent)this.ProcessState).CheckInDatabase();
-                if (!result2.IsSuccess)
+                oChildResult = ((IComponent)this.ProcessState).CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
-                    result3 = result3.Add(new Result(4122001L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", "ProcessState")));
-                    result3 = result3.Add(result2);
+                    oResult = oResult.Add(new Result(4122001L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", "ProcessState")));
+                    oResult = oResult.Add(oChildResult);
                 }
                 else if (this.IsDirty("APLICPROCESSSTATEKEY") && !((IComponent)this.ProcessState).IsEffective && ((IReadOnlyComponent)this.ProcessState).IsLoaded)
-                    result3 = result3.Add(new Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "ProcessState")));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "ProcessState")));
                 else
                     this.ProcessState = this.ProcessState;
             }
-            return result3;
+            return oResult;
         }
 
         public override object GetDataValue(string name)
         {
-            string lower = name.ToUpper();
-            object obj2;
-            switch (lower)
+            string upperName = name.ToUpper();
+            object oValue;
+            switch (upperName)
             {
                 case "ADDBY":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.ADDBY;
+                    oValue = this._processStateStatusCheckBaseData.ADDBY;
                     break;
                 case "ADDDTTM":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.ADDDTTM;
+                    oValue = this._processStateStatusCheckBaseData.ADDDTTM;
                     break;
                 case "APLICPROCESSSTATEKEY":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY;
+                    oValue = this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY;
                     break;
                 case "APLICPROCSTATECHKKEY":
-                    obj2 = (object)this._processStateStatusCheckBaseData.APLICPROCSTATECHKKEY;
+                    oValue = this._processStateStatusCheckBaseData.APLICPROCSTATECHKKEY;
                     break;
                 case "CHECKENDRFRMLA":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.CHECKENDRFRMLA;
+                    oValue = this._processStateStatusCheckBaseData.CHECKENDRFRMLA;
                     break;
                 case "CHECKFRMLA":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.CHECKFRMLA;
+                    oValue = this._processStateStatusCheckBaseData.CHECKFRMLA;
                     break;
                 case "CHECKTITLE":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.CHECKTITLE;
+                    oValue = this._processStateStatusCheckBaseData.CHECKTITLE;
                     break;
                 case "CHECKTYPE":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.CHECKTYPE;
+                    oValue = this._processStateStatusCheckBaseData.CHECKTYPE;
                     break;
                 case "DPDESC":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.DPDESC;
+                    oValue = this._processStateStatusCheckBaseData.DPDESC;
                     break;
                 case "EFFDATE":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.EFFDATE;
+                    oValue = this._processStateStatusCheckBaseData.EFFDATE;
                     break;
                 case "EXPDATE":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.EXPDATE;
+                    oValue = this._processStateStatusCheckBaseData.EXPDATE;
                     break;
                 case "INTERNALONLYFLAG":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.INTERNALONLYFLAG;
+                    oValue = this._processStateStatusCheckBaseData.INTERNALONLYFLAG;
                     break;
                 case "MODBY":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.MODBY;
+                    oValue = this._processStateStatusCheckBaseData.MODBY;
                     break;
                 case "MODDTTM":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.MODDTTM;
+                    oValue = this._processStateStatusCheckBaseData.MODDTTM;
                     break;
                 case "STDOPPROC":
                     if (this.CanAutoLoad(name))
                         this.LoadByKey();
-                    obj2 = (object)this._processStateStatusCheckBaseData.STDOPPROC;
+                    oValue = this._processStateStatusCheckBaseData.STDOPPROC;
                     break;
                 case "STDOPPROC_SEARCH":
-                    obj2 = (object)this._processStateStatusCheckBaseData.STDOPPROC_SEARCH;
+                    oValue = this._processStateStatusCheckBaseData.STDOPPROC_SEARCH;
                     break;
                 default:
-                    obj2 = base.GetDataValue(name);
+                    oValue = base.GetDataValue(name);
                     break;
             }
-            return obj2;
+            return oValue;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)
@@ -979,8 +979,8 @@ namespace Welririx.CDR.BusinessLicense
         public override Result SetDataValue(string name, object value)
         {
             Result result = Result.Success;
-            string lower = name.ToUpper();
-            switch (lower)
+            string upperName = name.ToUpper();
+            switch (upperName)
             {
                 case "ADDBY":
                     if (this.CanAutoLoad(name))
@@ -991,7 +991,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("ADDBY");
                             this._processStateStatusCheckBaseData.ADDBY = (string)value;
-                            this.InternalOnPropertyChanged("ADDBY", (object)this._processStateStatusCheckBaseData.ADDBY);
+                            this.InternalOnPropertyChanged("ADDBY", this._processStateStatusCheckBaseData.ADDBY);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1012,7 +1012,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("ADDDTTM");
                             this._processStateStatusCheckBaseData.ADDDTTM = (DateTime)value;
-                            this.InternalOnPropertyChanged("ADDDTTM", (object)this._processStateStatusCheckBaseData.ADDDTTM);
+                            this.InternalOnPropertyChanged("ADDDTTM", this._processStateStatusCheckBaseData.ADDDTTM);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1033,7 +1033,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("APLICPROCESSSTATEKEY");
                             this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY = (int)value;
-                            this.InternalOnPropertyChanged("APLICPROCESSSTATEKEY", (object)this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY);
+                            this.InternalOnPropertyChanged("APLICPROCESSSTATEKEY", this._processStateStatusCheckBaseData.APLICPROCESSSTATEKEY);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1055,7 +1055,7 @@ namespace Welririx.CDR.BusinessLicense
                             this.IsLoaded = false;
                             this._processStateStatusCheckBaseData.APLICPROCSTATECHKKEY = (int)value;
                             this.NotifyParent();
-                            this.InternalOnPropertyChanged("APLICPROCSTATECHKKEY", (object)this._processStateStatusCheckBaseData.APLICPROCSTATECHKKEY);
+                            this.InternalOnPropertyChanged("APLICPROCSTATECHKKEY", this._processStateStatusCheckBaseData.APLICPROCSTATECHKKEY);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1076,7 +1076,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("CHECKENDRFRMLA");
                             this._processStateStatusCheckBaseData.CHECKENDRFRMLA = (int)value;
-                            this.InternalOnPropertyChanged("CHECKENDRFRMLA", (object)this._processStateStatusCheckBaseData.CHECKENDRFRMLA);
+                            this.InternalOnPropertyChanged("CHECKENDRFRMLA", this._processStateStatusCheckBaseData.CHECKENDRFRMLA);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1097,7 +1097,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("CHECKFRMLA");
                             this._processStateStatusCheckBaseData.CHECKFRMLA = (int)value;
-                            this.InternalOnPropertyChanged("CHECKFRMLA", (object)this._processStateStatusCheckBaseData.CHECKFRMLA);
+                            this.InternalOnPropertyChanged("CHECKFRMLA", this._processStateStatusCheckBaseData.CHECKFRMLA);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1118,7 +1118,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("CHECKTITLE");
                             this._processStateStatusCheckBaseData.CHECKTITLE = (string)value;
-                            this.InternalOnPropertyChanged("CHECKTITLE", (object)this._processStateStatusCheckBaseData.CHECKTITLE);
+                            this.InternalOnPropertyChanged("CHECKTITLE", this._processStateStatusCheckBaseData.CHECKTITLE);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1144,7 +1144,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("CHECKTYPE");
                             this._processStateStatusCheckBaseData.CHECKTYPE = (int)value;
-                            this.InternalOnPropertyChanged("CHECKTYPE", (object)this._processStateStatusCheckBaseData.CHECKTYPE);
+                            this.InternalOnPropertyChanged("CHECKTYPE", this._processStateStatusCheckBaseData.CHECKTYPE);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1165,7 +1165,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("DPDESC");
                             this._processStateStatusCheckBaseData.DPDESC = (string)value;
-                            this.InternalOnPropertyChanged("DPDESC", (object)this._processStateStatusCheckBaseData.DPDESC);
+                            this.InternalOnPropertyChanged("DPDESC", this._processStateStatusCheckBaseData.DPDESC);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1186,7 +1186,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("EFFDATE");
                             this._processStateStatusCheckBaseData.EFFDATE = (DateTime)value;
-                            this.InternalOnPropertyChanged("EFFDATE", (object)this._processStateStatusCheckBaseData.EFFDATE);
+                            this.InternalOnPropertyChanged("EFFDATE", this._processStateStatusCheckBaseData.EFFDATE);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1207,7 +1207,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("EXPDATE");
                             this._processStateStatusCheckBaseData.EXPDATE = (DateTime)value;
-                            this.InternalOnPropertyChanged("EXPDATE", (object)this._processStateStatusCheckBaseData.EXPDATE);
+                            this.InternalOnPropertyChanged("EXPDATE", this._processStateStatusCheckBaseData.EXPDATE);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1228,7 +1228,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("INTERNALONLYFLAG");
                             this._processStateStatusCheckBaseData.INTERNALONLYFLAG = (string)value;
-                            this.InternalOnPropertyChanged("INTERNALONLYFLAG", (object)this._processStateStatusCheckBaseData.INTERNALONLYFLAG);
+                            this.InternalOnPropertyChanged("INTERNALONLYFLAG", this._processStateStatusCheckBaseData.INTERNALONLYFLAG);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1249,7 +1249,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("MODBY");
                             this._processStateStatusCheckBaseData.MODBY = (string)value;
-                            this.InternalOnPropertyChanged("MODBY", (object)this._processStateStatusCheckBaseData.MODBY);
+                            this.InternalOnPropertyChanged("MODBY", this._processStateStatusCheckBaseData.MODBY);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1270,7 +1270,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("MODDTTM");
                             this._processStateStatusCheckBaseData.MODDTTM = (DateTime)value;
-                            this.InternalOnPropertyChanged("MODDTTM", (object)this._processStateStatusCheckBaseData.MODDTTM);
+                            this.InternalOnPropertyChanged("MODDTTM", this._processStateStatusCheckBaseData.MODDTTM);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1291,7 +1291,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("STDOPPROC");
                             this._processStateStatusCheckBaseData.STDOPPROC = (string)value;
-                            this.InternalOnPropertyChanged("STDOPPROC", (object)this._processStateStatusCheckBaseData.STDOPPROC);
+                            this.InternalOnPropertyChanged("STDOPPROC", this._processStateStatusCheckBaseData.STDOPPROC);
                         }
                         if (Component.IsEmptyValue(value))
                         {
@@ -1310,7 +1310,7 @@ namespace Welririx.CDR.BusinessLicense
                         {
                             this._processStateStatusCheckBaseData.SetDirty("STDOPPROC_SEARCH");
                             this._processStateStatusCheckBaseData.STDOPPROC_SEARCH = (string)value;
-                            this.InternalOnPropertyChanged("STDOPPROC", (object)this._processStateStatusCheckBaseData.STDOPPROC);
+                            this.InternalOnPropertyChanged("STDOPPROC", this._processStateStatusCheckBaseData.STDOPPROC);
                         }
                         if (Component.IsEmptyValue(value))
                         {
