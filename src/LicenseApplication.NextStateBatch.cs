@@ -37,56 +37,56 @@ namespace Welririx.CDR.BusinessLicense
 		private Result GetApplicationsToProcessNextState(bool bStart, out DataSetPager dsRet, BusinessLicenseNextStateBatchConfig NSBC)
 		{
 			Result result = Result.Success;
-			string text;
+			string strStar;
 			DataSetPager ds = null;
 			// When bStart is true, "%" is added to each filter value so the comparison becomes a
 			// prefix match. For example, LicenseType "RES" becomes "RES%". When bStart is false,
 			// the value is used as given.
 			if (bStart)
 			{
-				text = "%";
+				strStar = "%";
 			}
 			else
 			{
-				text = "";
+				strStar = "";
 			}
-			DBOperativeCollection dBOperativeCollection = new DBOperativeCollection();
-			((GenericCollection<IDOperative>)dBOperativeCollection).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.LicenseKey"));
-			DBOperativeCollection dBOperativeCollection2 = new DBOperativeCollection();
+			DBOperativeCollection columns = new DBOperativeCollection();
+			((GenericCollection<IDOperative>)columns).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.LicenseKey"));
+			DBOperativeCollection conditions = new DBOperativeCollection();
 			// A filter is skipped when it is null, empty or a single space, so a blank setting
 			// does not narrow the selection.
 			if (NSBC.LicenseType != null && NSBC.LicenseType.Length > 0 && NSBC.LicenseType != " ")
 			{
-				((GenericCollection<IDOperative>)dBOperativeCollection2).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.LicenseType.LicenseType", (ComparisonOperator)6, NSBC.LicenseType + text));
+				((GenericCollection<IDOperative>)conditions).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.LicenseType.LicenseType", (ComparisonOperator)6, NSBC.LicenseType + strStar));
 			}
 			if (NSBC.LicenseCategory != null && NSBC.LicenseCategory.Length > 0 && NSBC.LicenseCategory != " ")
 			{
-				((GenericCollection<IDOperative>)dBOperativeCollection2).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.LicenseCategory.Code", (ComparisonOperator)6, NSBC.LicenseCategory + text));
+				((GenericCollection<IDOperative>)conditions).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.LicenseCategory.Code", (ComparisonOperator)6, NSBC.LicenseCategory + strStar));
 			}
 			if (NSBC.Priority != null && NSBC.Priority.Length > 0 && NSBC.Priority != " ")
 			{
-				((GenericCollection<IDOperative>)dBOperativeCollection2).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.Priority.Code", (ComparisonOperator)6, NSBC.Priority + text));
+				((GenericCollection<IDOperative>)conditions).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.Priority.Code", (ComparisonOperator)6, NSBC.Priority + strStar));
 			}
 			// The date conditions go into their own collection so they can be nested as one group
 			// inside the main filter.
-			DBOperativeCollection dBOperativeCollection3 = new DBOperativeCollection();
+			DBOperativeCollection dateConditions = new DBOperativeCollection();
 			// For Expired and Inactive, both conditions on the date column are compared against
 			// the current server date. Any other FilterBy value adds no date condition.
 			if (NSBC.FilterBy == ProcessLicenseNextStateFilterBy.Expired)
 			{
-				((GenericCollection<IDOperative>)dBOperativeCollection3).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.ExpireDateTime", (ComparisonOperator)12, "null"));
-				((GenericCollection<IDOperative>)dBOperativeCollection3).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.ExpireDateTime", (ComparisonOperator)0, ServerApplication.GetDateNow()));
+				((GenericCollection<IDOperative>)dateConditions).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.ExpireDateTime", (ComparisonOperator)12, "null"));
+				((GenericCollection<IDOperative>)dateConditions).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.ExpireDateTime", (ComparisonOperator)0, ServerApplication.GetDateNow()));
 			}
 			else if (NSBC.FilterBy == ProcessLicenseNextStateFilterBy.Inactive)
 			{
-				((GenericCollection<IDOperative>)dBOperativeCollection3).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.InactiveDateTime", (ComparisonOperator)12, "null"));
-				((GenericCollection<IDOperative>)dBOperativeCollection3).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.InactiveDateTime", (ComparisonOperator)0, ServerApplication.GetDateNow()));
+				((GenericCollection<IDOperative>)dateConditions).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.InactiveDateTime", (ComparisonOperator)12, "null"));
+				((GenericCollection<IDOperative>)dateConditions).Add((IDOperative)new IDOperativeByCommonID("CDR.BusinessLicense", "LicenseApplication.InactiveDateTime", (ComparisonOperator)0, ServerApplication.GetDateNow()));
 			}
 			// The nested group is added only when it holds conditions, so an empty group never
 			// reaches the query.
-			if (((GenericCollection<IDOperative>)dBOperativeCollection3).Count > 0)
+			if (((GenericCollection<IDOperative>)dateConditions).Count > 0)
 			{
-				((GenericCollection<IDOperative>)dBOperativeCollection2).Add((IDOperative)new IDOpNestCollection(dBOperativeCollection3, (Concatinator)1, (Concatinator)0));
+				((GenericCollection<IDOperative>)conditions).Add((IDOperative)new IDOpNestCollection(dateConditions, (Concatinator)1, (Concatinator)0));
 			}
 			DataSource dataSource = new DataSource();
 			if (dataSource != null)
@@ -116,7 +116,7 @@ namespace Welririx.CDR.BusinessLicense
 						// Caps a single selection at 5000 rows. Applications past this cap are not
 						// read in this call.
 						dataSource.MaxRecords = 5000;
-						result = dataSource.Select_AsSingleTable(dBOperativeCollection, dBOperativeCollection2, (DBOperativeCollection)null, ref ds);
+						result = dataSource.Select_AsSingleTable(columns, conditions, (DBOperativeCollection)null, ref ds);
 					}
 				}
 			}
@@ -127,16 +127,16 @@ namespace Welririx.CDR.BusinessLicense
 		/// <summary>
 		/// Moves each selected application to its next state. Work is committed in chunks of
 		/// NSBC.nNumOfRecsToCommit records. Each outcome is added to dtLog as a two-column row
-		/// holding a label and a message. The chunk counter num resets after every commit or
-		/// rollback. The processed counter num2 only grows, and it is used to commit the final
-		/// partial chunk.
+		/// holding a label and a message. The chunk counter nRecsCommitted resets after every
+		/// commit or rollback. The processed counter nTotalCommitted only grows, and it is used to
+		/// commit the final partial chunk.
 		/// </summary>
 		protected Result NextStateProcessing(bool bStart, ref DataTable dtLog, IWelririxBatchTask oTaskRun, BusinessLicenseNextStateBatchConfig NSBC)
 		{
 			Result result = Result.Success;
 			DataSetPager ds = null;
-			int num = 0;
-			int num2 = 0;
+			int nRecsCommitted = 0;
+			int nTotalCommitted = 0;
 			result = GetApplicationsToProcessNextState(bStart, out ds, NSBC);
 			// Nothing is logged and no transaction is opened when the selection fails or comes
 			// back empty.
@@ -145,19 +145,19 @@ namespace Welririx.CDR.BusinessLicense
 				// totalCount comes from the pager, not from the rows loaded. A chunk still open
 				// when the loop ends is committed after the loop.
 				int totalCount = ds.Tables[0].GetTotalCount();
-				string text = "";
-				string arg = "";
-				Result result2 = Result.Success;
+				string msg = "";
+				string log = "";
+				Result tempResult = Result.Success;
 				// The total is logged only if the localized format string loads. If it does not,
 				// processing goes on without that log row.
-				result2 = LoadLocalString(ref text, "BatchTotal");
-				if (result2.IsSuccess)
+				tempResult = LoadLocalString(ref msg, "BatchTotal");
+				if (tempResult.IsSuccess)
 				{
-					arg = string.Format(text, totalCount.ToString());
+					log = string.Format(msg, totalCount.ToString());
 					dtLog.Rows.Add(new object[2]
 					{
 						"Total",
-						arg
+						log
 					});
 				}
 				DataTablePager dataTablePager = ds.Tables[0];
@@ -166,21 +166,21 @@ namespace Welririx.CDR.BusinessLicense
 				result = oTaskRun.User.Load();
 				if (result.IsSuccess)
 				{
-					foreach (DataRow dataRow in dataTablePager.Rows)
+					foreach (DataRow row in dataTablePager.Rows)
 					{
 						// A halt is checked only on a chunk boundary, so an open transaction is
 						// not abandoned in the middle of a chunk (rows left in the chunk are skipped
 						// and the chunk is committed first).
-						if (num == 0 && ((IBatchTask)oTaskRun).Status == (BatchTaskStatus)4)
+						if (nRecsCommitted == 0 && ((IBatchTask)oTaskRun).Status == (BatchTaskStatus)4)
 						{
 							Halt(oTaskRun);
 						}
-						if (m_HaltProcessNextStage && num == 0)
+						if (m_HaltProcessNextStage && nRecsCommitted == 0)
 						{
 							break;
 						}
 						// A new transaction starts at the first record of every chunk.
-						if (num == 0)
+						if (nRecsCommitted == 0)
 						{
 							result = BeginTransaction("NextStateProcessing");
 						}
@@ -194,11 +194,11 @@ namespace Welririx.CDR.BusinessLicense
 									{
 										ILicenseApplication licenseApplication = (ILicenseApplication)ServerApplication.NewComponent("Welririx.CDR.BusinessLicense.LicenseApplication", null, oTaskRun.User);
 										// Rows with a null key are skipped. They still count
-										// toward num and num2, so chunk sizes and the final commit
-										// stay aligned.
-										if (dataRow[0] != DBNull.Value && licenseApplication != null)
+										// toward nRecsCommitted and nTotalCommitted, so chunk
+										// sizes and the final commit stay aligned.
+										if (row[0] != DBNull.Value && licenseApplication != null)
 										{
-											licenseApplication.LicenseKey = GetProvider().GetInt(dataRow[0]);
+											licenseApplication.LicenseKey = GetProvider().GetInt(row[0]);
 											// The load result is combined into result with +=, so
 											// a failure is not lost when the next state runs.
 											result += licenseApplication.LoadByKey();
@@ -214,47 +214,47 @@ namespace Welririx.CDR.BusinessLicense
 											// only if the localized format string loads.
 											if (!result.IsSuccess)
 											{
-												string text2 = "";
-												string arg2 = "";
-												Result result3 = Result.Success;
-												result3 = LoadLocalString(ref text2, "BatchRenewLog");
-												if (result3.IsSuccess)
+												string msg1 = "";
+												string log1 = "";
+												Result tempResult1 = Result.Success;
+												tempResult1 = LoadLocalString(ref msg1, "BatchRenewLog");
+												if (tempResult1.IsSuccess)
 												{
-													arg2 = string.Format(text2, licenseApplication.LicenseNumber, Converter.ResultToString(result));
+													log1 = string.Format(msg1, licenseApplication.LicenseNumber, Converter.ResultToString(result));
 													dtLog.Rows.Add(new object[2]
 													{
 														"Error",
-														arg2
+														log1
 													});
 												}
 											}
 											else
 											{
-												string text3 = "";
-												string arg3 = "";
-												Result result4 = Result.Success;
-												result4 = LoadLocalString(ref text3, "BatchSuccessLog");
-												if (result4.IsSuccess)
+												string msg1 = "";
+												string log1 = "";
+												Result tempResult1 = Result.Success;
+												tempResult1 = LoadLocalString(ref msg1, "BatchSuccessLog");
+												if (tempResult1.IsSuccess)
 												{
-													arg3 = string.Format(text3, licenseApplication.LicenseNumber);
+													log1 = string.Format(msg1, licenseApplication.LicenseNumber);
 													dtLog.Rows.Add(new object[2]
 													{
 														m_SUCCESS,
-														arg3
+														log1
 													});
 												}
 											}
 										}
 									}
 								}
-								num++;
-								num2++;
+								nRecsCommitted++;
+								nTotalCommitted++;
 							}
 							catch (Exception ex)
 							{
 								result = new Result(4100990L, ResultSeverity.Error, "An error occurred: " + ex.Message, ex);
 								result += RollBackTransaction("NextStateProcessing");
-								num = 0;
+								nRecsCommitted = 0;
 								dtLog.Rows.Add(new object[2]
 								{
 									"Error",
@@ -266,21 +266,21 @@ namespace Welririx.CDR.BusinessLicense
 						// reaches the total so the last partial chunk is saved. For example, with
 						// a chunk size of 50 and a total of 120, commits happen at 50, 100 and
 						// 120.
-						if (result.IsSuccess && (num >= NSBC.nNumOfRecsToCommit || totalCount <= num2))
+						if (result.IsSuccess && (nRecsCommitted >= NSBC.nNumOfRecsToCommit || totalCount <= nTotalCommitted))
 						{
 							result = CommitTransaction("NextStateProcessing");
-							num = 0;
+							nRecsCommitted = 0;
 						}
 						else if (!result.IsSuccess)
 						{
 							result += RollBackTransaction("NextStateProcessing");
-							num = 0;
+							nRecsCommitted = 0;
 						}
 					}
-					if (result.IsSuccess && num > 0)
+					if (result.IsSuccess && nRecsCommitted > 0)
 					{
 						result = CommitTransaction("NextStateProcessing");
-						num = 0;
+						nRecsCommitted = 0;
 					}
 				}
 			}
@@ -316,27 +316,28 @@ namespace Welririx.CDR.BusinessLicense
 		public Result FillLinkedProperties()
 		{
 			Result result = Result.Success;
-			int num = 0;
-			string text = "";
+			int nSiteCount = 0;
+			string sSiteType = "";
 			((IReadOnlyComponent)Address).Load();
 			// Key values 0 and 1 are treated as no site.
 			if (Address.AddressKey != 0 && Address.AddressKey != 1)
 			{
-				num++;
-				text = "address";
+				nSiteCount++;
+				sSiteType = "address";
 			}
 			if (((IAssetBase)Asset).AssetKey != 0 && ((IAssetBase)Asset).AssetKey != 1)
 			{
-				num++;
-				text = "asset";
+				nSiteCount++;
+				sSiteType = "asset";
 			}
 			// Having both an address and an asset as primary site is reported as a critical
-			// result. Nothing further is done in that case, because only num == 1 goes on.
-			if (num > 1)
+			// result. Nothing further is done in that case, because only nSiteCount == 1 goes
+			// on.
+			if (nSiteCount > 1)
 			{
 				result = new Result(3614001L, ResultSeverity.Critical, "More than one primary site found. Unable to load linked sites.");
 			}
-			if (num == 1)
+			if (nSiteCount == 1)
 			{
 				// Finds the associated-property entry that matches the primary site itself and
 				// removes it, so the site is not listed among its own linked sites. If there is no
@@ -369,7 +370,7 @@ namespace Welririx.CDR.BusinessLicense
 				// The template setup is loaded before linking, and its result controls whether the
 				// address or asset branch runs.
 				result = ((IComponent)templateSetup).LoadByKey();
-				if (result.IsSuccess && text.Equals("address"))
+				if (result.IsSuccess && sSiteType.Equals("address"))
 				{
 					result = ((IReadOnlyComponent)Address.AddressParcelLinks).Load();
 					if (result.IsSuccess)
@@ -491,7 +492,7 @@ namespace Welririx.CDR.BusinessLicense
 						}
 					}
 				}
-				if (result.IsSuccess && text.Equals("asset"))
+				if (result.IsSuccess && sSiteType.Equals("asset"))
 				{
 					// The asset is reloaded first so its address, parcel and property links are up
 					// to date. The address-load result is added onto the asset-load result, so a
