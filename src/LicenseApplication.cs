@@ -637,7 +637,7 @@ namespace Welririx.CDR.BusinessLicense
             dtStatus.Columns.Add("dueDate", typeof(string));
             dtStatus.Columns.Add("SOP", typeof(string));
             dtStatus.Columns.Add("InspRevType", typeof(string));
-            dtStatus.Columns.Add("gcSeriesNum", typeof(string));//CEM Bug #12471
+            dtStatus.Columns.Add("gcSeriesNum", typeof(string));
             dtStatus.Columns.Add("gcIsPartial", typeof(string));
         }
 
