@@ -238,11 +238,14 @@ namespace Welririx.CDR.BusinessLicense
 				{
 					// Add the new endorsement to the destination license.
 					flReturn = oDstEndr.CreateEndorsement();
-					//Update this endr to Transferred status
-					this.Status = LicenseEndorsementStatus.Transferred;
-					this.TransferredToLicense = oDestLic;
-					this.TransferBy.EmployeeID = this.UserInfo.Employee.EmployeeID;
-					flReturn = this.UpdateEndorsement();
+					if(flReturn.IsSuccess)
+					{
+						//Update this endr to Transferred status
+						this.Status = LicenseEndorsementStatus.Transferred;
+						this.TransferredToLicense = oDestLic;
+						this.TransferBy.EmployeeID = this.UserInfo.Employee.EmployeeID;
+						flReturn = this.UpdateEndorsement();
+					}
 				}
 			}
 			return flReturn;

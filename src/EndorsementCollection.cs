@@ -47,25 +47,25 @@ namespace Welririx.CDR.BusinessLicense
 			// committed even when a later one fails.
 			foreach (IEndorsement endorsement in this)
 			{
-				// theResult is overwritten on each pass, so only the last endorsement's outcome
-				// decides whether the reload steps below run.
-				theResult = endorsement.BeginTransaction("TransferEndorsements");
+				// Each endorsement's outcome is added to theResult, so a failure on any of them
+				// stops the reload steps below.
+				Result oEndorsementResult = endorsement.BeginTransaction("TransferEndorsements");
 
-				if (theResult.IsSuccess)
+				if (oEndorsementResult.IsSuccess)
 				{
-					theResult = endorsement.TransferEndorsement(oSrcLic, oDestLic);
+					oEndorsementResult = endorsement.TransferEndorsement(oSrcLic, oDestLic);
 
-					if (theResult.IsSuccess)
+					if (oEndorsementResult.IsSuccess)
 					{
-						theResult = endorsement.CommitTransaction("TransferEndorsements");
+						oEndorsementResult = endorsement.CommitTransaction("TransferEndorsements");
 					}
-					else if (!theResult.IsSuccess)
+					else if (!oEndorsementResult.IsSuccess)
 					{
-						// The rollback result is added to the failure, so a failed transfer on the
-						// last endorsement stops the steps below.
-						theResult += endorsement.RollBackTransaction("TransferEndorsements");
+						// The rollback result is added to the failure.
+						oEndorsementResult += endorsement.RollBackTransaction("TransferEndorsements");
 					}
 				}
+				theResult += oEndorsementResult;
 			}
 
 			// Every step below runs only while the result is still a success. The source is

@@ -207,6 +207,22 @@ namespace Welririx.CDR.BusinessLicense.Tests
             nowhere.LicenseKey = 999999;
             Assert.False(((EndorsementCollection)source.Endorsements).TransferEndorsements(source, nowhere).IsSuccess);
             Assert.Equal(LicenseEndorsementStatus.Completed, LoadEndorsement(e3.EndorsementKey).Status);
+
+            // The first endorsement's type has expired, so its copy cannot be added; the later one still moves.
+            EndorsementType expired = NewEndorsementType(type, "J30BX", null, null);
+            LicenseApplication licC = NewLicense(type, "J30B-3");
+            Endorsement e4 = NewEndorsement(licC, expired);
+            Ok(e4.Add());
+            Endorsement e5 = NewEndorsement(licC, endrType);
+            Ok(e5.Add());
+            expired.ExpireDate = DateTime.Today.AddDays(-1);
+            Ok(expired.Update());
+            source = LoadLicense(licC.LicenseKey);
+            Assert.False(((EndorsementCollection)source.Endorsements).TransferEndorsements(source, licB).IsSuccess);
+            Assert.Equal(LicenseEndorsementStatus.Completed, LoadEndorsement(e4.EndorsementKey).Status);
+            Assert.Equal(LicenseEndorsementStatus.Transferred, LoadEndorsement(e5.EndorsementKey).Status);
+            Assert.False(e4.TransferEndorsement(licC, licB).IsSuccess);
+            Assert.Equal(LicenseEndorsementStatus.Completed, LoadEndorsement(e4.EndorsementKey).Status);
         }
 
         [Fact]
