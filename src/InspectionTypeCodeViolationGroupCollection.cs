@@ -59,14 +59,13 @@ namespace Welririx.CDR.BusinessLicense
 
             if (oResult.IsSuccess)
             {
-                // Existing items are cleared only after a successful select, so a failed query
+                // Existing items are replaced only after a successful select, so a failed query
                 // leaves the previous contents in place.
                 oResult = Clear();
+                oResult += MakeItemList(oPager.Tables[0]);
             }
 
-            // This runs even when the select failed, so oPager must have been filled or this line
-            // throws, and the collection is marked loaded in either case.
-            oResult += MakeItemList(oPager.Tables[0]);
+            // The collection is marked loaded even when the select failed.
             IsLoaded = true;
 
             return oResult;

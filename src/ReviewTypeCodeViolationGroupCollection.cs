@@ -67,11 +67,10 @@ namespace Welririx.CDR.BusinessLicense
 
 			if (r.IsSuccess)
 			{
-				// The existing items are cleared only when the select succeeds.
+				// The existing items are replaced only when the select succeeds.
 				r = Clear();
+				r += MakeItemList(pgrResults.Tables[0]);
 			}
-			// This runs even after a failed select, when pgrResults may still be null.
-			r += MakeItemList(pgrResults.Tables[0]);			
 			IsLoaded = true;
 			return r;
 		} 
