@@ -764,9 +764,15 @@ namespace Welririx.CDR.BusinessLicense
                 {
                     if (cv.ViolationStatus == null || cv.ViolationStatus.Code.CompareTo(" ") == 0)
                     {
-                        // The null-status branch of the test above reaches this line, and it
-                        // writes through ViolationStatus.
-                        cv.ViolationStatus.Code = sStatus;
+                        // A violation with no status object takes the status code directly.
+                        if (cv.ViolationStatus == null)
+                        {
+                            cv.SetDataValue("STATUS", sStatus);
+                        }
+                        else
+                        {
+                            cv.ViolationStatus.Code = sStatus;
+                        }
                         cv.StatusDateTime = dtStatusDtTm;
                         oResult = cv.Update();
 

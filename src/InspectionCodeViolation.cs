@@ -87,13 +87,15 @@ namespace Welririx.CDR.BusinessLicense
 
             // Status and status date must be entered together (a status with a blank code is none). Only one of
             // the two messages can be added per call: when both are missing or both are set, validation passes.
-            if (ViolationStatus.Code.CompareTo(" ") != 0 && StatusDateTime == NullDefault.DateTimeDefault)
+            // A violation with no status object is checked by its status code.
+            String sStatusCode = ViolationStatus == null ? (String)GetDataValue("STATUS") : ViolationStatus.Code;
+            if (sStatusCode.CompareTo(" ") != 0 && StatusDateTime == NullDefault.DateTimeDefault)
             {
                 // The date counts as missing when it still equals NullDefault.DateTimeDefault, the
                 // value it holds before anything is set.
                 oResult = oResult.Add(4145995L, ResultSeverity.Validation, "Status Date is required if Status is entered");
             }
-            else if (ViolationStatus.Code.CompareTo(" ") == 0 && StatusDateTime != NullDefault.DateTimeDefault)
+            else if (sStatusCode.CompareTo(" ") == 0 && StatusDateTime != NullDefault.DateTimeDefault)
             {
                 oResult = oResult.Add(4145996L, ResultSeverity.Validation, "Status is required if Status Date is entered");
             }
